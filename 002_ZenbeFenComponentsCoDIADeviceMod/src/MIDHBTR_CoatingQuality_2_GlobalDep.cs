@@ -1,0 +1,44 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+	using global::CoDIA.Infrastructure.Logging;
+	using global::CoDIA.Extension.EDDDataTypes;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+	using System.Diagnostics;
+
+	public class MIDHBTR_CoatingQuality_2_GlobalDep : AttributeDependency
+	{
+
+		/// <summary>
+		/// Sets visibility and printability of this float value from an enumeration and a bit set.
+		/// </summary>
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
+			EDDEnumerated16DataObject parameter1 = this._arguments[0] as EDDEnumerated16DataObject;
+			EDDBitEnumerated32DataObject parameter2 = this._arguments[1] as EDDBitEnumerated32DataObject;
+		
+			// Visibility Rules for View Constraints
+			Log.Debug(this, "IsVisible Dependency: IsOptionCoatingDetectionEnabledAndEPDAvailable");
+		
+			calcInfo.CheckArgument(parameter1);
+			calcInfo.CheckArgument(parameter2);
+			
+			// Visible and printable only when the first argument equals 0x81C2 and bit 9 (value
+			// 512) of the second argument is set; both flags always move together.
+			if ( parameter1.Value == 0x81C2 && (parameter2.Value & 512) == 512 )
+			{
+				// Set Target Paramameter 'IsVisible'
+				dataObject.IsVisible = true;
+				dataObject.IsPrintable = true;	
+			}
+			else
+			{
+				dataObject.IsVisible = false;
+				dataObject.IsPrintable = false;
+			}
+			// The change is reported under the Validity attribute, not IsVisible.
+			calcInfo.CheckAttribute(dataObject, "Validity");
+		}
+	}
+}

@@ -1,0 +1,65 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+	using System;
+	using global::CoDIA.Infrastructure.Logging;
+	using global::CoDIA.Extension.EDDDataTypes;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+	using System.Diagnostics;
+
+	public class MIDHBTR_ConductivityActual_3_GlobalDep : AttributeDependency
+	{
+
+		/// <summary>
+		/// Two steps on the same object: the unit text from argument 0, then visibility from
+		/// argument 1.
+		/// </summary>
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
+			EDDEnumerated16DataObject sourceObject = this._arguments[0] as EDDEnumerated16DataObject;
+		
+			// Display Text of current item in Parameter Value Object
+			Log.Debug(this, "Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange");
+		
+			calcInfo.CheckArgument(sourceObject);
+		
+			global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem i = sourceObject.GetCurrentItem ();
+			if (i != null)
+			{
+				// Set Target Paramameter
+				dataObject.Unit = i.Description;
+			}
+			else
+			{
+				Log.Error(this, "Current item is null! DataObject: " + sourceObject.Tag);
+			}
+			
+			calcInfo.CheckAttribute(dataObject, "Unit");
+			calcInfo.CheckAttribute(dataObject, "Default");
+			
+			// DO NOT change the Label of a parameter.
+			EDDFloatDataObject dataObject1 = this.DataObject as EDDFloatDataObject;
+			EDDEnumerated16DataObject parameter1 = this._arguments[1] as EDDEnumerated16DataObject;
+		
+			// Visibility Rules for View Constraints
+			Log.Debug(this, "IsVisible Dependency: IsConductivityAvailable");
+		
+			calcInfo.CheckArgument(parameter1);
+			
+			// Visible and printable only for the single value 0x81C2.
+			if ( parameter1.Value == 0x81C2 )
+			{
+				// Set Target Paramameter 'IsVisible'
+				dataObject1.IsVisible = true;
+				dataObject1.IsPrintable = true;	
+			}
+			else
+			{
+				dataObject1.IsVisible = false;
+				dataObject1.IsPrintable = false;
+			}
+			calcInfo.CheckAttribute(dataObject1, "Validity");
+		}
+	}
+}

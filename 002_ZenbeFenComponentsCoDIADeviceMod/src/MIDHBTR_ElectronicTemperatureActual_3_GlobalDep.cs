@@ -1,0 +1,45 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+	using System;
+	using global::CoDIA.Infrastructure.Logging;
+	using global::CoDIA.Extension.EDDDataTypes;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+	using System.Diagnostics;
+
+	public class MIDHBTR_ElectronicTemperatureActual_3_GlobalDep : AttributeDependency
+	{
+
+		/// <summary>
+		/// Copies the display text of the selected unit item onto this float value; a null current
+		/// item leaves the unit untouched.
+		/// </summary>
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
+			EDDEnumerated16DataObject sourceObject = this._arguments[0] as EDDEnumerated16DataObject;
+		
+			// Display Text of current item in Parameter Value Object
+			Log.Debug(this, "Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange");
+		
+			calcInfo.CheckArgument(sourceObject);
+		
+			global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem i = sourceObject.GetCurrentItem ();
+			if (i != null)
+			{
+				// Set Target Paramameter
+				dataObject.Unit = i.Description;
+			}
+			else
+			{
+				Log.Error(this, "Current item is null! DataObject: " + sourceObject.Tag);
+			}
+			
+			// Unit and Default are reported on both branches.
+			calcInfo.CheckAttribute(dataObject, "Unit");
+			calcInfo.CheckAttribute(dataObject, "Default");
+			
+			// DO NOT change the Label of a parameter.
+		}
+	}
+}

@@ -1,0 +1,59 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    using System.Runtime.Serialization.Formatters.Binary;
+    using CoDIA.Frameworks.DataObjects;
+    using CoDIA.Extension.Interfaces;
+    using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+    using CoDIA.Extension.Frameworks.DataObjects;
+    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using CoDIA.Extension.Interfaces.Frameworks.DataObjects.DataObjects;
+    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using CoDIA.Extension.EDDDataTypes.ListItem;
+    using CoDIA.BasicDataTypes;
+    using CoDIA.Frameworks.EDD.DataTypes;
+    using CoDIA.Extension.Services;
+    using CoDIA.Extension.Services.RulesAndDependenciesServices;
+    using CoDIA.Infrastructure.Logging;
+
+    /// <summary>
+    /// Shows this result when the verification result has any of the flag bits 0, 1, 2 or 4 set.
+    /// The target here is an enumeration, not a float.
+    /// </summary>
+    public class MIDHBTR_ExternalReferenceResult_6_GlobalDep : AttributeDependency
+    {
+        /// <summary>
+        /// IsVisible Dependency: IsVerificationResultExternal
+        /// </summary>
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            // Casting DataObject and arguments to their types for calculation
+            EDDEnumerated16DataObject objThisDataObject = DataObject as EDDEnumerated16DataObject;
+            // Index 0 must be the 32-bit bit-enumerated verification result.
+            EDDBitEnumerated32DataObject argVerificationResult0072 = _arguments[0] as EDDBitEnumerated32DataObject;
+
+            Log.Debug(this, "IsVisible Dependency: IsVerificationResultExternal");
+
+
+            // Check availability of the arguments
+            calcInfo.CheckArgument(argVerificationResult0072);
+
+
+            // The mask bits are 1, 2, 4 and 16, which together make 0x17. Bit 3 (value 8) is not
+            // tested, so a result of exactly 8 hides it, while 9 shows it.
+            if(((argVerificationResult0072.Value & 1) == 1) || ((argVerificationResult0072.Value & 2) == 2) || ((argVerificationResult0072.Value & 4) == 4) || ((argVerificationResult0072.Value & 16) == 16))
+            {
+                // Visibility and printability always change together.
+                objThisDataObject.IsVisible = true;
+                objThisDataObject.IsPrintable = true;
+            }
+            else
+            {
+                objThisDataObject.IsVisible = false;
+                objThisDataObject.IsPrintable = false;
+            }
+
+            // Validity is checked after the flags are written.
+            calcInfo.CheckAttribute(objThisDataObject, "Validity");
+        }
+    }
+}

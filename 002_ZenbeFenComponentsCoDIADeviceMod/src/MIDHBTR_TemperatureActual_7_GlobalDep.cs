@@ -1,0 +1,87 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    using System.Runtime.Serialization.Formatters.Binary;
+    using CoDIA.Frameworks.DataObjects;
+    using CoDIA.Extension.Interfaces;
+    using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+    using CoDIA.Extension.Frameworks.DataObjects;
+    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using CoDIA.Extension.Interfaces.Frameworks.DataObjects.DataObjects;
+    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using CoDIA.Extension.EDDDataTypes.ListItem;
+    using CoDIA.BasicDataTypes;
+    using CoDIA.Frameworks.EDD.DataTypes;
+    using CoDIA.Extension.Services;
+    using CoDIA.Extension.Services.RulesAndDependenciesServices;
+    using CoDIA.Infrastructure.Logging;
+
+    /// <summary>
+    /// Combines two rules. The unit text comes from the first argument, and visibility comes from
+    /// the event code and the temperature error code.
+    /// </summary>
+    public class MIDHBTR_TemperatureActual_7_GlobalDep : AttributeDependency
+    {
+        /// <summary>
+        /// Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange
+        /// </summary>
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            // Casting DataObject and arguments to their types for calculation
+            EDDFloatDataObject objThisDataObject = DataObject as EDDFloatDataObject;
+            // Indices are fixed: 0 is the unit, 1 is the device event and 2 is the temperature
+            // error code. Reordering the registered arguments would mix them up.
+            EDDEnumerated16DataObject argUnit = _arguments[0] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject argDeviceEvents0374 = _arguments[1] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject argTemperatureErrorCode = _arguments[2] as EDDEnumerated16DataObject;
+
+            Log.Debug(this, "Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange");
+
+            // Check availability of the arguments
+            calcInfo.CheckArgument(argUnit);
+
+            // The current item is null when the unit value has no list entry. The unit text then
+            // stays unchanged.
+            EnumListItem currentItem = argUnit.GetCurrentItem();
+            if(currentItem != null)
+            {
+                objThisDataObject.Unit = currentItem.Description;
+            }
+            else
+            {
+                // Logging is the only reaction here. The visibility part below still runs.
+                Log.Error(this, "Current item is null! DataObject: " + argUnit.Tag);
+            }
+
+            // These checks follow the unit assignment so they see the new unit.
+            calcInfo.CheckAttribute(objThisDataObject, "Unit");
+
+            calcInfo.CheckAttribute(objThisDataObject, "Default");
+            Log.Debug(this, "IsVisible Dependency: IsTemperatureAvailable");
+
+
+            // Check availability of the arguments
+            calcInfo.CheckArgument(argDeviceEvents0374);
+
+            // The error code is only read together with event 0x2DD, but it is always checked.
+            calcInfo.CheckArgument(argTemperatureErrorCode);
+
+
+            // The value is visible for event 0x133 regardless of the error code, or for event
+            // 0x2DD unless the error code equals 0x80D3. Any other event hides it.
+            if( (((argDeviceEvents0374.Value == 0x2DD) && (argTemperatureErrorCode.Value != 0x80D3)) || (argDeviceEvents0374.Value == 0x133)) )
+            {
+                // Visibility and printability always change together.
+                objThisDataObject.IsVisible = true;
+                objThisDataObject.IsPrintable = true;
+            }
+            else
+            {
+                objThisDataObject.IsVisible = false;
+                objThisDataObject.IsPrintable = false;
+            }
+
+            // Validity is checked after both attribute groups are updated.
+            calcInfo.CheckAttribute(objThisDataObject, "Validity");
+        }
+    }
+}

@@ -1,0 +1,71 @@
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
+using CoDIA.Infrastructure.Logging;
+//****************************************************************
+// Field definition for EDD import module: Model
+//---------------------------------------------------------------
+// Device profile: ""
+// Input base     : DeviceModelSymbols.MID_BuildUpLimitHysteresis_1
+//---------------------------------------------------------------
+//****************************************************************
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    /// <summary>
+    /// Description of class CODIA_DependencyClass_MID_BuildUpLimitHysteresis_1_GlobalDep
+    /// </summary>
+    /// <version>1_0</version>
+    public class MID_BuildUpLimitHysteresis_1_GlobalDep : AttributeDependency
+    {
+        /// <summary>
+        /// This method has the same rules as the build-up limit parameter. Visibility needs arg0
+        /// not 33004, arg1 equal to 33006 and bit 0x200 of arg2. Writability needs only bit 0x200
+        /// of arg2.
+        /// </summary>
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            var this_ = this.DataObject as EDDFloatDataObject;
+            var arg0_ = _arguments[0] as EDDEnumerated16DataObject;
+            var arg1_ = _arguments[1] as EDDEnumerated16DataObject;
+            var arg2_ = _arguments[2] as EDDBitEnumerated32DataObject;
+            
+            Log.Debug(this, "IsVisible Dependency: IsOptionCoatingDetectionOn");
+            calcInfo.CheckArgument(arg0_);
+            calcInfo.CheckArgument(arg1_);
+            calcInfo.CheckArgument(arg2_);
+            
+            if ((arg0_.Value != 33004)  &&  (arg1_.Value == 33006)  &&  ((arg2_.Value & 0x200) == 0x200))
+            {
+                this_.IsVisible   = true;
+                this_.IsPrintable = true;
+            }
+            else
+            {
+                this_.IsVisible   = false;
+                this_.IsPrintable = false;
+            }
+            
+            // Validity is checked before the writability step so that it sees only the visibility
+            // flags.
+            calcInfo.CheckAttribute(this_, "Validity");
+            
+            Log.Debug(this, "Parameter: MID_BuildUpLimitHysteresis_1 start IsWriteable Dependency: IsOptionCoatingDetectionEnabled");
+            calcInfo.CheckArgument(arg2_);
+            
+            // There is no online or protection-bit check here, so a hidden parameter can still be
+            // marked writable whenever bit 0x200 is set.
+            if ((arg2_.Value & 0x0200) == 0x0200)
+            {
+                this_.IsDeviceWritable = true;
+            }
+            else
+            {
+                this_.IsDeviceWritable = false;
+            }
+            
+            // Handling is checked once the write flag is final.
+            calcInfo.CheckAttribute(this_, "Handling");
+        }
+    }
+}

@@ -1,0 +1,24 @@
+/**
+* CoDIA Generated file. 
+* Do not edit anything under the folder _0_IEDDMenuItemsListProvider since it will be overwritten at build
+**/
+// our libs
+using CoDIA.Infrastructure.Localization; //e.g. LocalizedString
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    class Online_ElectrodeCleaningCircuitry_1665332763_1949953647_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            //EDDX menu Online_ElectrodeCleaningCircuitry_1665332763_1949953647_1
+            return new MenuListItem[]
+            {
+                    new MenuMenuListItem("Online_ElectrodeCleaningCircuitry_314904319_1665332763_1")
+            };
+        }
+    }
+}

@@ -1,0 +1,113 @@
+/**
+* CoDIA Generated file. 
+* Do not edit anything under the folder _0_IEDDMenuItemsListProvider since it will be overwritten at build
+**/
+// our libs
+using CoDIA.Infrastructure.Localization; //e.g. LocalizedString
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using System.Drawing;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    class Online_TotalInventoryCounterPage_1552463583_1371235347_2_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            //EDDX menu Online_TotalInventoryCounterPage_1552463583_1371235347_2
+            return new MenuListItem[]
+            {
+                  new ParameterMenuListItem("TIC_Channel_2")
+                , new ParameterMenuListItem("TIC_TotUnit_2")
+                , new ParameterMenuListItem("TIC_SumMode_2")
+                , new ParameterMenuListItem("TIC_FailsafeMode_2")
+                , new ColumnbreakMenuListItem()
+                , new StringMenuListItem(
+                      1
+                    , new LocalizedString("DeviceModelResources", "AssignProcessVariable", "6e887e88-a099-3a25-7459-a16b7c6011df", "Assign process variable", "Wizard help text")
+                    , new Font(true, false, true, 100, Color.Black, Color.Empty)
+                    , true
+                    , "Parameters.TIC_Channel_2"
+                    )
+                , new StringMenuListItem(
+                      1
+                    , new LocalizedString("DeviceModelResources", "AssignProcessVariableTotalizer_OH", "2d53461a-0402-a2c3-d1de-13a9dec3fed6", "Select process variable for totalizer. \n\nAdditional information:\nIf the option selected is changed, the device resets the totalizer to \"0\".", "Wizard help text")
+                    , new Font(false, false, false, 100, Color.Black, Color.Empty)
+                    , true
+                    , "Parameters.TIC_Channel_2"
+                    )
+                , new StringMenuListItem(
+                      1
+                    , new LocalizedString("DeviceModelResources", "Assign process variableWizardEmptyLine", "", "\n*    *    *", "Assign process variableTest ")
+                    , new Font(false, false, false, 100, Color.Black, Color.Empty)
+                    , true
+                    , "Parameters.TIC_Channel_2"
+                    )
+                , new StringMenuListItem(
+                      1
+                    , new LocalizedString("DeviceModelResources", "UnitTotalizer_2", "5d85849d-9298-43f5-0204-3bfe1be71204", "Unit totalizer 2", "Wizard help text")
+                    , new Font(true, false, true, 100, Color.Black, Color.Empty)
+                    , true
+                    , "Parameters.TIC_TotUnit_2"
+                    )
+                , new StringMenuListItem(
+                      1
+                    , new LocalizedString("DeviceModelResources", "TotalizerUnit_OH", "c7e9cc7b-9ea0-2e63-7899-915c6b766172", "Select process variable totalizer unit.", "Wizard help text")
+                    , new Font(false, false, false, 100, Color.Black, Color.Empty)
+                    , true
+                    , "Parameters.TIC_TotUnit_2"
+                    )
+                , new StringMenuListItem(
+                      1
+                    , new LocalizedString("DeviceModelResources", "Unit totalizer 2WizardEmptyLine", "", "\n*    *    *", "Unit totalizer 2Test ")
+                    , new Font(false, false, false, 100, Color.Black, Color.Empty)
+                    , true
+                    , "Parameters.TIC_TotUnit_2"
+                    )
+                , new StringMenuListItem(
+                      1
+                    , new LocalizedString("DeviceModelResources", "TotalizerOperationMode", "618b6a93-9298-4538-6b72-aa577764710a", "Totalizer operation mode", "Wizard help text")
+                    , new Font(true, false, true, 100, Color.Black, Color.Empty)
+                    , true
+                    , "Parameters.TIC_SumMode_2"
+                    )
+                , new StringMenuListItem(
+                      1
+                    , new LocalizedString("DeviceModelResources", "TotalizerOperatingMode_OH", "c400ede9-06ed-9dc7-ddf8-e0a36b715571", "Select totalizer calculation mode.", "Wizard help text")
+                    , new Font(false, false, false, 100, Color.Black, Color.Empty)
+                    , true
+                    , "Parameters.TIC_SumMode_2"
+                    )
+                , new StringMenuListItem(
+                      1
+                    , new LocalizedString("DeviceModelResources", "Totalizer operation modeWizardEmptyLine", "", "\n*    *    *", "Totalizer operation modeTest ")
+                    , new Font(false, false, false, 100, Color.Black, Color.Empty)
+                    , true
+                    , "Parameters.TIC_SumMode_2"
+                    )
+                , new StringMenuListItem(
+                      1
+                    , new LocalizedString("DeviceModelResources", "FailureMode", "49887f88-2d26-e3c3-02f4-2efe130915f4", "Failure mode", "Wizard help text")
+                    , new Font(true, false, true, 100, Color.Black, Color.Empty)
+                    , true
+                    , "Parameters.TIC_FailsafeMode_2"
+                    )
+                , new StringMenuListItem(
+                      1
+                    , new LocalizedString("DeviceModelResources", "FailureModeTotalizer_OH", "cff0efc8-0e05-93c2-befa-fabadcbebc50", "Specify how the totalizer should behave in the event of a device alarm.\n\nAdditional information:\nThe failsafe mode that applies to any other totalizers or outputs is specified separately in other parameters and is not impacted by this setting.", "Wizard help text")
+                    , new Font(false, false, false, 100, Color.Black, Color.Empty)
+                    , true
+                    , "Parameters.TIC_FailsafeMode_2"
+                    )
+                , new StringMenuListItem(
+                      1
+                    , new LocalizedString("DeviceModelResources", "Failure modeWizardEmptyLine", "", "\n*    *    *", "Failure modeTest ")
+                    , new Font(false, false, false, 100, Color.Black, Color.Empty)
+                    , true
+                    , "Parameters.TIC_FailsafeMode_2"
+                    )
+            };
+        }
+    }
+}

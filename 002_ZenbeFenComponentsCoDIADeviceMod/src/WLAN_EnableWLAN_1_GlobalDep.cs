@@ -1,0 +1,37 @@
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Infrastructure.Logging;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    /// <summary>
+    /// Writability of the WLAN enable state follows only the two write-lock bits; this rule never
+    /// changes visibility.
+    /// </summary>
+    public class WLAN_EnableWLAN_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDEnumerated16DataObject dataObject_WLAN_WRITE_ENABLE_WLAN_STATE_1 = DataObject as EDDEnumerated16DataObject;
+
+            EDDBitEnumerated16DataObject dataObject_WLAN_Write_Mode_1 = _arguments[0] as EDDBitEnumerated16DataObject;
+
+
+            Log.Debug(this, "Parameter: WLAN_EnableWLAN_1 start WriteProtection Dependency");
+            calcInfo.CheckArgument(dataObject_WLAN_Write_Mode_1);
+
+            // Dependency for WriteProtection
+            if ((dataObject_WLAN_Write_Mode_1.Value & 256) != 256 && //Bit 9 inactive -> 0
+               (dataObject_WLAN_Write_Mode_1.Value & 512) != 512)   //Bit 10 inactive -> 0
+            {
+                dataObject_WLAN_WRITE_ENABLE_WLAN_STATE_1.IsDeviceWritable = true;
+            }
+            else
+            {
+                dataObject_WLAN_WRITE_ENABLE_WLAN_STATE_1.IsDeviceWritable = false;
+            }
+            calcInfo.CheckAttribute(dataObject_WLAN_WRITE_ENABLE_WLAN_STATE_1, "Handling");
+        }
+    }
+}
