@@ -295,6 +295,102 @@ namespace ZenbeFen.Components.CIPAdapter
 		/// Logs the error, then maps its code to a typed exception; UNKNOWN is grouped with ABORT,
 		/// and codes not listed become CommunicationUnknownException.
 		/// </summary>
+		public static ConnectRequestResponseData ParseOpenConnectionRequest(ConnectRequestRequestData param)
+		{
+			DbC.RequireParameterNotNull(ThisType, param);
+
+			ConnectRequestResponseData data    = null;
+			FDT                        request = null;
+
+			try
+			{
+				request = XMLParser.Deserialize(param.XmlDocument);
+			}
+			catch(Exception ex)
+			{
+				DbC.Fail(ThisType, "ParseOpenConnectionRequest Parsing Error: " + ex.Message);
+			}
+
+			DbC.Require(ThisType, request != null, "Deserialization of OpenConnectionRequest failed");
+
+			if(request.ConnectRequest != null)
+			{
+				var parameters = new CIPOpenRequestParameters(request.ConnectRequest.CIPPath);
+				parameters.systemTag = request.ConnectRequest.SystemTag;
+				data = new ConnectRequestResponseData(parameters);
+			}
+			else
+			{
+				DbC.Fail(ThisType, "ConnectRequest expected. Received: " + param.XmlDocument);
+			}
+
+			return data;
+		}
+
+		public static DisconnectRequestResponseData ParseCloseConnectionRequest(DisconnectRequestRequestData param)
+		{
+			DbC.RequireParameterNotNull(ThisType, param);
+
+			DisconnectRequestResponseData data    = null;
+			FDT                           request = null;
+
+			try
+			{
+				request = XMLParser.Deserialize(param.XmlDocument);
+			}
+			catch(Exception ex)
+			{
+				DbC.Fail(ThisType, "ParseCloseConnectionRequest Parsing Error: " + ex.Message);
+			}
+
+			DbC.Require(ThisType, request != null, "Deserialization of CloseConnectionRequest failed");
+
+			if(request.DisconnectRequest != null)
+			{
+				data = new DisconnectRequestResponseData(
+					request.DisconnectRequest.CommunicationReference,
+					new CIPCloseRequestParameters());
+			}
+			else
+			{
+				DbC.Fail(ThisType, "DisconnectRequest expected. Received: " + param.XmlDocument);
+			}
+
+			return data;
+		}
+
+		public static TransactionRequestResponseData ParseTransactionRequest(TransactionRequestRequestData param)
+		{
+			DbC.RequireParameterNotNull(ThisType, param);
+
+			TransactionRequestResponseData data    = null;
+			FDT                            request = null;
+
+			try
+			{
+				request = XMLParser.Deserialize(param.XmlDocument);
+			}
+			catch(Exception ex)
+			{
+				DbC.Fail(ThisType, "ParseTransactionRequest Parsing Error: " + ex.Message);
+			}
+
+			DbC.Require(ThisType, request != null, "Deserialization of TransactionRequest failed");
+
+			if(request.DataExchangeRequest != null)
+			{
+				data = new TransactionRequestResponseData(
+					request.DataExchangeRequest.communicationReference,
+					request.DataExchangeRequest);
+			}
+			else
+			{
+				DbC.Fail(ThisType, "DataExchangeRequest expected. Received: " + param.XmlDocument);
+			}
+
+			return data;
+		}
+
 		public static CommunicationExceptionBase ParseCommunicationError(CommunicationError comError)
 		{
 			DbC.RequireParameterNotNull(ThisType, comError);

@@ -30,7 +30,7 @@ namespace ZenbeFen.Components.CIPAdapter.XMLObjects
 		/// <summary>
 		/// This namespace string contains a space, so it differs from the one used by SystemTag.
 		/// </summary>
-		[ XmlAttribute("nodeId", Namespace = "x -schema:FDTDataTypesSchema.xml") ]
+		[ XmlAttribute("nodeId", Namespace = "x-schema:FDTDataTypesSchema.xml") ]
 		public string NodeId
 		{ get; set; }
 
@@ -78,7 +78,7 @@ namespace ZenbeFen.Components.CIPAdapter.XMLObjects
 		{
 			DbC.RequireParameterNotNull(this, transactionRequest);
 
-			// TransactionCommit maps to SequenceEnd and TransactionEnd to SequenceStart; the 'as'
+			// TransactionCommit maps to SequenceStart and TransactionEnd to SequenceEnd; the 'as'
 			// casts give null if the runtime type does not match.
 			switch(transactionRequest.RequestType)
 			{
@@ -89,10 +89,10 @@ namespace ZenbeFen.Components.CIPAdapter.XMLObjects
 					SequenceBegin = transactionRequest as SequenceBegin;
 					break;
 				case CIPTransactionRequestBase.eRequestType.TransactionCommit:
-					SequenceEnd = transactionRequest as SequenceEnd;
+					SequenceStart = transactionRequest as SequenceStart;
 					break;
 				case CIPTransactionRequestBase.eRequestType.TransactionEnd:
-					SequenceStart = transactionRequest as SequenceStart;
+					SequenceEnd = transactionRequest as SequenceEnd;
 					break;
 				default:
 					DbC.Fail(this, "Unknown request type: " + transactionRequest.RequestType);

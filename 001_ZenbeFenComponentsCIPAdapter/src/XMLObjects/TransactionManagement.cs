@@ -107,7 +107,7 @@ namespace ZenbeFen.Components.CIPAdapter.XMLObjects
 		/// <summary>
 		/// This namespace string contains a space, like ConnectRequest.NodeId.
 		/// </summary>
-		[ XmlAttribute("nodeId", Namespace = "x -schema:FDTDataTypesSchema.xml") ]
+		[ XmlAttribute("nodeId", Namespace = "x-schema:FDTDataTypesSchema.xml") ]
 		public string NodeId
 		{ get; set; }
 

@@ -1,0 +1,218 @@
+// Stand-in of the CoDIA device application module ports: port bases, the services a port requires, and the attributes the host reads to join ports.
+namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes
+{
+  using System;
+
+  [AttributeUsage(AttributeTargets.Class)]
+  public class PortDefinitionAttribute : Attribute
+  {
+    public PortDefinitionAttribute(string portName, string aliasName)
+    {
+      this.PortName = portName;
+      this.AliasName = aliasName;
+    }
+
+    public string PortName { get; }
+    public string AliasName { get; }
+  }
+
+  /// <summary>The service a port serves, as server and client interface.</summary>
+  [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
+  public class ProvidedServiceAttribute : Attribute
+  {
+    public ProvidedServiceAttribute(Type serverType, Type clientType)
+    {
+      this.ServerType = serverType;
+      this.ClientType = clientType;
+    }
+
+    public Type ServerType { get; }
+    public Type ClientType { get; }
+  }
+
+  [AttributeUsage(AttributeTargets.Class)]
+  public class StaticMainPortAttribute : Attribute { }
+
+  /// <summary>A service the port needs from another component's port, known to it under an alias.</summary>
+  [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
+  public class RequiredServiceAttribute : Attribute
+  {
+    public RequiredServiceAttribute(string componentType, string portName, string aliasName, Type serverType)
+    {
+      this.ComponentType = componentType;
+      this.PortName = portName;
+      this.AliasName = aliasName;
+      this.ServerType = serverType;
+    }
+
+    public string ComponentType { get; }
+    public string PortName { get; }
+    public string AliasName { get; }
+    public Type ServerType { get; }
+    public virtual bool Optional => false;
+  }
+
+  [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
+  public class OptionallyRequiredServiceAttribute : RequiredServiceAttribute
+  {
+    public OptionallyRequiredServiceAttribute(string componentType, string portName, string aliasName, Type serverType)
+      : base(componentType, portName, aliasName, serverType) { }
+
+    public override bool Optional => true;
+  }
+
+  /// <summary>A required service that is joined while the module runs (e.g. when going online).</summary>
+  [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
+  public class DynamicRequiredServiceAttribute : RequiredServiceAttribute
+  {
+    public DynamicRequiredServiceAttribute(string componentType, string portName, string aliasName, Type serverType)
+      : base(componentType, portName, aliasName, serverType) { }
+
+    public override bool Optional => true;
+  }
+}
+
+namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces
+{
+  using System;
+  using System.Collections.Generic;
+
+  /// <summary>The servers the host joined to a port's required services, by alias and server type.</summary>
+  public class RequiredServices
+  {
+    private readonly Dictionary<(string, Type), object> services = new Dictionary<(string, Type), object>();
+
+    public void Add(string aliasName, Type serverType, object server) => this.services[(aliasName, serverType)] = server;
+
+    public object GetService(string aliasName, Type serverType, bool optional = false)
+    {
+      if (this.services.TryGetValue((aliasName, serverType), out object server))
+      {
+        return server;
+      }
+
+      if (!optional)
+      {
+        throw new InvalidOperationException("required service " + aliasName + " (" + serverType.Name + ") is not joined");
+      }
+
+      return null;
+    }
+  }
+}
+
+namespace CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules
+{
+  using System;
+  using System.Collections.Generic;
+  using System.Globalization;
+  using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+  using CoDIA.Infrastructure.AsynchronousExecution;
+  using CoDIA.Services.AbstractService;
+
+  /// <summary>
+  /// Base of every port. The host calls the public entry points (initialize, join services, deactivate);
+  /// the port overrides the protected steps.
+  /// </summary>
+  public abstract class PortBase : IDisposable
+  {
+    private SequenceContext current;
+    private bool suspended;
+
+    /// <summary>Configuration attributes the host read for this component.</summary>
+    public Dictionary<string, string> ConfigAttributes { get; } = new Dictionary<string, string>();
+
+    public bool IsDisposed { get; private set; }
+
+    /// <summary>True once the port answered its service initialization.</summary>
+    public bool ServicesInitialized { get; private set; }
+
+    public void InitializePort() => this.Initialize();
+
+    public void InitializeServices(RequiredServices requiredServices) => this.InitializeServicesRequest(requiredServices);
+
+    public void DeactivatePort(SequenceContext context) => this.Sequence_DeactivatePort(context ?? new SequenceContext());
+
+    protected abstract void Initialize();
+
+    protected abstract void InitializeServicesRequest(RequiredServices requiredServices);
+
+    protected void InitializeServicesResponse() => this.ServicesInitialized = true;
+
+    public virtual IAbstractClient GetServiceClient(string portAliasName, Type requestedService) => null;
+
+    protected double GetDoubleConfigAttribute(string name)
+    {
+      this.ConfigAttributes.TryGetValue(name, out string text);
+      return double.Parse(text ?? string.Empty, CultureInfo.InvariantCulture);
+    }
+
+    protected virtual void Sequence_DeactivatePort(SequenceContext context)
+    {
+      this.SEQUENCE_START(new object[0], context);
+      this.SEQUENCE_FINISH();
+    }
+
+    /// <summary>Enters a hand-written sequence: a new context starts at position 0.</summary>
+    protected void SEQUENCE_START(object[] parameters, SequenceContext context)
+    {
+      if (context.ExecutionPosition < 0)
+      {
+        context.SequenceParameters = parameters;
+        context.ExecutionPosition = 0;
+      }
+
+      context.ContextInformation.SequenceFunction ??= this.Sequence_DeactivatePort;
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+      this.current = context;
+      this.suspended = false;
+    }
+
+    /// <summary>Waits for the child sequence started before it; the sequence resumes at the next position.</summary>
+    protected void YIELD()
+    {
+      this.current.Yield();
+      this.suspended = this.current.WaitForResponse(1);
+    }
+
+    protected void SEQUENCE_FINISH()
+    {
+      if (!this.suspended)
+      {
+        this.current.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+        CoRoutine.Finished(this.current);
+      }
+    }
+
+    public void Dispose()
+    {
+      this.Dispose(true);
+      GC.SuppressFinalize(this);
+    }
+
+    protected virtual void Dispose(bool disposing) => this.IsDisposed = true;
+  }
+
+  public abstract class MainPortBase : PortBase
+  {
+  }
+
+  public abstract class DynamicPortBase : PortBase
+  {
+    protected DynamicPortBase(bool isStatic) { }
+
+    /// <summary>The component's main port, set by the host.</summary>
+    public MainPortBase MainPort { get; set; }
+  }
+}
+
+namespace CoDIA.DeviceApplicationModules.BasicBaseModules { internal static class NamespaceMarker { } }
+namespace CoDIA.Frameworks.UIElements { internal static class NamespaceMarker { } }
+namespace CoDIA.LayoutElements.ListView { internal static class NamespaceMarker { } }
+namespace CoDIA.Services.Administration { internal static class NamespaceMarker { } }
+namespace CoDIA.Services.Application.DeviceUser { internal static class NamespaceMarker { } }
+namespace CoDIA.Services.Extension.Devices.UiModel { internal static class NamespaceMarker { } }
+namespace CoDIA.Services.Extension.Devices.UiModel.ExtensionProperties.Elements { internal static class NamespaceMarker { } }
+namespace CoDIA.Services.Extension.Devices.CommunicationModel { internal static class NamespaceMarker { } }
+namespace CoDIA.Services.Extension.Devices.CommunicationModel.ExtensionProperties { internal static class NamespaceMarker { } }
+namespace CoDIA.Services.Extension.Devices.CommunicationModel.ExtensionProperties.Elements { internal static class NamespaceMarker { } }
