@@ -9,17 +9,12 @@ namespace CoDIA.Infrastructure.AsynchronousExecution.Implementation
 
   public class ExecutionFinishedException : Exception { }
 
-  public enum SequenceSynchronizationType { None }
-
   [AttributeUsage(AttributeTargets.Method)]
   public class SequenceImplementationFoundAttribute : Attribute
   {
     public SequenceImplementationFoundAttribute() { }
-    public SequenceImplementationFoundAttribute(SequenceSynchronizationType type) { }
+    public SequenceImplementationFoundAttribute(CoDIA.Infrastructure.AsynchronousExecution.SequenceSynchronizationType type) { }
   }
-
-  [AttributeUsage(AttributeTargets.Method)]
-  public class SynchronousExecutionAllowedAttribute : Attribute { }
 }
 
 namespace CoDIA.Infrastructure.AsynchronousExecution
@@ -29,6 +24,12 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
   using CoDIA.Infrastructure.AsynchronousExecution.Implementation;
   using CoDIA.Infrastructure.Exceptions;
   using CoDIA.Services.Implementation.ServiceData;
+
+  public enum SequenceSynchronizationType { None, Delegate }
+
+  /// <summary>Marks a sequence method that may also run synchronously.</summary>
+  [AttributeUsage(AttributeTargets.Method)]
+  public class SynchronousExecutionAllowedAttribute : Attribute { }
 
   /// <summary>The outcome of a request a sequence waited for.</summary>
   public class ExecutionResult
@@ -54,7 +55,7 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
   /// </summary>
   public class SequenceContext
   {
-    public enum SequenceExecutionState { NotStarted, Running, Executing, Waiting, Finished }
+    public enum SequenceExecutionState { NotStarted, Running, Executing, ImplementationCall, Waiting, Finished }
 
     private static int lastRequestIdentifier;
     private readonly Stack<object> stack = new Stack<object>();
@@ -111,6 +112,12 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
     public SequenceContext NewChild() => new SequenceContext { Parent = this };
 
     public bool IsDisposed() => this.disposed;
+
+    /// <summary>The sequence's result; the context that waits for this one receives it as its reply.</summary>
+    public void SetSequenceResult(CoDIAException result) => this.ExecutionResult = new ExecutionResult(new ServiceClientData(result ?? CoDIAException.Success));
+
+    /// <summary>The sequence's result with a value (e.g. whether the device data changed).</summary>
+    public void SetSequenceResult(CoDIAException result, object value) => this.ExecutionResult = new ExecutionResult(new ServiceClientData(result ?? CoDIAException.Success, value));
 
     internal void Dispose() => this.disposed = true;
 

@@ -45,6 +45,8 @@ namespace CoDIA.Extension.Services.Implementation.Application.Communication.Tran
       this.attributeId = attributeId;
     }
 
+    public CIPObjectAddress(string nodeId, CIPObjectId id) : this(id.ClassId, id.InstanceId, id.AttributeId) { }
+
     [XmlAttribute] public ushort classId;
     [XmlAttribute] public ushort instanceId;
     [XmlAttribute] public ushort attributeId;

@@ -121,8 +121,3 @@ namespace CoDIA.Services.Exceptions
     public InvalidTranslationDataException(string message, Exception inner) : base(message, inner) { }
   }
 }
-
-namespace CoDIA.BasicDataTypes
-{
-  internal static class NamespaceMarker { }
-}

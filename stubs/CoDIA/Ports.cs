@@ -129,7 +129,14 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules
 
     public void InitializePort() => this.Initialize();
 
-    public void InitializeServices(RequiredServices requiredServices) => this.InitializeServicesRequest(requiredServices);
+    public void InitializeServices(RequiredServices requiredServices)
+    {
+      this.RequiredServices = requiredServices;
+      this.InitializeServicesRequest(requiredServices);
+    }
+
+    /// <summary>The services the host joined to this port.</summary>
+    protected RequiredServices RequiredServices { get; private set; }
 
     public void DeactivatePort(SequenceContext context) => this.Sequence_DeactivatePort(context ?? new SequenceContext());
 

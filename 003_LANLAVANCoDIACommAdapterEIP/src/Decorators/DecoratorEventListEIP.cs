@@ -305,7 +305,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.EIP.Decorators
         /// <param name="commResult">Communication result</param>
         protected override void PrepareCallFinished_BusTask(byte[] responseData, CaResult commResult)
         {
-            if (commResult == (CaResult)DecoratorIdlResult.ErrorTransaction)
+            if (commResult == CaResult.Failure)
             {
                 Logger.WriteError(this, ResponseData, String.Format("{0}.Prepare result: {1}", GetType(), commResult));
                 Execute(SMCurveStateResult.Error);
@@ -367,7 +367,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.EIP.Decorators
         /// <param name="commResult">Communication result</param>
         protected override void GetStatusFinished_BusTask(byte[] responseData, CaResult commResult)
         {
-            if (commResult == (CaResult)DecoratorIdlResult.ErrorTransaction)
+            if (commResult == CaResult.Failure)
             {
                 Logger.WriteError(this, ResponseData, String.Format("{0}.GetStatus result: {1}", GetType(), commResult));
                 Execute(SMCurveStateResult.Error);

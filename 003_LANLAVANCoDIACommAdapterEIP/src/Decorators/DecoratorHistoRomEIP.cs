@@ -325,7 +325,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.EIP.Decorators
 
         protected override void PrepareCallFinished_BusTask(byte[] responseData, CaResult commResult)
         {
-            if (commResult == CaResult.ParameterNotCorrect)
+            if (commResult == CaResult.Failure)
             {
                 // The message is matched literally. If the bus layer's wording changes, the user
                 // gets the original message instead of this one.
@@ -425,7 +425,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.EIP.Decorators
 
         protected override void GetStatusFinished_BusTask(byte[] responseData, CaResult commResult)
         {
-            if (commResult == CaResult.ParameterNotCorrect)
+            if (commResult == CaResult.Failure)
             {
                 Logger.WriteError(this, ResponseData, String.Format("{0}.GetStatus result: {1}", this.GetType(), commResult));
 

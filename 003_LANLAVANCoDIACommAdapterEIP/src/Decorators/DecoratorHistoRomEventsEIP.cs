@@ -72,7 +72,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.EIP.Decorators
         /// </summary>
         protected override void GetStatusFinished_BusTask(byte[] responseData, CaResult commResult)
         {
-            if (commResult == CaResult.CaFailure)
+            if (commResult == CaResult.Failure)
             {
                 Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, string.Format("{0}.GetStatus result: {1}", GetType(), commResult));
                 Execute(SMCurveStateResult.Failure);
@@ -173,7 +173,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.EIP.Decorators
         /// <param name="commResult"></param>
         protected override void PrepareCallFinished_BusTask(byte[] responseData, CaResult commResult)
         {
-            if (commResult == CaResult.CaFailure)
+            if (commResult == CaResult.Failure)
             {
                 Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, string.Format("{0}.Prepare result: {1}", GetType(), commResult));
                 Execute(SMCurveStateResult.Failure);
@@ -256,25 +256,60 @@ namespace LANLAVAN.CoDIA.CommAdapter.EIP.Decorators
         /// <param name="context">Sequence context</param>
         /// <param name="readDataDeviceOffset">Offset of the data in the device</param>
         [SynchronousExecutionAllowed]
-        protected void Sequence_CfgReadData(SequenceContext context, ushort readDataDeviceOffset)
+        private void Sequence_CfgReadData_Impl(SequenceContext context, ushort readDataDeviceOffset)
         {
-            Logger.MethodEnterSeqRequest(this, MethodBase.GetCurrentMethod().Name);
+            if (context.ExecutionPosition < 0)
+            {
+                throw new global::CoDIA.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
+            }
 
-            // Layout: transaction ID in byte 0, then the big-endian offset in bytes 1 and 2. The
-            // configured length must be at least 3.
-            byte[] commandArguments = new byte[CaArguments.GetCommand(ResponseData, Arguments, "cfgReadWriteLength")];
-            commandArguments[0] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, ((CaBinaryTransferPropertySet)RequestData).TransactionIdTag);
-            BigBitConverter.GetBytes(readDataDeviceOffset).CopyTo(commandArguments, 1);
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            byte[] commandArguments = null;
+            byte[] responseData = null;
+            byte status = 0;
 
-            ExecuteTransactionsRequest(context, commandArguments, "cfgReadWrite");
-            // Yield hands control back until the bus answers; context.ExecutionResult is only
-            // valid after it.
-            context.Yield();
+            if (context.ExecutionPosition != 0)
+            {
+                status = (byte)context.PopObject();
+                responseData = (byte[])context.PopObject();
+                commandArguments = (byte[])context.PopObject();
+            }
+
+            if (context.ExecutionPosition != 1)
+            {
+                if (context.ExecutionPosition > 1)
+                {
+                    throw new global::CoDIA.Infrastructure.AsynchronousExecution.Implementation.ExecutionFinishedException();
+                }
+
+                Logger.MethodEnterSeqRequest(this, MethodBase.GetCurrentMethod().Name);
+
+                // Layout: transaction ID in byte 0, then the big-endian offset in bytes 1 and 2. The
+                // configured length must be at least 3.
+                commandArguments = new byte[CaArguments.GetCommand(ResponseData, Arguments, "cfgReadWriteLength")];
+                commandArguments[0] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, ((CaBinaryTransferPropertySet)RequestData).TransactionIdTag);
+                BigBitConverter.GetBytes(readDataDeviceOffset).CopyTo(commandArguments, 1);
+
+                ExecuteTransactionsRequest(context, commandArguments, "cfgReadWrite");
+                // Yield hands control back until the bus answers; context.ExecutionResult is only
+                // valid after it.
+                context.Yield();
+
+                if (context.WaitForResponse(1))
+                {
+                    context.PushObject(commandArguments);
+                    context.PushObject(responseData);
+                    context.PushObject(status);
+                    context.SequenceParameters[0] = readDataDeviceOffset;
+                    return;
+                }
+
+                context.BreakAfterYield = true;
+            }
 
             Logger.MethodEnterSeqResponse(this, MethodBase.GetCurrentMethod().Name);
 
-            byte[] responseData;
-            byte status = busTask.GetValidateResponse(context.ExecutionResult, "cfgReadWrite", out responseData);
+            status = busTask.GetValidateResponse(context.ExecutionResult, "cfgReadWrite", out responseData);
             Logger.WriteInfo(this, "DecoratorReadHRE ConfigReadData status: " + status);
 
             switch (status)
@@ -303,6 +338,32 @@ namespace LANLAVAN.CoDIA.CommAdapter.EIP.Decorators
                     Execute(SMCurveStateResult.Failure);
                     break;
             }
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+        }
+
+        [SynchronousExecutionAllowed]
+        [global::CoDIA.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound(SequenceSynchronizationType.None)]
+        private void Sequence_CfgReadData_Proxy(SequenceContext context)
+        {
+            object[] parameters = context.SequenceParameters;
+            Sequence_CfgReadData_Impl(context, (ushort)parameters[0]);
+        }
+
+        protected void Sequence_CfgReadData(SequenceContext context, ushort readDataDeviceOffset)
+        {
+            var sequenceFunction = new global::CoDIA.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction(Sequence_CfgReadData_Proxy);
+            if (context == null)
+            {
+                context = new SequenceContext();
+            }
+
+            if (context.IsDisposed())
+            {
+                throw new ObjectDisposedException("SequenceContext", "Sequence execution is already finished and SequenceContext object is disposed. Re-create the SequenceContext object or set it to null to start sequence again.");
+            }
+
+            context.ContextInformation.SequenceFunction = sequenceFunction;
+            CoRoutine.ExecuteSequence(context, new object[] { readDataDeviceOffset });
         }
 
         /// <summary>
@@ -310,25 +371,59 @@ namespace LANLAVAN.CoDIA.CommAdapter.EIP.Decorators
         /// </summary>
         /// <param name="context">Sequence context</param>
         [SynchronousExecutionAllowed]
-        protected void Sequence_EndOfTransfer(SequenceContext context)
+        private void Sequence_EndOfTransfer_Impl(SequenceContext context)
         {
-            Logger.MethodEnterSeqRequest(this, MethodBase.GetCurrentMethod().Name);
+            if (context.ExecutionPosition < 0)
+            {
+                throw new global::CoDIA.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
+            }
 
-            ProgressChange(95, "EndOfTransfer HR1");
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            byte[] commandArguments = null;
+            byte[] responseData = null;
+            CaDeviceStatusCode deviceStatus = default(CaDeviceStatusCode);
 
-            // Byte 0 is the transaction ID and byte 1 the close function code, so the configured
-            // length must be at least 2.
-            byte[] commandArguments = new byte[CaArguments.GetCommand(ResponseData, Arguments, "dataTransferredLength")];
-            commandArguments[0] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, ((CaBinaryTransferPropertySet)RequestData).TransactionIdTag);
-            commandArguments[1] = CaArguments.GetCommand(ResponseData, Arguments, "closeFunctionCodeRequest");
+            if (context.ExecutionPosition != 0)
+            {
+                deviceStatus = (CaDeviceStatusCode)context.PopObject();
+                responseData = (byte[])context.PopObject();
+                commandArguments = (byte[])context.PopObject();
+            }
 
-            ExecuteTransactionsRequest(context, commandArguments, "dataTransferred");
-            context.Yield();
+            if (context.ExecutionPosition != 1)
+            {
+                if (context.ExecutionPosition > 1)
+                {
+                    throw new global::CoDIA.Infrastructure.AsynchronousExecution.Implementation.ExecutionFinishedException();
+                }
+
+                Logger.MethodEnterSeqRequest(this, MethodBase.GetCurrentMethod().Name);
+
+                ProgressChange(95, "EndOfTransfer HR1");
+
+                // Byte 0 is the transaction ID and byte 1 the close function code, so the configured
+                // length must be at least 2.
+                commandArguments = new byte[CaArguments.GetCommand(ResponseData, Arguments, "dataTransferredLength")];
+                commandArguments[0] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, ((CaBinaryTransferPropertySet)RequestData).TransactionIdTag);
+                commandArguments[1] = CaArguments.GetCommand(ResponseData, Arguments, "closeFunctionCodeRequest");
+
+                ExecuteTransactionsRequest(context, commandArguments, "dataTransferred");
+                context.Yield();
+
+                if (context.WaitForResponse(1))
+                {
+                    context.PushObject(commandArguments);
+                    context.PushObject(responseData);
+                    context.PushObject(deviceStatus);
+                    return;
+                }
+
+                context.BreakAfterYield = true;
+            }
 
             Logger.MethodEnterSeqResponse(this, MethodBase.GetCurrentMethod().Name);
 
-            byte[] responseData;
-            var deviceStatus = (CaDeviceStatusCode)busTask.GetValidateResponse(context.ExecutionResult, "dataTransferred", out responseData);
+            deviceStatus = (CaDeviceStatusCode)busTask.GetValidateResponse(context.ExecutionResult, "dataTransferred", out responseData);
             Logger.WriteInfo(this, "DecoratorReadHRE DataTransferred status: " + deviceStatus);
 
             ProgressChange(99, "EndOfTransfer HR2");
@@ -356,6 +451,32 @@ namespace LANLAVAN.CoDIA.CommAdapter.EIP.Decorators
                     Execute(SMCurveStateResult.Failure);
                     break;
             }
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+        }
+
+        [SynchronousExecutionAllowed]
+        [global::CoDIA.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound(SequenceSynchronizationType.None)]
+        private void Sequence_EndOfTransfer_Proxy(SequenceContext context)
+        {
+            object[] parameters = context.SequenceParameters;
+            Sequence_EndOfTransfer_Impl(context);
+        }
+
+        protected void Sequence_EndOfTransfer(SequenceContext context)
+        {
+            var sequenceFunction = new global::CoDIA.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction(Sequence_EndOfTransfer_Proxy);
+            if (context == null)
+            {
+                context = new SequenceContext();
+            }
+
+            if (context.IsDisposed())
+            {
+                throw new ObjectDisposedException("SequenceContext", "Sequence execution is already finished and SequenceContext object is disposed. Re-create the SequenceContext object or set it to null to start sequence again.");
+            }
+
+            context.ContextInformation.SequenceFunction = sequenceFunction;
+            CoRoutine.ExecuteSequence(context, new object[0]);
         }
 
          /// <summary>
@@ -365,20 +486,52 @@ namespace LANLAVAN.CoDIA.CommAdapter.EIP.Decorators
         /// <param name="context">Sequence context</param>
         /// <param name="readDataDeviceOffset">Offset of the data in the device</param>
         [SynchronousExecutionAllowed]
-        protected void Sequence_ReadData(SequenceContext context, ushort readDataDeviceOffset)
+        private void Sequence_ReadData_Impl(SequenceContext context, ushort readDataDeviceOffset)
         {
-            Logger.MethodEnterSeqRequest(this, MethodBase.GetCurrentMethod().Name);
+            if (context.ExecutionPosition < 0)
+            {
+                throw new global::CoDIA.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
+            }
 
-            // Progress maps the offset onto 40–87 % of the total raw plus extension length.
-            ProgressChange(readDataDeviceOffset, EventListData.RawDataLength + EventListData.RawDataExtensionFinalLength, 40, 87, "ReadData");
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            byte[] responseData = null;
+            CaDeviceStatusCode deviceStatus = default(CaDeviceStatusCode);
 
-            ExecuteTransactionsReadRequest(context, "transferCommand");
-            context.Yield();
+            if (context.ExecutionPosition != 0)
+            {
+                deviceStatus = (CaDeviceStatusCode)context.PopObject();
+                responseData = (byte[])context.PopObject();
+            }
+
+            if (context.ExecutionPosition != 1)
+            {
+                if (context.ExecutionPosition > 1)
+                {
+                    throw new global::CoDIA.Infrastructure.AsynchronousExecution.Implementation.ExecutionFinishedException();
+                }
+
+                Logger.MethodEnterSeqRequest(this, MethodBase.GetCurrentMethod().Name);
+
+                // Progress maps the offset onto 40–87 % of the total raw plus extension length.
+                ProgressChange(readDataDeviceOffset, EventListData.RawDataLength + EventListData.RawDataExtensionFinalLength, 40, 87, "ReadData");
+
+                ExecuteTransactionsReadRequest(context, "transferCommand");
+                context.Yield();
+
+                if (context.WaitForResponse(1))
+                {
+                    context.PushObject(responseData);
+                    context.PushObject(deviceStatus);
+                    context.SequenceParameters[0] = readDataDeviceOffset;
+                    return;
+                }
+
+                context.BreakAfterYield = true;
+            }
 
             Logger.MethodEnterSeqResponse(this, MethodBase.GetCurrentMethod().Name);
 
-            byte[] responseData;
-            var deviceStatus = (CaDeviceStatusCode)busTask.GetValidateResponse(context.ExecutionResult, "transferCommand", out responseData);
+            deviceStatus = (CaDeviceStatusCode)busTask.GetValidateResponse(context.ExecutionResult, "transferCommand", out responseData);
             Logger.WriteInfo(this, "ReadData status: " + deviceStatus);
 
             switch (deviceStatus)
@@ -442,6 +595,32 @@ namespace LANLAVAN.CoDIA.CommAdapter.EIP.Decorators
                     Execute(SMCurveStateResult.Failure);
                     break;
             }
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+        }
+
+        [SynchronousExecutionAllowed]
+        [global::CoDIA.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound(SequenceSynchronizationType.None)]
+        private void Sequence_ReadData_Proxy(SequenceContext context)
+        {
+            object[] parameters = context.SequenceParameters;
+            Sequence_ReadData_Impl(context, (ushort)parameters[0]);
+        }
+
+        protected void Sequence_ReadData(SequenceContext context, ushort readDataDeviceOffset)
+        {
+            var sequenceFunction = new global::CoDIA.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction(Sequence_ReadData_Proxy);
+            if (context == null)
+            {
+                context = new SequenceContext();
+            }
+
+            if (context.IsDisposed())
+            {
+                throw new ObjectDisposedException("SequenceContext", "Sequence execution is already finished and SequenceContext object is disposed. Re-create the SequenceContext object or set it to null to start sequence again.");
+            }
+
+            context.ContextInformation.SequenceFunction = sequenceFunction;
+            CoRoutine.ExecuteSequence(context, new object[] { readDataDeviceOffset });
         }
     }
 }
