@@ -13,13 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetMasterOfflineMenuContainer : CIPOfflineMasterBase
     {
         /// <summary>
-        /// Every UserLevelValidityAttribute in this class is given this same field as its second
-        /// argument, so all menus here are checked against one shared user-level setting. Only the
-        /// first argument, the required level, differs between menus.
-        /// </summary>
-        private static readonly String _String_Parameters_LocalUserLevel;
-        
-        /// <summary>
         /// Builds the attributes for one low-flow cut-off menu. Each call returns a fresh array
         /// with fresh attribute instances, so nothing is shared between callers. The method name
         /// carries two numbers, and the second one appears as the first number of another low-flow

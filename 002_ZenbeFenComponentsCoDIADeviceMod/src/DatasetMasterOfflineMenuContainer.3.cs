@@ -29,12 +29,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// </DataObjectReference>
     public partial class DatasetMasterOfflineMenuContainer : CIPOfflineMasterBase
     {
-        /// <summary>
-        /// Every page in this class passes this shared field as the second argument of its
-        /// user-level rule. The first argument of that rule varies per page (1, 2 or 3) and is the
-        /// level the page requires.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
         #region subcontainer definitions
         /// <summary>
         /// Each attribute factory builds a new array on every call, so callers never share one

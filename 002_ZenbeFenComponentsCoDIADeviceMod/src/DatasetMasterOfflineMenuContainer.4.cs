@@ -12,7 +12,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetMasterOfflineMenuContainer : CIPOfflineMasterBase
     {
-        private static readonly string _String_Parameters_LocalUserLevel;
         /// <summary>
         /// Calibration menu, shown as a parameter table. Its items are fixed by the type named in
         /// the value list attribute.

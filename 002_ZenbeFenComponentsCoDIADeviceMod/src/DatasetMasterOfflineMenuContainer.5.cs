@@ -22,12 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	public partial class DatasetMasterOfflineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CIP.CIPOfflineMasterBase
 	{
 		/// <summary>
-		/// Every entry in this file passes this one field as the second argument of
-		/// UserLevelValidityAttribute. All entries therefore share it, and only the first argument
-		/// varies between them.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
-		/// <summary>
 		/// This entry shares the resource key "DiagnosticHandling" with
 		/// Offline_EventHandlingPage_1952289973_1560113180_1_Attrs. The GUIDs, style values and
 		/// item lists differ.

@@ -45,13 +45,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
  {
   
   /// <summary>
-  /// Shared by every UserLevelValidityAttribute in this class as the second argument, together with
-  /// level 1. Changing it affects the visibility of all offline pages at once. Nothing in this
-  /// class assigns it, so its value comes from the static state of the partial class.
-  /// </summary>
-  private static readonly string _String_Parameters_LocalUserLevel;
-  
-  /// <summary>
   /// Builds the attributes for the Configuration page. Each call returns a new array, so callers
   /// may keep or change the result without affecting other callers. The offline pages all follow
   /// the same order: constraint, style, access, item list, label and user level. The label

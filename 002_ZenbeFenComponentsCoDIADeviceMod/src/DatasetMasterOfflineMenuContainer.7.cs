@@ -54,21 +54,11 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Elements;
 using CoDIA.Extension.Frameworks.DataObjects.VendorInformationFeatures.DataObjectGenerators;
 using CoDIA.Extension.Frameworks.EDDDataObjects.VendorFeatures.DeviceAndProtocolUnspecificGenerators;
 using CoDIA.Extension.Frameworks.DataObjects.Filters;
-using ZenbeFen.Components.CoDIA.DeviceModel.DataObjects;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetMasterOfflineMenuContainer : CIPOfflineMasterBase
     {
-        /// <summary>
-        /// Serialized MenuGenerators Label, passed to UserLevelValidityAttribute in the print menu
-        /// so the level check knows which parameter it applies to. Its default text is
-        /// LOCAL_USER_LEVEL and its IdName is 1500. Keep the XML namespaces and i:type markers
-        /// exactly as they are, because the string is read back through a data contract and a
-        /// changed namespace will no longer match the type.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel = "<Label xmlns:i=\"http://www.w3.org/2001/XMLSchema-instance\" xmlns=\"http://schemas.datacontract.org/2004/07/CoDIA.Extension.Frameworks.DataObjects.VendorInformationFeatures.MenuGenerators\"><EditorIndependentFontStyle i:type=\"EditorIndependentFontStyle.Normal\"/><EditorIndependentText i:type=\"EditorIndependentText.Constant\"><_assemblyFileName i:nil=\"true\"/><_className i:nil=\"true\"/><_defaultText>LOCAL_USER_LEVEL</_defaultText><_fileName i:nil=\"true\"/><_idName i:nil=\"true\"/><_resourcesAccess i:resourcesAccessID=\"0\"/></EditorIndependentText><IdName>1500</IdName></Label>";
-
         /// <summary>
         /// Attributes for the sensor table menu. All the offline menus here use the same four
         /// attributes and differ only in the item-list type. NoConstraints makes the menu always

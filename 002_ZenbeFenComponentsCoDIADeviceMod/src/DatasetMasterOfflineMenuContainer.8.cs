@@ -1,7 +1,7 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
-	using CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
-	using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CIP;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CIP;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 	
 	
 	public partial class DatasetMasterOfflineMenuContainer : CIPOfflineMasterBase {

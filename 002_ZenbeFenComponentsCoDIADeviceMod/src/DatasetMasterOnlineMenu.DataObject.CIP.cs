@@ -25,12 +25,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         #region Private Attributes & Attribute functions
 
         /// <summary>
-        /// Every page's UserLevelValidityAttribute reads this one shared field. Nothing shown here
-        /// assigns it, so a value set elsewhere in the partial class affects all pages at once.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
-
-        /// <summary>
         /// Each Attrs method builds a new array on every call, so callers never share attribute
         /// instances. For these menu pages the order is always the same: constraint, style, access,
         /// item list, label, user level. Style and access are raw short values cast to the

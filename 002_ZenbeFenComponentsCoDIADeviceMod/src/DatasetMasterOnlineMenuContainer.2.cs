@@ -13,13 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		#region Private attribute fields
 
-		/// <summary>
-		/// Passed to every UserLevelValidityAttribute below as the parameter the required level is
-		/// checked against. It is never assigned in this file, so it holds null unless another part
-		/// of this partial class sets it.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
-
 		#endregion Private attribute fields
 
 		#region Generated attribute implementations

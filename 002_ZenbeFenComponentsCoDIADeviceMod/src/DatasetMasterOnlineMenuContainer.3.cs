@@ -16,9 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         //// Variables
 
-        private static readonly string _String_Parameters_LocalUserLevel =
-            "Parameters.STD_UserLevel_1";
-
         //// Menu Definition
 
         // ****************

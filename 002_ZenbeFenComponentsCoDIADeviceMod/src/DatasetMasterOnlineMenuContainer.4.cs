@@ -8,13 +8,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		public partial class DatasetMasterOnlineMenuContainer : CIPOnlineMasterBase
 		{
 
-			/// <summary>
-			/// Every page in this class passes this field to UserLevelValidityAttribute along with
-			/// a numeric level. It is static readonly, so it can only be assigned in its
-			/// declaration or in a static constructor of this class. Each attribute array reads the
-			/// field's value at the moment the array is built.
-			/// </summary>
-			private static readonly String _String_Parameters_LocalUserLevel;
 			#region Page/Menu 'OperationX'-1 - UserLevelValidity: 1
 
 			/// <summary>
@@ -37,7 +30,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu),
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite),
-				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (DatasetMasterOnlineMenuContainer.Online_OperationPage_859909294_347858241_1_MenuItemsList)),
+				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (Online_OperationPage_859909294_347858241_1_MenuItemsList)),
 				       		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", @"OperationX", @"f3d4c8f2-07f6-c5a0-9fab-ce303c0f3e39", @"Operation", @"no description available"),
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
 				       	};
@@ -58,7 +51,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Group),
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite),
-				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (DatasetMasterOnlineMenuContainer.Online_HeartbeatBaseSettingsExpert_863922381_836922772_1_MenuItemsList)),
+				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (Online_HeartbeatBaseSettingsExpert_863922381_836922772_1_MenuItemsList)),
 				       		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", @"HeartbeatBaseSettings", @"c5c096e9-6233-d914-eb07-4202f5fa1139", @"Heartbeat base settings", @"no description available"),
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(2, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
 				       	};
@@ -81,7 +74,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu),
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite),
-				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (DatasetMasterOnlineMenuContainer.Online_TrendExpertPage_868651960_263568453_1_MenuItemsList)),
+				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (Online_TrendExpertPage_868651960_263568453_1_MenuItemsList)),
 				       		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", @"DataLogging", @"caafd9e4-de06-bab5-caa4-dd97a37d134b", @"Data logging", @"Tooling Page #43 + #100"),
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
 				       	};
@@ -102,7 +95,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Group),
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite),
-				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (DatasetMasterOnlineMenuContainer.Online_Expert_869632076_0_1_MenuItemsList)),
+				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (Online_Expert_869632076_0_1_MenuItemsList)),
 				       		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", @"Expert", @"55764da4-9d95-6478-fbfb-4606f6ed0afd", @"Expert", @"no description available"),
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
 				       	};
@@ -124,7 +117,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Group),
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite),
-				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (DatasetMasterOnlineMenuContainer.Online_HeartbeatMonitoringResult_870162734_2029567576_1_MenuItemsList)),
+				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (Online_HeartbeatMonitoringResult_870162734_2029567576_1_MenuItemsList)),
 				       		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", @"MonitoringStatus", @"6169293d-3e35-0e10-f714-380a0228b8e8", @"Monitoring results", @"no description available"),
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(2, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
 				       	};
@@ -145,7 +138,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Group),
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite),
-				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (DatasetMasterOnlineMenuContainer.Online_Simulation_882699731_1145588057_1_MenuItemsList)),
+				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (Online_Simulation_882699731_1145588057_1_MenuItemsList)),
 				       		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", @"SimulationX", @"f7f3ebf7-bfd5-8fa8-9f9a-6f333c1f5666", @"Simulation", @"no description available"),
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
 				       	};
@@ -167,7 +160,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Group),
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite),
-				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (DatasetMasterOnlineMenuContainer.Online_EIPConfigurableInputAssembly_895458125_10235522_1_MenuItemsList)),
+				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (Online_EIPConfigurableInputAssembly_895458125_10235522_1_MenuItemsList)),
 				       		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", @"ConfigurableInputAssembly101", @"a4cdb9d9-dcc9-6e74-0b3a-53d9e9ce4c30", @"Configurable input assembly 101", @"no description available"),
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
 				       	};
@@ -189,7 +182,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Group),
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite),
-				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (DatasetMasterOnlineMenuContainer.Online_ModuleISM_916499325_790408615_1_MenuItemsList)),
+				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (Online_ModuleISM_916499325_790408615_1_MenuItemsList)),
 				       		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", @"SensorElectronicModule", @"61403fa8-d2c5-89a8-a6a9-dc98c988cfba", @"Sensor electronic module (ISEM)", @"no description available"),
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(2, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
 				       	};
@@ -212,7 +205,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu),
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite),
-				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (DatasetMasterOnlineMenuContainer.Online_SensPropertiesPage_932598349_959692394_1_MenuItemsList)),
+				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (Online_SensPropertiesPage_932598349_959692394_1_MenuItemsList)),
 				       		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", @"Properties", @"ceaeadd9-caf4-b5c6-cce1-fdd5b26aa6b7", @"Properties", @"no description available"),
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(3, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
 				       	};
@@ -233,7 +226,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu),
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite),
-				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (DatasetMasterOnlineMenuContainer.Online_DisplayPage_940258766_2062199204_1_MenuItemsList)),
+				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (Online_DisplayPage_940258766_2062199204_1_MenuItemsList)),
 				       		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", @"DisplayX", @"b9e1e202-f8c3-9b92-2e2c-704234182b77", @"Display", @"no description available"),
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
 				       	};
@@ -254,7 +247,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Group),
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite),
-				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (DatasetMasterOnlineMenuContainer.Online_Application_946902954_869632076_1_MenuItemsList)),
+				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (Online_Application_946902954_869632076_1_MenuItemsList)),
 				       		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", @"Application", @"0af0e304-efc9-9ca6-a199-7036351b5841", @"Application", @"no description available"),
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
 				       	};
@@ -277,7 +270,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu),
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite),
-				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (DatasetMasterOnlineMenuContainer.Online_TrendPage_948181489_49123337_1_MenuItemsList)),
+				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (Online_TrendPage_948181489_49123337_1_MenuItemsList)),
 				       		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", @"DataLogging", @"d8ebcec7-cfcf-8b37-2f3e-775a44415a61", @"Data logging", @"Tooling Page #43 + #100"),
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
 				       	};
@@ -298,7 +291,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu),
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite),
-				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (DatasetMasterOnlineMenuContainer.Online_LowFlowCutoffPage_958196044_1372596059_1_MenuItemsList)),
+				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (Online_LowFlowCutoffPage_958196044_1372596059_1_MenuItemsList)),
 				       		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", @"LowFlowCutoff", @"112913d0-ccf5-8ed4-daae-09ad8262acbf", @"Low flow cut off", @"no description available"),
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
 				       	};
@@ -321,7 +314,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Group),
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite),
-				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (DatasetMasterOnlineMenuContainer.Online_SensProperties_959692394_2146542198_1_MenuItemsList)),
+				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (Online_SensProperties_959692394_2146542198_1_MenuItemsList)),
 				       		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", @"Properties", @"ceb4d9f0-0905-d5c8-a0af-d09fad003a3f", @"Properties", @"no description available"),
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(3, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
 				       	};
@@ -342,7 +335,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu),
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite),
-				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (DatasetMasterOnlineMenuContainer.Online_AdministrationPage_975668353_281146399_1_MenuItemsList)),
+				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (Online_AdministrationPage_975668353_281146399_1_MenuItemsList)),
 				       		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", @"Administration", @"42290c48-cffe-a1b8-cac8-06cba096a2a4", @"Administration", @"no description available"),
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
 				       	};
@@ -363,7 +356,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Group),
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite),
-				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (DatasetMasterOnlineMenuContainer.Online_InventoryCounter_990013273_946902954_1_MenuItemsList)),
+				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (Online_InventoryCounter_990013273_946902954_1_MenuItemsList)),
 				       		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", @"InventoryCounter", @"3f3ae46d-eb0d-dcce-dcd3-e4b2a666a9b5", @"Inventory counter", @"Menu for the inventory counter"),
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(3, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
 				       	};
@@ -383,7 +376,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu),
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite),
-				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (DatasetMasterOnlineMenuContainer.Online_WLANSettings_1000336418_1131357003_1_MenuItemsList)),
+				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (Online_WLANSettings_1000336418_1131357003_1_MenuItemsList)),
 				       		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", @"WLANSettings", @"f8d7c2d4-eee2-88a9-a3a8-bb738afe2b46", @"WLAN settings", @"no description available"),
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
 				       	};
@@ -406,7 +399,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu),
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite),
-				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (DatasetMasterOnlineMenuContainer.Online_SensorAdjustmentExpertPage_1012890484_1029518461_1_MenuItemsList)),
+				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (Online_SensorAdjustmentExpertPage_1012890484_1029518461_1_MenuItemsList)),
 				       		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", @"SensorAdjustment", @"5057566e-450f-ed16-1bf3-581606fc5083", @"Sensor adjustment", @"no description available"),
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
 				       	};
@@ -427,7 +420,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Group),
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite),
-				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (DatasetMasterOnlineMenuContainer.Online_SensorAdjustmentExpert_1029518461_2146542198_1_MenuItemsList)),
+				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (Online_SensorAdjustmentExpert_1029518461_2146542198_1_MenuItemsList)),
 				       		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", @"SensorAdjustment", @"2ef31640-4c45-fd11-0ff5-7fc7cfcbefae", @"Sensor adjustment", @"no description available"),
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
 				       	};
@@ -461,7 +454,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite),
 				       		new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.SequenceDependencyAttribute("Sequence_ChangeLoginCode_1036825972_281146399_1_Container", typeof (Online_ChangeLoginCode_1036825972_281146399_1_SequenceDep), new string[] { "Parameters.STD_ChangeLoginPasswordState_1" }),
 				       		new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof (Online_ChangeLoginCode_1036825972_281146399_1_PrintableDep), new string[] { "Parameters.STD_ChangeLoginPasswordState_1" }),
-				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute("Sequence_ChangeLoginCode_1036825972_281146399_1_Container", typeof (DatasetMasterOnlineMenuContainer.Online_ChangeLoginCode_1036825972_281146399_1_MenuItemsList)),
+				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute("Sequence_ChangeLoginCode_1036825972_281146399_1_Container", typeof (Online_ChangeLoginCode_1036825972_281146399_1_MenuItemsList)),
 				       		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", @"DefineAccessCode", @"3d1c36de-d506-bfd7-c06d-d18b968aa461", @"Define access code", @"no description available"),
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
 				       	};
@@ -482,7 +475,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Group),
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite),
-				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (DatasetMasterOnlineMenuContainer.Online_TestPoints_1070258271_2146542198_1_MenuItemsList)),
+				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (Online_TestPoints_1070258271_2146542198_1_MenuItemsList)),
 				       		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", @"Testpoints", @"f8feeffb-ceca-94ae-a43f-653a3f04645c", @"Testpoints", @"no description available"),
 				       		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(3, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
 				       	};

@@ -16,13 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	public partial class DatasetMasterOnlineMenuContainer : CIPOnlineMasterBase
 	{
 				/// <summary>
-				/// This field is the second argument to every UserLevelValidityAttribute in this
-				/// class, so all menus check their minimum level against the same parameter.
-				/// Changing its value changes the gate for every menu at once.
-				/// </summary>
-				static readonly string _String_Parameters_LocalUserLevel;
-					
-				/// <summary>
 				/// Each call builds a new array, so callers never share attribute instances between
 				/// menus. The MenuItemsList type passed below carries the same name stem as this
 				/// method, so a rename has to touch both. This menu is a Collection of sub-items

@@ -3,14 +3,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetMasterOnlineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CIP.CIPOnlineMasterBase
     {
         /// <summary>
-        /// Every UserLevelValidityAttribute in this class takes this one field as its second
-        /// argument. Each entry sets only its own numeric level, so changing this field affects all
-        /// menus at once. The field is static readonly, so it can only be assigned in a static
-        /// initializer or static constructor.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
-
-        /// <summary>
         /// Each *_Attrs method builds a new attribute array on every call, so callers never share
         /// an instance. Every array follows the same order: menu constraint, style, access, item
         /// list, label, user level. Keep that order when adding entries so they stay consistent

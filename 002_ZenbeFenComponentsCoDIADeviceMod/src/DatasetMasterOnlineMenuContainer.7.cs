@@ -3,14 +3,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	public partial class DatasetMasterOnlineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CIP.CIPOnlineMasterBase
 	{
 		/// <summary>
-		/// Every Attrs method below passes this field as the second argument of
-		/// UserLevelValidityAttribute. It is static readonly and is never assigned in these
-		/// methods, so whatever value it holds is fixed once the type is initialised and is shared
-		/// by all menus.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
-		
-		/// <summary>
 		/// Each Attrs method returns a new array on every call, in one fixed order: the menu
 		/// constraint, the style, the access mode, the item list, the label, and last the user
 		/// level. The first argument of UserLevelValidityAttribute is the minimum level, and across

@@ -17,9 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
   public partial class DatasetMasterOnlineMenuContainer : 
     CIPOnlineMasterBase
   {
-    /// <summary>The constant string 'Parameters.LocalUserLevel'.</summary>
-    private static readonly String _String_Parameters_LocalUserLevel = new String(new char[] {'P', 'a', 'r', 'a', 'm', 'e', 't', 'e', 'r', 's', '.', 'L', 'o', 'c', 'a', 'l', 'U', 's', 'e', 'r', 'L', 'e', 'v', 'e', 'l'});
-    
     /// <summary>
     /// Builds the decorators for the "System units" page. The method returns a new array on every
     /// call, so callers never share one instance. The page is a constant menu whose entries come

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 
-using ZenbeFen.Components.CoDIA.Runtime.Services;
 
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CIP;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
@@ -24,7 +23,6 @@ using CoDIA.Extension.Interfaces;
 using CoDIA.Extension.Frameworks.DataObjects.Framework.DeviceApplicationModules;
 using CoDIA.Asset;
 using CoDIA.Extension.Services;
-using ZenbeFen.Components.CoDIA.DeviceApplicationBase;
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetMasterOnlineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CIP.CIPOnlineMasterBase
@@ -33,8 +31,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         // PRIVATE variables that hold the STRING resources.
         // Most of them should be STATIC.
-
-        private static readonly string _String_Parameters_LocalUserLevel; // STRING Resource
 
         // End of PRIVATE variables
         #endregion

@@ -13,7 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	public partial class DatasetMasterOnlineMenuContainer : CIPOnlineMasterBase
 	{
-		private static readonly String _String_Parameters_LocalUserLevel;
 		private static DataObjectDecoratorAttributeBase[] FMCS_Ok_DiagnosticImage_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[] {

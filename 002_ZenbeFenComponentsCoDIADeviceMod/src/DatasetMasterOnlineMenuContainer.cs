@@ -1,25 +1,18 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-    using CoDIA.Extension.EDDDataTypes;
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CIP;
-    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Database;
+    using global::CoDIA.Extension.EDDDataTypes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CIP;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+    using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Database;
 
     #pragma warning disable 1591
 
     public partial class DatasetMasterOnlineMenuContainer : CIPOnlineMasterBase
     {
-        /// <summary>
-        /// Passed as the second argument to every UserLevelValidityAttribute below. It is static
-        /// readonly and nothing in this part of the class assigns it, so each page's level check
-        /// shares whatever single value the rest of the class gives it.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
-        
         /// <summary>
         /// Each *_Attrs method builds a new array on every call, so callers never share or mutate
         /// one instance. The pattern is always the same: constraint marker, style, access, item

@@ -15,32 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetParameterContainer: DataObjectContainerBase
     { 
         /// <summary>
-        /// Input assembly position 9 names this field in its dependency, so it must keep this exact
-        /// name.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-                
-        public EDDEnumerated16DataObject MID_ConductivityAvailable_1;
-                
-        public EDDEnumerated16DataObject MID_TemperatureSensorType_1;
-                
-        public EDDEnumerated16DataObject MID_TemperatureMode_1;
-                
-        public EDDEnumerated16DataObject MID_CoatingMode_1;
-                
-        public EDDEnumerated16DataObject MID_ConductivityEnable_1;
-                
-        /// <summary>
-        /// Nearly every setting in this file names the locking state as a dependency, so a change
-        /// to it re-evaluates them all.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-                
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-                
-        public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
-        
-        /// <summary>
         /// Position 17 draws its choices from the Uint32 selector list, so the default 454 must be
         /// one of the entries of InputAssemblySelectorUint32_ENUM16, or EDDEnumValidationRule
         /// rejects the value as soon as the dataset loads.

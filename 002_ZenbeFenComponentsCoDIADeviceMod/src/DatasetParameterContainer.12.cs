@@ -36,32 +36,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         #region DataObjectReferences
 
-        /// <summary>
-        /// Referenced by name from the dependency of input assembly position 8. Keep the field name
-        /// in step with that string.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-        /// <summary>
-        /// Dependency input for the float selector positions of input assembly 2. Those
-        /// dependencies name this field by its string.
-        /// </summary>
-        public EDDEnumerated16DataObject MID_ConductivityAvailable_1;
-        public EDDEnumerated16DataObject MID_TemperatureSensorType_1;
-        public EDDEnumerated16DataObject MID_TemperatureMode_1;
-        public EDDEnumerated16DataObject MID_CoatingMode_1;
-        public EDDEnumerated16DataObject MID_ConductivityEnable_1;
-        /// <summary>
-        /// Every writable parameter in this container lists this field in its dependency. A rename
-        /// has to be repeated in each of those string lists.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        /// <summary>
-        /// Named as a dependency by the input assembly positions that offer the Uint32 selectors
-        /// and by those of assembly 2. Keep the name unchanged.
-        /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-        public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
-
         #endregion // DataObjectReferences
 
         #region DataObjectAttributes

@@ -19,19 +19,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	public partial class DatasetParameterContainer: DataObjectContainerBase
 	{
 		//DataObjects
-		public EDDI32DataObject LocalUserLevel;
-		/// <summary>
-		/// Dependency attributes below name these fields by string, so renaming a field means
-		/// changing every matching DependencyAttribute too, or the dependency points at nothing.
-		/// </summary>
-		public EDDEnumerated16DataObject MID_ConductivityAvailable_1;
-		public EDDEnumerated16DataObject MID_TemperatureSensorType_1;
-		public EDDEnumerated16DataObject MID_TemperatureMode_1;
-		public EDDEnumerated16DataObject MID_CoatingMode_1;
-		public EDDEnumerated16DataObject MID_ConductivityEnable_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-		public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
 
 		//Attribute Methods
 		private static DataObjectDecoratorAttributeBase[] EIP_DSCPHigh_1_Attrs()

@@ -17,62 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         #region Data members
 
-        /// <summary>
-        /// Both this field and the fields below are referenced by name from the string arrays
-        /// passed to DependencyAttribute in this file, so a renamed field silently drops out of
-        /// those dependency lists. The strings are plain literals, not nameof, so the compiler will
-        /// not flag a mismatch.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-
-        /// <summary>
-        /// Listed as a dependency trigger for EIP_InputAssembly2ConfigPos1_1,
-        /// EIP_InputAssembly2ConfigPos2_1 and FLOW_In3DampingTime_1.
-        /// </summary>
-        public EDDEnumerated16DataObject MID_ConductivityAvailable_1;
-
-        /// <summary>
-        /// Listed as a dependency trigger only for the two InputAssembly2 positions that use the
-        /// float selector list (positions 1 and 2).
-        /// </summary>
-        public EDDEnumerated16DataObject MID_TemperatureSensorType_1;
-
-        /// <summary>
-        /// Listed together with MID_TemperatureSensorType_1 and only on the InputAssembly2 float
-        /// positions (1 and 2).
-        /// </summary>
-        public EDDEnumerated16DataObject MID_TemperatureMode_1;
-
-        /// <summary>
-        /// Listed as a trigger for every InputAssembly2 position in this file (1, 2 and 12), never
-        /// for the InputAssembly positions.
-        /// </summary>
-        public EDDEnumerated16DataObject MID_CoatingMode_1;
-
-        /// <summary>
-        /// Listed for the InputAssembly2 positions and for EIP_InputAssemblyConfigPos5_1. This is
-        /// the only trigger that position 5 shares with InputAssembly2.
-        /// </summary>
-        public EDDEnumerated16DataObject MID_ConductivityEnable_1;
-
-        /// <summary>
-        /// This is the one trigger shared by every parameter here that declares a
-        /// DependencyAttribute. Any new dependent parameter in this group would be expected to list
-        /// it as well.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-
-        /// <summary>
-        /// Listed for every assembly position parameter except EIP_InputAssemblyConfigPos5_1.
-        /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-
-        /// <summary>
-        /// Appears only alongside STD_SWOptionActiveOverview_1, and only on the InputAssembly2
-        /// positions.
-        /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
-
         #endregion
 
         #region Methods

@@ -22,26 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDEnumerated16DataObject FLOW_DensityForcing_1;
 
         /// <summary>
-        /// DataObject MID_ConductivityAvailable.
-        /// </summary>
-        public EDDEnumerated16DataObject MID_ConductivityAvailable_1;
-
-        /// <summary>
-        /// DataObject MID_TemperatureSensorType.
-        /// </summary>
-        public EDDEnumerated16DataObject MID_TemperatureSensorType_1;
-
-        /// <summary>
-        /// DataObject MID_TemperatureMode.
-        /// </summary>
-        public EDDEnumerated16DataObject MID_TemperatureMode_1;
-
-        /// <summary>
-        /// DataObject STD_LockingState.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-
-        /// <summary>
         /// DataObject SU_Density.
         /// </summary>
         public EDDEnumerated16DataObject SU_Density_1;

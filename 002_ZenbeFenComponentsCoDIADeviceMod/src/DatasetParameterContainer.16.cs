@@ -33,19 +33,6 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 /// that no longer matches.
 /// </summary>
 public EDDFloatDataObject FLOW_LowFlowLimit_1;
-public EDDEnumerated16DataObject FLOW_DensityForcing_1;
-public EDDEnumerated16DataObject MID_ConductivityAvailable_1;
-public EDDEnumerated16DataObject MID_ConductivityEnable_1;
-/// <summary>
-/// STD_LockingState_1 appears in almost every dependency list in this class. A change to the
-/// locking state therefore has to reach nearly every writable setting here.
-/// </summary>
-public EDDBitEnumerated16DataObject STD_LockingState_1;
-/// <summary>
-/// SU_Density_1 feeds the dynamic unit of FLOW_ReferenceDensity_1. SU_Conductivity_1 does the same
-/// for FLOW_Out6Value_1.
-/// </summary>
-public EDDEnumerated16DataObject SU_Density_1;
 public EDDEnumerated16DataObject SU_Conductivity_1;
 
 /// <summary>

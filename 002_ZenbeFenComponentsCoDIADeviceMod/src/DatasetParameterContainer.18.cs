@@ -20,20 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         public EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_1;
         /// <summary>
-        /// Temperature sensor type, listed as one of the three inputs of the verification
-        /// temperature dependency.
-        /// </summary>
-        public EDDEnumerated16DataObject MID_TemperatureSensorType_1;
-        /// <summary>
-        /// Temperature mode, also an input of the verification temperature dependency.
-        /// </summary>
-        public EDDEnumerated16DataObject MID_TemperatureMode_1;
-        /// <summary>
-        /// Temperature unit selection that the verification temperature dependency reads, since
-        /// that value's unit is dynamic rather than constant.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
-        /// <summary>
         /// Coil current loss result. It is read-only from the device, because
         /// DeviceReadableWritable is (true, false), even though a write address is still declared.
         /// It uses the same CIP class 101, instance 1 as every other value here, at attribute 26.

@@ -18,17 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     /// </summary>
     public partial class DatasetParameterContainer : DataObjectContainerBase {
         /// <summary>
-        /// Input to the conductivity dependency. MIDHBTR_ConductivityActual_1 names this field by
-        /// its exact string, so renaming it silently detaches the dependency.
-        /// </summary>
-        public EDDEnumerated16DataObject MID_ConductivityAvailable_1;
-        /// <summary>
-        /// Input to the conductivity dependency, named by string in MIDHBTR_ConductivityActual_1.
-        /// Keep the field name and that string identical.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Conductivity_1;
-
-        /// <summary>
         /// Builds the attributes for the shot control circuit verification result. Each *_Attrs
         /// builder addresses its parameter through CIPObjectId(101, 1, n), and the third number is
         /// the only part that differs between them. Here n is 49, and each n must stay unique to

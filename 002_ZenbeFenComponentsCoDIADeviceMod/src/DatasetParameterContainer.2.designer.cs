@@ -28,18 +28,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>		
 		public EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_8;
         #endregion
-        #region Parameter MID_ConductivityAvailable
-		/// <summary>
-		/// Value of parameter Conductivity available
-		/// </summary>		
-		public EDDEnumerated16DataObject MID_ConductivityAvailable_1;
-        #endregion
-        #region Parameter SU_Conductivity
-		/// <summary>
-		/// Value of parameter Conductivity
-		/// </summary>		
-		public EDDEnumerated16DataObject SU_Conductivity_1;
-        #endregion
 		#region Parameter MIDHBTR_LossCurrentOnboardResult
 		/// <summary>
 		/// Attribute declaration for parameter Electronics current loss

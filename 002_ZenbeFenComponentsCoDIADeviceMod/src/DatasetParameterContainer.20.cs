@@ -79,12 +79,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         }
         
         /// <summary>
-        /// Flag word that the external reference voltage dependency refers to by name. Keep the
-        /// identifier in step with the string in that DependencyAttribute.
-        /// </summary>
-        public EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_1;
-        
-        /// <summary>
         /// Result entries in this container share one pattern: a 16-bit default of 33161 that is
         /// taken from VerificationResult_ENUM16, and EDDEnumValidationRule, which rejects values
         /// outside that enumeration. Changing the default to a value the enumeration lacks makes

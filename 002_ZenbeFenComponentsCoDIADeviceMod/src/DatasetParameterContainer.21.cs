@@ -32,11 +32,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// field without updating that string array breaks the dependency lookup.
         /// </summary>
         public EDDEnumerated16DataObject MID_EPDElectrodeAvailable_1;
-        /// <summary>
-        /// Also named as a string in the CoatingQuality dependency, so it must be kept in step with
-        /// that array.
-        /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
 
         /// <summary>
         /// Each *_Attrs method returns a new array on every call, so callers never share attribute

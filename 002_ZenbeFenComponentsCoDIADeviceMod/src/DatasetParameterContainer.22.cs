@@ -297,18 +297,5 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// catch a rename, so renaming a field silently breaks the dependency lookup.
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_2;
-        /// <summary>
-        /// This field is one of three inputs, along with the two fields below, that the temperature
-        /// dependency class takes, in the order "SU_Temperature_1", "MID_TemperatureMode_1",
-        /// "MID_TemperatureSensorType_1".
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_TemperatureSensorType_1;
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_TemperatureMode_1;
-        /// <summary>
-        /// The temperature dependency lists this field first. It also carries a
-        /// DynamicUnitAttribute, so the unit can change at run time rather than being fixed like
-        /// the Percent and Volt units.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1;
     }
 }

@@ -7,11 +7,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         #region MIDHBTR_ExternVerificationFlags_2
 
-        /// <summary>
-        /// MIDHBTR_ExternVerificationFlags_2
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_2;
-
         #endregion
 
         #region MIDHBTR_ShotTimeActual_2

@@ -27,7 +27,6 @@ using CoDIA.Extension.Services.Implementation.Application.DataObjectDataIOServic
 using CoDIA.Extension.Frameworks.DataObjects.Framework.Decoration;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Framework;
 using System.Runtime;
-using ZenbeFen.Components.CoDIA.Coil.Model;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
@@ -36,31 +35,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         #region [EDDL-Destinction: Variables section]
         /*<VARIABLE index="173" name="MID_EPDElectrodeAvailable_1">*/
-        /// <summary>
-        /// Enumerated list for EPD electrode available values.
-        /// </summary>
-        public EDDEnumerated16DataObject MID_EPDElectrodeAvailable_1;
         /*</VARIABLE>*/
 
         /*<VARIABLE index="122" name="STD_SWOptionEnabledOverview_1">*/
-        /// <summary>
-        /// Summary of all enabled software options on the device.
-        /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
         /*</VARIABLE>*/
 
         /*<VARIABLE index="138" name="SU_VolumeFlow_1">*/
-        /// <summary>
-        /// Enumerated list for volume flow measurement mode.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
         /*</VARIABLE>*/
 
         /*<VARIABLE index="161" name="SU_Temperature_1">*/
-        /// <summary>
-        /// Enumerated list for temperature measurement mode.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
         /*</VARIABLE>*/
 
         #endregion // End of [EDDL-Destinction: Variables section]

@@ -19,22 +19,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_3;
       
       /// <summary>
-      /// Data object that represents the parameter TemperatureSensorTypeMID_TemperatureSensorType_1.
-      /// </summary>
-      public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_TemperatureSensorType_1;
-      
-      /// <summary>
-      /// Data object that represents the parameter TemperatureModeMID_TemperatureMode_1.
-      /// </summary>
-      public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_TemperatureMode_1;
-      
-      /// <summary>
-      /// Data object that represents the parameter TemperatureSU_Temperature_1.
-      /// </summary>
-      public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1;
-      
-      
-      /// <summary>
       /// Returns the decorators attribute list for the parameter HBTR_LossCurrentResultMIDHBTR_LossCurrentResult_3.
       /// </summary>
       /// <remarks>

@@ -15,11 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         /// <summary>
-        /// Field that the dependency on the external reference voltage points to by name. The field
-        /// name and that string must stay identical.
-        /// </summary>
-        public EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_3;
-        /// <summary>
         /// The dependency names the flags field by the string "MIDHBTR_ExternVerificationFlags_3",
         /// so renaming that field without updating this string breaks the link silently. Unlike the
         /// other float parameters here, this one is also hidden from the user.

@@ -18,24 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         
         /// <summary>
-        /// Flag set read by the dependency on MIDHBTR_ExternalDeviceInfo_3. Renaming it breaks that
-        /// link, because the field is referenced through nameof.
-        /// </summary>
-        public EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_3;
-
-        /// <summary>
-        /// Source field for the dependency that supplies the dynamic unit of
-        /// MIDHBTR_VolumeFlowActual_3.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
-
-        /// <summary>
-        /// Source field for the dependency that supplies the dynamic unit of
-        /// MIDHBTR_ElectronicTemperatureActual_3.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
-
-        /// <summary>
         /// Verification mode selector. It reads with service 14 and writes with service 16 (the CIP
         /// Get/Set_Attribute_Single codes), both at the same object id. Keep the two ids equal or
         /// reads and writes reach different attributes.

@@ -19,17 +19,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 		/// <summary>
-		/// The coating quality dependency refers to this field by its name as a string, so the
-		/// field name must stay as it is.
-		/// </summary>
-		public EDDEnumerated16DataObject MID_EPDElectrodeAvailable_1;
-
-		/// <summary>
-		/// The coating quality dependency refers to this field by its name as a string, so the
-		/// field name must stay as it is.
-		/// </summary>
-		public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
-		/// <summary>
 		/// In case of event or request |
 		/// Current result of the internal voltages		
 		/// </summary>

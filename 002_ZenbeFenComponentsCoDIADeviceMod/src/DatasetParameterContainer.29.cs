@@ -7,22 +7,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_4;
         /// <summary>
-        /// This field is named as "MID_TemperatureSensorType_1" in the dependency of
-        /// MIDHBTR_TemperatureActual_4, so the two spellings must stay in step.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_TemperatureSensorType_1;
-        /// <summary>
-        /// This field is named as "MID_TemperatureMode_1" in the dependency of
-        /// MIDHBTR_TemperatureActual_4, so the two spellings must stay in step.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_TemperatureMode_1;
-        /// <summary>
-        /// This field is one of three named as sources in the dependency of
-        /// MIDHBTR_TemperatureActual_4. Its name must stay equal to the string "SU_Temperature_1"
-        /// there.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1;
-        /// <summary>
         /// Attributes for the external reference result, an enumerated value that is also hidden
         /// through NotVisibleAttribute.
         /// </summary>

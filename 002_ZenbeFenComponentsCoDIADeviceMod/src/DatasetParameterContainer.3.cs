@@ -387,23 +387,5 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 /// </summary>
                 public EDDEnumerated32DataObject SPV_DiagListItem5Union_1;
 
-                /// <summary>
-                /// The event category of item 4, an 8-bit enumerated value referenced by every item
-                /// 4 dependency.
-                /// </summary>
-                public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
-
-                /// <summary>
-                /// The 32-bit enumerated value of item 4, described by the item 4 state and remedy
-                /// factories.
-                /// </summary>
-                public EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
-
-                /// <summary>
-                /// The timestamp of diagnostic item 4, held as an ASCII string. It is the first
-                /// field named in each item 4 DependencyAttribute.
-                /// </summary>
-                public EDDStringASCIIDataObject SPV_DiagItem4Timestamp_1;
-
     }
 }

@@ -16,23 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {   
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {             
-        /// <summary>
-        /// Bit-enumerated flags that ExternalReference1Actual depends on. Its dependency names this
-        /// field by the string "MIDHBTR_ExternVerificationFlags_4", so renaming the field breaks
-        /// that link without a compile error.
-        /// </summary>
-        public EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_4;
-        /// <summary>
-        /// Named by string in the dependency list of ConductivityActual. Keep the field name and
-        /// that string identical.
-        /// </summary>
-        public EDDEnumerated16DataObject MID_ConductivityAvailable_1;
-        /// <summary>
-        /// Also named by string in the ConductivityActual dependency list, together with
-        /// MID_ConductivityAvailable_1.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Conductivity_1;
-
         #region Static Attribute Methods
   
         /// <summary>
@@ -46,7 +29,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // Result parameter validated against VerificationResult_ENUM16. The default 33161 must
             // stay a member of that enum, or EDDEnumValidationRule rejects the default value. All
             // result parameters in this file share this default and enum.
-            return new DataObjectDecoratorAttributeBase[] { new DeviceReadableWritableAttribute((bool) true, (bool) false), new CommunicationConfigEthernetIPReadAttribute((byte) 14, new CIPObjectId((ushort)101, (ushort)4, (byte)7)), new CommunicationConfigEthernetIPWriteAttribute((byte) 16, new CIPObjectId((ushort)101, (ushort)4, (byte)7)), new ConstantHelpLinkAttribute((string) ""), new ConstantU16DefaultAttribute((ushort) 33161), new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.EDDTypes.VerificationResult_ENUM16)), new ConstraintAttribute(typeof(EDDEnumValidationRule)), new ConstantLabelAttribute("DeviceModelResources", "ElectronicCurrentLoss", "305b3551-817f-09e2-2900-36213f3cd3d2", "Electronics current loss", "no description available"), new UserLevelValidityAttribute((UInt32) 1) };
+            return new DataObjectDecoratorAttributeBase[] { new DeviceReadableWritableAttribute((bool) true, (bool) false), new CommunicationConfigEthernetIPReadAttribute((byte) 14, new CIPObjectId((ushort)101, (ushort)4, (byte)7)), new CommunicationConfigEthernetIPWriteAttribute((byte) 16, new CIPObjectId((ushort)101, (ushort)4, (byte)7)), new ConstantHelpLinkAttribute((string) ""), new ConstantU16DefaultAttribute((ushort) 33161), new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.VerificationResult_ENUM16)), new ConstraintAttribute(typeof(EDDEnumValidationRule)), new ConstantLabelAttribute("DeviceModelResources", "ElectronicCurrentLoss", "305b3551-817f-09e2-2900-36213f3cd3d2", "Electronics current loss", "no description available"), new UserLevelValidityAttribute((UInt32) 1) };
         }
       
         /// <summary>
@@ -77,7 +60,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] MIDHBTR_VerificationSupplyVoltageResult_4_Attrs()
         {
-            return new DataObjectDecoratorAttributeBase[] { new DeviceReadableWritableAttribute((bool) true, (bool) false), new CommunicationConfigEthernetIPReadAttribute((byte) 14, new CIPObjectId((ushort)101, (ushort)4, (byte)58)), new CommunicationConfigEthernetIPWriteAttribute((byte) 16, new CIPObjectId((ushort)101, (ushort)4, (byte)58)), new ConstantHelpLinkAttribute((string) ""), new ConstantU16DefaultAttribute((ushort) 33161), new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.EDDTypes.VerificationResult_ENUM16)), new ConstraintAttribute(typeof(EDDEnumValidationRule)), new ConstantLabelAttribute("DeviceModelResources", "SupplyVoltage", "18675e71-5e68-0206-284d-393343c299cd", "Supply voltage", "no description available"), new UserLevelValidityAttribute((UInt32) 1) };
+            return new DataObjectDecoratorAttributeBase[] { new DeviceReadableWritableAttribute((bool) true, (bool) false), new CommunicationConfigEthernetIPReadAttribute((byte) 14, new CIPObjectId((ushort)101, (ushort)4, (byte)58)), new CommunicationConfigEthernetIPWriteAttribute((byte) 16, new CIPObjectId((ushort)101, (ushort)4, (byte)58)), new ConstantHelpLinkAttribute((string) ""), new ConstantU16DefaultAttribute((ushort) 33161), new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.VerificationResult_ENUM16)), new ConstraintAttribute(typeof(EDDEnumValidationRule)), new ConstantLabelAttribute("DeviceModelResources", "SupplyVoltage", "18675e71-5e68-0206-284d-393343c299cd", "Supply voltage", "no description available"), new UserLevelValidityAttribute((UInt32) 1) };
         }
         
         /// <summary>
@@ -87,7 +70,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] MIDHBTR_GainLinearityResult_4_Attrs()
         {
-            return new DataObjectDecoratorAttributeBase[] { new NotPersistentAttribute(), new DeviceReadableWritableAttribute((bool) true, (bool) false), new CommunicationConfigEthernetIPReadAttribute((byte) 14, new CIPObjectId((ushort)101, (ushort)4, (byte)44)), new CommunicationConfigEthernetIPWriteAttribute((byte) 16, new CIPObjectId((ushort)101, (ushort)4, (byte)44)), new ConstantHelpLinkAttribute((string) ""), new ConstantU16DefaultAttribute((ushort) 33161), new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.EDDTypes.VerificationResult_ENUM16)), new ConstraintAttribute(typeof(EDDEnumValidationRule)), new ConstantLabelAttribute("DeviceModelResources", "LinearityAndReferenceVoltage", "2c4c0251-5a5a-1016-1734-611d4c093527", "Linearity and reference voltage", "no description available"), new UserLevelValidityAttribute((UInt32) 1) };
+            return new DataObjectDecoratorAttributeBase[] { new NotPersistentAttribute(), new DeviceReadableWritableAttribute((bool) true, (bool) false), new CommunicationConfigEthernetIPReadAttribute((byte) 14, new CIPObjectId((ushort)101, (ushort)4, (byte)44)), new CommunicationConfigEthernetIPWriteAttribute((byte) 16, new CIPObjectId((ushort)101, (ushort)4, (byte)44)), new ConstantHelpLinkAttribute((string) ""), new ConstantU16DefaultAttribute((ushort) 33161), new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.VerificationResult_ENUM16)), new ConstraintAttribute(typeof(EDDEnumValidationRule)), new ConstantLabelAttribute("DeviceModelResources", "LinearityAndReferenceVoltage", "2c4c0251-5a5a-1016-1734-611d4c093527", "Linearity and reference voltage", "no description available"), new UserLevelValidityAttribute((UInt32) 1) };
         }
         
         /// <summary>
@@ -127,7 +110,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] MIDHBTR_CableDefectE2Result_4_Attrs()
         {
-            return new DataObjectDecoratorAttributeBase[] { new DeviceReadableWritableAttribute((bool) true, (bool) false), new CommunicationConfigEthernetIPReadAttribute((byte) 14, new CIPObjectId((ushort)101, (ushort)4, (byte)33)), new CommunicationConfigEthernetIPWriteAttribute((byte) 16, new CIPObjectId((ushort)101, (ushort)4, (byte)33)), new ConstantHelpLinkAttribute((string) ""), new ConstantU16DefaultAttribute((ushort) 33161), new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.EDDTypes.VerificationResult_ENUM16)), new ConstraintAttribute(typeof(EDDEnumValidationRule)), new ConstantLabelAttribute("DeviceModelResources", "XElectrodeCable_E2", "35511a26-3004-a3a3-beb0-b3abc2cb9ebe", "E2 electrode cable", "no description available"), new UserLevelValidityAttribute((UInt32) 1) };
+            return new DataObjectDecoratorAttributeBase[] { new DeviceReadableWritableAttribute((bool) true, (bool) false), new CommunicationConfigEthernetIPReadAttribute((byte) 14, new CIPObjectId((ushort)101, (ushort)4, (byte)33)), new CommunicationConfigEthernetIPWriteAttribute((byte) 16, new CIPObjectId((ushort)101, (ushort)4, (byte)33)), new ConstantHelpLinkAttribute((string) ""), new ConstantU16DefaultAttribute((ushort) 33161), new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.VerificationResult_ENUM16)), new ConstraintAttribute(typeof(EDDEnumValidationRule)), new ConstantLabelAttribute("DeviceModelResources", "XElectrodeCable_E2", "35511a26-3004-a3a3-beb0-b3abc2cb9ebe", "E2 electrode cable", "no description available"), new UserLevelValidityAttribute((UInt32) 1) };
         }
         
         /// <summary>
@@ -155,7 +138,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] MIDHBTR_CoilStableResult_4_Attrs()
         {
-            return new DataObjectDecoratorAttributeBase[] { new DeviceReadableWritableAttribute((bool) true, (bool) false), new CommunicationConfigEthernetIPReadAttribute((byte) 14, new CIPObjectId((ushort)101, (ushort)4, (byte)27)), new CommunicationConfigEthernetIPWriteAttribute((byte) 16, new CIPObjectId((ushort)101, (ushort)4, (byte)27)), new ConstantHelpLinkAttribute((string) ""), new ConstantU16DefaultAttribute((ushort) 33161), new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.EDDTypes.VerificationResult_ENUM16)), new ConstraintAttribute(typeof(EDDEnumValidationRule)), new ConstantLabelAttribute("DeviceModelResources", "CoilCurrentStability", "2e354775-74cb-b3b2-abc1-f0d3b8dba695", "Coil current stability", "no description available"), new UserLevelValidityAttribute((UInt32) 1) };
+            return new DataObjectDecoratorAttributeBase[] { new DeviceReadableWritableAttribute((bool) true, (bool) false), new CommunicationConfigEthernetIPReadAttribute((byte) 14, new CIPObjectId((ushort)101, (ushort)4, (byte)27)), new CommunicationConfigEthernetIPWriteAttribute((byte) 16, new CIPObjectId((ushort)101, (ushort)4, (byte)27)), new ConstantHelpLinkAttribute((string) ""), new ConstantU16DefaultAttribute((ushort) 33161), new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.VerificationResult_ENUM16)), new ConstraintAttribute(typeof(EDDEnumValidationRule)), new ConstantLabelAttribute("DeviceModelResources", "CoilCurrentStability", "2e354775-74cb-b3b2-abc1-f0d3b8dba695", "Coil current stability", "no description available"), new UserLevelValidityAttribute((UInt32) 1) };
         }
         
         /// <summary>
@@ -172,7 +155,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] MIDHBTR_ShotTimeResult_4_Attrs()
         {
-            return new DataObjectDecoratorAttributeBase[] { new NotPersistentAttribute(), new DeviceReadableWritableAttribute((bool) true, (bool) false), new CommunicationConfigEthernetIPReadAttribute((byte) 14, new CIPObjectId((ushort)101, (ushort)4, (byte)18)), new CommunicationConfigEthernetIPWriteAttribute((byte) 16, new CIPObjectId((ushort)101, (ushort)4, (byte)18)), new ConstantHelpLinkAttribute((string) ""), new ConstantU16DefaultAttribute((ushort) 33161), new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.EDDTypes.VerificationResult_ENUM16)), new ConstraintAttribute(typeof(EDDEnumValidationRule)), new ConstantLabelAttribute("DeviceModelResources", "ShotTimeSymmetry", "d3fce3e0-04f8-8993-d3d9-e8c3cc99ce4b", "Shot time symmetry", "no description available"), new UserLevelValidityAttribute((UInt32) 1) };
+            return new DataObjectDecoratorAttributeBase[] { new NotPersistentAttribute(), new DeviceReadableWritableAttribute((bool) true, (bool) false), new CommunicationConfigEthernetIPReadAttribute((byte) 14, new CIPObjectId((ushort)101, (ushort)4, (byte)18)), new CommunicationConfigEthernetIPWriteAttribute((byte) 16, new CIPObjectId((ushort)101, (ushort)4, (byte)18)), new ConstantHelpLinkAttribute((string) ""), new ConstantU16DefaultAttribute((ushort) 33161), new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.VerificationResult_ENUM16)), new ConstraintAttribute(typeof(EDDEnumValidationRule)), new ConstantLabelAttribute("DeviceModelResources", "ShotTimeSymmetry", "d3fce3e0-04f8-8993-d3d9-e8c3cc99ce4b", "Shot time symmetry", "no description available"), new UserLevelValidityAttribute((UInt32) 1) };
         }
         
         #endregion

@@ -14,30 +14,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
         /// <summary>
-        /// The string "MID_EPDElectrodeAvailable_1" in the build-up dependency names this field.
-        /// Renaming it breaks that link without a compiler error.
-        /// </summary>
-        public EDDEnumerated16DataObject MID_EPDElectrodeAvailable_1;
-
-        /// <summary>
-        /// The build-up dependency also refers to this field by its name as a string, so its name
-        /// must stay in step with that entry.
-        /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
-
-        /// <summary>
-        /// The volume flow verification value takes its unit from this field, by the name string
-        /// "SU_VolumeFlow_1". A rename has to update that string too.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
-
-        /// <summary>
-        /// The electronics temperature value takes its unit from this field, by the name string
-        /// "SU_Temperature_1".
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
-
-        /// <summary>
         /// Attribute set for the volume flow verification value. It is not persistent, defaults to
         /// 0 and has no fixed unit. MIDHBTR_VolumeFlowActual_4_GlobalDep resolves the unit from
         /// SU_VolumeFlow_1, so the shown unit tracks whatever volume flow unit the device is set

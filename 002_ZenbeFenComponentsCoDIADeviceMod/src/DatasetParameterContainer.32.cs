@@ -20,8 +20,6 @@ using CoDIA.Infrastructure;
 using CoDIA.Services;
 using CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP;
 
-using ZenbeFen.Components.CoDIA.DeviceModel.Rules;
-using ZenbeFen.Components.CoDIA.DeviceModel.Constraints;
 using CoDIA.Extension.Interfaces.EDDDataObjects;
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
@@ -35,23 +33,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			public
 		
 		  EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_5;
-		  /// <summary>
-		  /// Temperature sensor type. MIDHBTR_TemperatureActual_5 lists it as an input of its
-		  /// dependency, so the name must stay as it is.
-		  /// </summary>
-		  public EDDEnumerated16DataObject MID_TemperatureSensorType_1;
-		  /// <summary>
-		  /// Temperature mode. It is the second input of the MIDHBTR_TemperatureActual_5
-		  /// dependency, and the name is matched as a string there.
-		  /// </summary>
-		  public EDDEnumerated16DataObject MID_TemperatureMode_1;
-		  /// <summary>
-		  /// Temperature unit source. It is the first input of the MIDHBTR_TemperatureActual_5
-		  /// dependency, which carries a dynamic unit and a dynamic default.
-		  /// </summary>
-		  public EDDEnumerated16DataObject SU_Temperature_1;
 		
-
     	/// <summary>
     	/// Decorators for the coil current loss result, which is CIP class 101, instance 5,
     	/// attribute 26. The value is an enumeration of VerificationResult_ENUM16 and starts at

@@ -21,18 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// Also named as a dependency source of the conductivity verification value. Renaming this
-		/// field silently breaks that link unless the string is changed with it.
-		/// </summary>
-		public EDDEnumerated16DataObject MID_ConductivityAvailable_1;
-
-		/// <summary>
-		/// Named as a dependency source by MIDHBTR_ConductivityActual_5_Attrs, so this field name
-		/// must stay in step with the string there.
-		/// </summary>
-		public EDDEnumerated16DataObject SU_Conductivity_1;
-
 		#region MIDHBTR_ShotControlCircuitResult_5_Attrs
 		/// <summary>
 		/// Each method here returns the attribute set that describes one parameter. Every parameter

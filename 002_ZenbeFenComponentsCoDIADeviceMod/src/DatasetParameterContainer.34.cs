@@ -15,11 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         /// <summary>
-        /// External verification result
-        /// </summary>
-        public EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_5;
-
-        /// <summary>
         /// External reference voltage
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] MIDHBTR_ExternalReference1Actual_5_Attrs()

@@ -20,12 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         #region Data object definitions
 
         /// <summary>
-        /// Flag set that MIDHBTR_ExternalDeviceInfo_5 depends on. Its dependency names it by the
-        /// string "MIDHBTR_ExternVerificationFlags_5", so renaming this field means changing that
-        /// string too, because the compiler will not catch the mismatch.
-        /// </summary>
-        public EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_5;
-        /// <summary>
         /// Enumerated mode at attribute 66. Its default 1498 is checked by EDDEnumValidationRule
         /// against VerificationMode_ENUM16, so a new default has to be a value that list contains.
         /// </summary>
@@ -47,15 +41,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new UserLevelValidityAttribute(1)
             };
         }
-        /// <summary>
-        /// Source field for the volume flow unit. MIDHBTR_VolumeFlowActual_5 refers to it by name.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
-        /// <summary>
-        /// Source field for the electronics temperature unit. MIDHBTR_ElectronicTemperatureActual_5
-        /// refers to it by name.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
         /// <summary>
         /// Hidden, non-persistent text attribute at CIP object 101, instance 5, attribute 37. It is
         /// the only entry here with UserLevelAttribute(1, 2) instead of

@@ -6,16 +6,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
    public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
    {
       /// <summary>
-      /// EPD electrode available
-      /// </summary>
-      public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_EPDElectrodeAvailable_1;
-      
-      /// <summary>
-      /// Option flags overview
-      /// </summary>
-      public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
-      
-      /// <summary>
       /// Result of the internal voltage check, shown as an entry of VerificationResult_ENUM16. The
       /// default 0x8149 must stay a member of that list, or EDDEnumValidationRule will reject the
       /// value the object starts with.

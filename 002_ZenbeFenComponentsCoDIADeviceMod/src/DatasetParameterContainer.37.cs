@@ -1,7 +1,6 @@
 using System;
 using System.Resources;
 using System.Runtime.Serialization.Formatters.Binary;
-using Inspector.Debugging;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Decorators;
@@ -44,11 +43,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         #region DataMembers
         public EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_6;
 
-        public EDDEnumerated16DataObject MID_TemperatureSensorType_1;
-
-        public EDDEnumerated16DataObject MID_TemperatureMode_1;
-
-        public EDDEnumerated16DataObject SU_Temperature_1;
         #endregion DataMembers
 
         #region Attribute containers

@@ -644,23 +644,6 @@ new ConstantLabelAttribute("DeviceModelResources", "ShotTimeSymmetry", "d3fce3e0
         #endregion
 
         #region Data objects
-    /// <summary>
-    /// Bit flags that MIDHBTR_ExternalReference1Actual_6 names as its dependency source, so that
-    /// dependency is evaluated against this field.
-    /// </summary>
-    public EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_6;
-    /// <summary>
-    /// One of the two inputs named by the dependency on MIDHBTR_ConductivityActual_6, passed after
-    /// SU_Conductivity_1; that argument order is the order handed to
-    /// MIDHBTR_ConductivityActual_6_GlobalDep.
-    /// </summary>
-    public EDDEnumerated16DataObject MID_ConductivityAvailable_1;
-    /// <summary>
-    /// First input of the MIDHBTR_ConductivityActual_6 dependency. These field names are given to
-    /// DependencyAttribute as strings, so renaming a field without updating those strings leaves
-    /// the dependency pointing at nothing, and the compiler will not catch it.
-    /// </summary>
-    public EDDEnumerated16DataObject SU_Conductivity_1;
         #endregion
 
         #endregion

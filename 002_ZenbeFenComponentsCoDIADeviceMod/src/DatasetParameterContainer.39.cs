@@ -17,12 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         
         /// <summary>
-        /// This field is referenced by name in the DependencyAttribute of
-        /// MIDHBTR_ExternalDeviceInfo_6_Attrs, so its name must stay in sync with that string.
-        /// </summary>
-        public EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_6;
-        
-        /// <summary>
         ///Define attributes for parameter "Shot time symmetry deviation". 
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] MIDHBTR_ShotTimeActual_6_Attrs()

@@ -300,14 +300,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         }
 		#endregion //STD_UserLevel_1 implementation
 		
-		#region STD_LockingState_1 implementation
-        /// <summary>
-        /// STD_LockingState_1 is referenced by string in several dependency lists, so any rename
-        /// must be applied there too.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-		#endregion //STD_LockingState_1 implementation
-
         // DatasetParameter
 		
 		#region CountDownloadParameter implementation

@@ -41,21 +41,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         #region Declare DataObjects
 
         #region General
-        /// <summary>
-        /// MID_EPDElectrodeAvailable_1 and STD_SWOptionEnabledOverview_1 are named by string in the
-        /// coating quality dependency. Keep each field name and its string in step.
-        /// </summary>
-        public EDDEnumerated16DataObject MID_EPDElectrodeAvailable_1;
-        public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
      
-        /// <summary>
-        /// SU_VolumeFlow_1 and SU_Temperature_1 are named by string in DependencyAttribute entries
-        /// below. If either field is renamed, the matching string must change with it, or the
-        /// dependent unit will no longer follow.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
-      
         #endregion
 
         #region Volume flow

@@ -33,22 +33,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// dependency input, so renaming it breaks the name string in that DependencyAttribute.
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_7;
-        /// <summary>
-        /// MIDHBTR_TemperatureActual_7 names this field as a dependency input by its field name, so
-        /// the name must stay in step with that attribute's string array.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_TemperatureSensorType_1;
-        /// <summary>
-        /// This is also a dependency input of MIDHBTR_TemperatureActual_7 and is matched by its
-        /// field name.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_TemperatureMode_1;
-        /// <summary>
-        /// This is the third dependency input of MIDHBTR_TemperatureActual_7. The dependency
-        /// resource key joins all three names in order, so reordering or renaming them means
-        /// updating that key too.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1;
         
         /// <summary>
         /// Builds the decorators for the coil current loss result. Read uses CIP service 0x0e

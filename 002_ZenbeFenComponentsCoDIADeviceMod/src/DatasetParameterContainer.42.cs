@@ -15,10 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDEnumerated16DataObject MID_ConductivityAvailable_1;
-
-        public EDDEnumerated16DataObject SU_Conductivity_1;
-
         /// <summary>
         /// Attributes for the shot control circuit result, an enumerated verification result. The
         /// pattern here is shared by every method below: read service 0xE and write service 0x10

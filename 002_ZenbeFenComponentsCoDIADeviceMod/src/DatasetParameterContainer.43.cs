@@ -17,11 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         /// <summary>
-        /// Flag set read by the dependency on MIDHBTR_ExternalDeviceInfo_7; it is listed there by
-        /// name, so renaming this field breaks that dependency.
-        /// </summary>
-        public EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_7;
-        /// <summary>
         /// Verification mode. It is read and written over EtherNet/IP through CIP object 0x65,
         /// instance 0x07, attribute 0x42, with service 0x0E used to read and 0x10 used to write.
         /// The default is 0x05DA, and that value has to stay a member of VerificationMode_ENUM16,
@@ -167,11 +162,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             };
         }
         /// <summary>
-        /// Unit selector read by the dependency on MIDHBTR_VolumeFlowActual_7; it is listed there
-        /// by name, so renaming this field breaks that dependency.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
-        /// <summary>
         /// Measured volume flow taken during verification. Its unit is dynamic, because the
         /// dependency on SU_VolumeFlow_1 supplies it, so the value is shown in whatever flow unit
         /// that selector holds. The value defaults to 0 and is not persisted.
@@ -275,11 +265,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1), 
             };
         }
-        /// <summary>
-        /// Unit selector read by the dependency on MIDHBTR_ElectronicTemperatureActual_7; it is
-        /// listed there by name, so renaming this field breaks that dependency.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
         /// <summary>
         /// Overall verification result, at attribute 0x0B. Like the other result parameters it uses
         /// VerificationResult_ENUM16 with the default 0x8189. It is not persisted.

@@ -15,19 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase {
         
         /// <summary>
-        /// Availability flag for the electrode that the coating-quality dependency reads. Its field
-        /// name is also written as a string in MIDHBTR_CoatingQuality_7_Attrs, so a rename must
-        /// change both places.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_EPDElectrodeAvailable_1;
-        
-        /// <summary>
-        /// Bit-enumerated software-option overview, the second input of the coating-quality
-        /// dependency. It is referenced there by this exact field name as a string.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
-        
-        /// <summary>
         /// Attributes for the internal-voltages verification result, read at CIP class 101,
         /// instance 7, attribute 72. A new array is built on every call, so callers never share or
         /// mutate one instance.

@@ -15,24 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         #region "Member Variables (Unmanaged Parameters)"
-        /// <summary>
-        /// Listed as a dependency source of MIDHBTR_ExternalReferenceResult_8, so a change to these
-        /// flags triggers MIDHBTR_ExternalReferenceResult_8_GlobalDep. Renaming the field breaks
-        /// that lookup, because the dependency names it by string.
-        /// </summary>
-        public EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_8;
-        /// <summary>
-        /// Named by string in the dependency list of MIDHBTR_TemperatureActual_8. The field name
-        /// must stay in step with that string.
-        /// </summary>
-        public EDDEnumerated16DataObject MID_TemperatureSensorType_1;
-        public EDDEnumerated16DataObject MID_TemperatureMode_1;
-        /// <summary>
-        /// One of three temperature sources for MIDHBTR_TemperatureActual_8_GlobalDep. That
-        /// parameter's unit is dynamic, so it presumably follows changes here through the
-        /// dependency.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
         #endregion
         #region "Attributes"
     /// <summary>

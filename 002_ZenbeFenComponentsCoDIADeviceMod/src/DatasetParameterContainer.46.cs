@@ -21,14 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		#region DataObjects
-		/// <summary>
-		/// Bit-enumerated flags object that the ExternalDeviceInfo dependency lists by name;
-		/// renaming this field would break that string reference in the dependency attribute.
-		/// </summary>
-		public EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_8;
-		#endregion
-
 		#region DataObject design time attributes
 		/// <summary>
 		/// Each *_Attrs method returns the design-time decorators for the data object with the

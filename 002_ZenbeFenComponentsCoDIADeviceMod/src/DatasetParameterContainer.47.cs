@@ -18,32 +18,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		
 		#region MID_EPDElectrodeAvailable_1
 		
-		public EDDEnumerated16DataObject MID_EPDElectrodeAvailable_1;
 		#endregion
 
 		#region STD_LockingState_1
 		
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		#endregion
 
 		#region STD_SWOptionActiveOverview_1
 		
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 		#endregion
 
 		#region STD_SWOptionEnabledOverview_1
 		
-		public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
 		#endregion
 
 		#region SU_VolumeFlow_1
 		
-		public EDDEnumerated16DataObject SU_VolumeFlow_1;
 		#endregion
 
 		#region SU_Temperature_1
 		
-		public EDDEnumerated16DataObject SU_Temperature_1;
 		#endregion
 
 		#region MIDHBTR_VolumeFlowActual_8

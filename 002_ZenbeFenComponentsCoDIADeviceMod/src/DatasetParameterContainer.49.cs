@@ -270,11 +270,5 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		public EDDEnumerated16DataObject HBT_VerificationOverallResult_1;
 
-		/// <summary>
-		/// Referenced by name by every editable limit in this file. Renaming it breaks those
-		/// dependencies, because they find it by its string name.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-
 	}
 }

@@ -16,8 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
    public partial class DatasetParameterContainer : DataObjectContainerBase
    {
-      public EDDEnumerated8DataObject CDIIP_DHCPClientOnOff_1;
-
       public EDDU8DataObject CDIIP_WebserverAccess_1;
 
       public EDDEnumerated16DataObject Dev_DateTimeFormat_1;
@@ -31,10 +29,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       public EDDU8DataObject Dev_CalLoLimitHours_1;
 
       public EDDU8DataObject Dev_CalTimeDay_1;
-
-      public EDDEnumerated8DataObject EIP_HWIPDipSwitch_1;
-
-      public EDDBitEnumerated16DataObject STD_LockingState_1;
 
       public EDDBitEnumerated32DataObject STD_LanguagesSupported_1;
 

@@ -18,29 +18,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 		#region Data
-		/// <summary>
-		/// Each field here is named by string in DependencyAttribute lists. Field names must match
-		/// those strings exactly.
-		/// </summary>
-		public EDDEnumerated16DataObject HBT_VerificationOverallResult_1 ;
 		public EDDEnumerated16DataObject HBT_VerificationMode_1 ;
 		public EDDEnumerated16DataObject HBT_VerificationStatus_1 ;
-		public EDDEnumerated16DataObject MID_CoatingMode_1 ;
-		public EDDEnumerated16DataObject MID_ConductivityEnable_1 ;
-		/// <summary>
-		/// Lock state drives the dependencies of the external device info and of every limit
-		/// parameter.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1 ;
-		/// <summary>
-		/// The active-options bitset is read by the external device info, noise and ground
-		/// potential dependencies.
-		/// </summary>
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1 ;
-		/// <summary>
-		/// The enabled-options bitset is read only by the build-up index dependency.
-		/// </summary>
-		public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1 ;
 		#endregion ///< Data
 
 		#region Attributes

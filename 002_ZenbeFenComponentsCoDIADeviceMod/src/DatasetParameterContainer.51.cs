@@ -32,24 +32,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		// members
 		public EDDEnumerated16DataObject HBT_SelectVerificationResultSet_1;
 		/// <summary>
-		/// Parent result for both test-group results: the sensor and sensor electronic module
-		/// results name this field in their dependency lists, so its value is an input to their
-		/// dependency logic.
-		/// </summary>
-		public EDDEnumerated16DataObject HBT_VerificationOverallResult_1;
-		/// <summary>
-		/// Dependency source for the external reference voltage, which lists this mode among its
-		/// inputs. Renaming the field means updating that string list, because names are matched by
-		/// text, not by reference.
-		/// </summary>
-		public EDDEnumerated16DataObject HBT_VerificationMode_1;
-		/// <summary>
-		/// Read and write for this field pass an extra true, unlike the other verification fields.
-		/// The external reference voltage depends on it, so a change of status can change how that
-		/// input is offered.
-		/// </summary>
-		public EDDEnumerated16DataObject HBT_VerificationStatus_1;
-		/// <summary>
 		/// Only named as a dependency input of IC_TotUnit_1, next to IC_Value_1. It is not
 		/// decorated or bound to a device address here, so it is reached only through that
 		/// dependency.
@@ -60,16 +42,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// the unit it is counted in.
 		/// </summary>
 		public EDDFloatDataObject IC_Value_1;
-		/// <summary>
-		/// Most limits and the verification mode list this state as a dependency. Its bits decide,
-		/// through those dependency classes, whether the limits can be edited.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		/// <summary>
-		/// Option overview used by the verification mode and the external reference voltage. Both
-		/// depend on it to tell whether the verification feature is active.
-		/// </summary>
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
 		// decorator attributes for HBT_VerificationSensElectronicResult_1
 		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] HBT_VerificationSensElectronicResult_1_Attrs()

@@ -17,8 +17,6 @@ using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Rules;
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
     public partial class DatasetParameterContainer : DataObjectContainerBase {
         
-        public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
-        
         /// <summary>
         /// The dependency lists below refer to these fields by name as plain strings, so renaming a
         /// field means updating every string that names it, or the dependency silently stops
@@ -26,20 +24,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         /// </summary>
         public EDDEnumerated16DataObject IC_TotUnit_1;
         
-        public EDDEnumerated16DataObject MID_ConductivityAvailable_1;
-        
-        public EDDEnumerated16DataObject MID_TemperatureSensorType_1;
-        
         public EDDEnumerated16DataObject MID_SystemFilterMode_1;
-        
-        /// <summary>
-        /// Bit-enumerated rather than plain enumerated, so it is a set of flags. It is the one
-        /// shared input for the locking-dependent parameters in this file: the conductivity
-        /// calibration factor, the measuring period and the CIP filter delimiter.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        
-        public EDDEnumerated16DataObject SU_Temperature_1;
         
         /// <summary>
         /// Unlike the other attribute sets here, this one carries no EtherNet/IP read or write

@@ -28,53 +28,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 		/// <summary>
-		/// Dependency source for MID_FixedDensity_1. Its field name is referenced by string in the
-		/// dependency list there.
-		/// </summary>
-		public EDDEnumerated16DataObject FLOW_DensityForcing_1;
-		
-		/// <summary>
-		/// Dependency source for MID_EPDEmptyAdjustValue_1. Renaming this field breaks the string
-		/// reference.
-		/// </summary>
-		public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
-		
-		/// <summary>
 		/// Dependency source for MID_ECCPolarity_1.
 		/// </summary>
 		public EDDEnumerated16DataObject MID_ECCOffOn_1;
-		
-		/// <summary>
-		/// Referenced by name from the build-up E-value dependencies.
-		/// </summary>
-		public EDDEnumerated16DataObject MID_CoatingMode_1;
-		
-		/// <summary>
-		/// Referenced by name from the build-up E-value dependencies.
-		/// </summary>
-		public EDDEnumerated16DataObject MID_ConductivityEnable_1;
-		
-		/// <summary>
-		/// Lock state. Listed as a dependency by every writable configuration parameter below, so
-		/// it must be read before their editability is decided.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		
-		/// <summary>
-		/// Active software options. Referenced by MID_ECCPolarity_1.
-		/// </summary>
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-		
-		/// <summary>
-		/// Enabled software options. Referenced by the build-up E-value parameters.
-		/// </summary>
-		public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
-		
-		/// <summary>
-		/// Density unit selector. It drives the dynamic unit, default and range of
-		/// MID_FixedDensity_1.
-		/// </summary>
-		public EDDEnumerated16DataObject SU_Density_1;
 		
 		/// <summary>
 		/// Attribute sets for parameters hidden from the UI (NotVisibleAttribute) and shown only at

@@ -29,15 +29,6 @@ using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DDGenerators;
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
         public partial class DatasetParameterContainer : DataObjectContainerBase {
 
-            /// <summary>
-            /// The fields below are also named as plain strings in the dependency and refresh lists
-            /// of the attribute methods. Renaming a field means updating those strings as well, or
-            /// the reference no longer resolves.
-            /// </summary>
-            public EDDI32DataObject LocalUserLevel;
-
-            public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
-
             public EDDEnumerated16DataObject MID_EPDAdjustState_1;
 
             public EDDFloatDataObject MID_EPDEmptyAdjustValue_1;
@@ -46,22 +37,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 
             public EDDEnumerated16DataObject MID_DensityMode_1;
 
-            public EDDEnumerated16DataObject MID_ECCOffOn_1;
-
-            public EDDEnumerated16DataObject MID_CoatingMode_1;
-
             public EDDFloatDataObject MID_EPDFullAdjustValue_1;
 
-            public EDDEnumerated16DataObject MID_ConductivityEnable_1;
-
-            public EDDBitEnumerated16DataObject STD_LockingState_1;
-
-            public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-
-            public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
-
-            public EDDEnumerated16DataObject SU_Density_1;
-    
             /// <summary>
             /// Attribute set for the hidden trigger that starts an empty-pipe or full-pipe
             /// adjustment. NotPersistentAttribute keeps the trigger value out of the stored

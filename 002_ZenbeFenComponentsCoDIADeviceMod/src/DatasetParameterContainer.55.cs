@@ -19,51 +19,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	/// </summary>
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// DataObject: MID_EPDElectrodeAvailable_1
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_EPDElectrodeAvailable_1;
-
-		/// <summary>
-		/// DataObject: MID_TemperatureSensorType_1
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_TemperatureSensorType_1;
-
-		/// <summary>
-		/// DataObject: MID_CoatingMode_1
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_CoatingMode_1;
-
-		/// <summary>
-		/// DataObject: MID_ConductivityEnable_1
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_ConductivityEnable_1;
-
-		/// <summary>
-		/// DataObject: MID_SystemFilterMode_1
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_SystemFilterMode_1;
-
-		/// <summary>
-		/// DataObject: STD_LockingState_1
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
-
-		/// <summary>
-		/// DataObject: STD_SWOptionActiveOverview_1
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-
-		/// <summary>
-		/// DataObject: STD_SWOptionEnabledOverview_1
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
-
-		/// <summary>
-		/// DataObject: SU_Temperature_1
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1;
-
 		/// <summary />
 		private static DataObjectDecoratorAttributeBase[] MID_ECCOffOn_1_Attrs() => new DataObjectDecoratorAttributeBase[] {
 			new CommunicationConfigEthernetIPReadAttribute(0xE,new CIPObjectId(0x78,0x1,0x4E)),

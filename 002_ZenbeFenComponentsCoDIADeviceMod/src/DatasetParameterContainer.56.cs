@@ -15,40 +15,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
         
-        /// <summary>
-        /// The fields below are the peers named by string in the dependency and refresh lists. A
-        /// renamed field must be renamed in those strings too, because nothing checks them at
-        /// compile time.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-        
         public EDDFloatDataObject MID_MediumTemperatureMin_1;
-        
-        public EDDEnumerated16DataObject MID_TemperatureMode_1;
-        
-        public EDDEnumerated16DataObject MID_CoatingMode_1;
         
         public EDDEnumerated16DataObject MID_ResetMinMaxRecords_1;
         
         public EDDFloatDataObject MID_ElecTempMax_1;
         
-        public EDDEnumerated16DataObject MID_ConductivityEnable_1;
-        
         public EDDFloatDataObject MID_MediumTemperatureMax_1;
         
         public EDDFloatDataObject MID_ElecTempMin_1;
-        
-        /// <summary>
-        /// The locking state is bit-enumerated, so several lock bits can be set at once.
-        /// Dependencies test it as a bit set, not as a single value.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        
-        public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
-        
-        public EDDEnumerated16DataObject SU_Conductivity_1;
-        
-        public EDDEnumerated16DataObject SU_Temperature_1;
         
         private static DataObjectDecoratorAttributeBase[] MID_Testpoint2_1_Attrs()
         {

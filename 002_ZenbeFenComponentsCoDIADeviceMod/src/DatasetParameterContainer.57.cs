@@ -19,61 +19,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     // !!!This is a generated file. Don't modify this file. All your mods get overwritten!!!
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        #region Field - FLOW_MeasVarMonitoringSelector_1
-        /// <summary>
-        /// Read as a dependency input by MID_EPDFullAdjustValue_1. Dependencies name their inputs
-        /// by string, so renaming this field means editing those string lists by hand.
-        /// </summary>
-        public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
-        #endregion
-        #region Field - MID_ECCOffOn_1
-        /// <summary>
-        /// Named by string in the dependency of MID_ECCRepetitionTime_1. Keep the name in step with
-        /// that list.
-        /// </summary>
-        public EDDEnumerated16DataObject MID_ECCOffOn_1;
-        #endregion
-        #region Field - MID_CoatingMode_1
-        /// <summary>
-        /// Named by string, together with MID_ConductivityEnable_1, in the dependency list of
-        /// MID_CoatingP2_1.
-        /// </summary>
-        public EDDEnumerated16DataObject MID_CoatingMode_1;
-        #endregion
-        #region Field - MID_ConductivityEnable_1
-        /// <summary>
-        /// Named by string in the dependency list of MID_CoatingP2_1. Keep the name in step with
-        /// that list.
-        /// </summary>
-        public EDDEnumerated16DataObject MID_ConductivityEnable_1;
-        #endregion
-        #region Field - STD_LockingState_1
-        /// <summary>
-        /// The most shared dependency input. The median filter depth, full pipe adjust value, Max.
-        /// V30.0 and ECC interval all list this name, so a rename must touch all four lists.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        #endregion
-        #region Field - STD_SWOptionActiveOverview_1
-        /// <summary>
-        /// Named by string in the dependency list of MID_ECCRepetitionTime_1. The coating parameter
-        /// lists the Enabled overview below instead, so the two are not interchangeable.
-        /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-        #endregion
-        #region Field - STD_SWOptionEnabledOverview_1
-        /// <summary>
-        /// Named by string in the dependency list of MID_CoatingP2_1.
-        /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
-        #endregion
-        #region Field - SU_VolumeFlow_1
-        /// <summary>
-        /// Drives the dynamic unit and default of the raw and filtered volume flow readings through
-        /// their dependencies, so both change when this selection changes.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
-        #endregion
         #region Type - MID_FilterDepthMedian_1
         /// <summary>
         /// Median filter depth, one byte in the range 0..20, default 1. Per its label, 0 is off, 1

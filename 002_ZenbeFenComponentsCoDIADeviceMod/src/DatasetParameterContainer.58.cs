@@ -1,5 +1,3 @@
-using ZenbeFen.CoDIA.DataTypes.EDD;
-using ZenbeFen.CoDIA.DataTypes.EDD.ENUM;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.BaseModules.EDDParameterContainer.EDDParameter;
 
@@ -259,25 +257,5 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						new UserLevelValidityAttribute(3)															
 					};																								
 	    }
-        /// <summary>DatasetParameterの宣言</summary>
-        public EDDI32DataObject LocalUserLevel;
-        /// <summary>DatasetParameterの宣言</summary>
-        public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
-        /// <summary>DatasetParameterの宣言</summary>
-        public EDDEnumerated16DataObject MID_TemperatureSensorType_1;
-        /// <summary>DatasetParameterの宣言</summary>
-        public EDDEnumerated16DataObject MID_ECCOffOn_1;
-        /// <summary>DatasetParameterの宣言</summary>
-        public EDDEnumerated16DataObject MID_CoatingMode_1;
-        /// <summary>DatasetParameterの宣言</summary>
-        public EDDEnumerated16DataObject MID_ConductivityEnable_1;
-        /// <summary>DatasetParameterの宣言</summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        /// <summary>DatasetParameterの宣言</summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-        /// <summary>DatasetParameterの宣言</summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
-        /// <summary>DatasetParameterの宣言</summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
     }
 }

@@ -20,34 +20,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         /// <summary>
-        /// MID_CoatingMode_1: DataObject MID_CoatingMode_1
-        /// </summary>
-        public EDDEnumerated16DataObject MID_CoatingMode_1;
-
-        /// <summary>
-        /// MID_ConductivityEnable_1: DataObject MID_ConductivityEnable_1
-        /// </summary>
-        public EDDEnumerated16DataObject MID_ConductivityEnable_1;
-
-        /// <summary>
         /// MDI_ModuleAvailable_1: DataObject MDI_ModuleAvailable_1
         /// </summary>
         public EDDU8DataObject MDI_ModuleAvailable_1;
-
-        /// <summary>
-        /// STD_LockingState_1: DataObject STD_LockingState_1
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-
-        /// <summary>
-        /// STD_SWOptionEnabledOverview_1: DataObject STD_SWOptionEnabledOverview_1
-        /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
-
-        /// <summary>
-        /// SU_Temperature_1: DataObject SU_Temperature_1
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
         /// <summary>
         /// Gets all attributes for dataobject MID_CoatingQuality_1
@@ -64,37 +39,37 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // is given the same parameter, 0.00001f, so a change here should stay in step with the
             // other float objects.
             return new DataObjectDecoratorAttributeBase[] {
-                new DeviceReadableWritableAttribute(isReadable:true, 
-                    isWritable:false), 
-                new CommunicationConfigEthernetIPReadAttribute(serviceCode:CommServiceCode.CIP_Get_Attribute_Single, 
-                    classAttributeId:new CIPObjectId(classId:0x79, instanceId:1, attributeId:0x2e)), 
-                new CommunicationConfigEthernetIPWriteAttribute(serviceCode:CommServiceCode.CIP_Set_Attribute_Single, 
-                    classAttributeId:new CIPObjectId(classId:0x79, instanceId:1, attributeId:0x2e)), 
+                new DeviceReadableWritableAttribute(true, 
+                    false), 
+                new CommunicationConfigEthernetIPReadAttribute(CommServiceCode.CIP_Get_Attribute_Single, 
+                    new CIPObjectId(0x79, 1, 0x2e)), 
+                new CommunicationConfigEthernetIPWriteAttribute(CommServiceCode.CIP_Set_Attribute_Single, 
+                    new CIPObjectId(0x79, 1, 0x2e)), 
                 new NotVisibleAttribute(), 
-                new ConstantHelpLinkAttribute(helpLink:""), 
-                new ConstantFloatDefaultAttribute(defaultValue:0.0f), 
-                new ConstantEDDEditDisplayFormatAttribute(eDDLongFormat:"6.2f"), 
-                new ConstantUnitAttribute(resourceName:"DeviceModelResources", 
-                    valueRefId:"Percent_%", 
-                    uuid:"569b839e-8988-4735-3351-61f61bfc11f6", 
-                    value:"%", 
-                    tokenName:"UNIT"), 
-                new ConstraintAttribute(type:typeof(FloatMinMaxRule), 
-                    parameters:new object[] { 0.00001f }), 
-                new DependencyAttribute(type:typeof(MID_CoatingQuality_1_GlobalDep), 
-                    parameters:new string[] { 
+                new ConstantHelpLinkAttribute(""), 
+                new ConstantFloatDefaultAttribute(0.0f), 
+                new ConstantEDDEditDisplayFormatAttribute("6.2f"), 
+                new ConstantUnitAttribute("DeviceModelResources", 
+                    "Percent_%", 
+                    "569b839e-8988-4735-3351-61f61bfc11f6", 
+                    "%", 
+                    "UNIT"), 
+                new ConstraintAttribute(typeof(FloatMinMaxRule), 
+                    new object[] { 0.00001f }), 
+                new DependencyAttribute(typeof(MID_CoatingQuality_1_GlobalDep), 
+                    new string[] { 
                         "MID_CoatingMode_1", "MID_ConductivityEnable_1", "STD_SWOptionEnabledOverview_1" }), 
-                new ConstantLabelAttribute(resourceName:"DeviceModelResources", 
-                    valueRefId:"BuildUpIndexValueX_E1", 
-                    uuid:"b8dad9f2-fdf4-beaa-a7ab-e4acd5d0bd93", 
-                    value:"Build-up index value E1", 
-                    description:"no description available"), 
-                new ConstantHelpAttribute(resourceName:"DeviceModelResources", 
-                    valueRefId:"BuildUpIndexValueE1_TT", 
-                    uuid: "b9dbf4fe-ee01-9d96-9fc6-e3b1b5c8c9a0", 
-                    value: "Displays EPD actual value (E1) for clean measuring pipe", 
-                    description: "no description available" ), 
-                new UserLevelValidityAttribute(levels: new EDDUserLevel[] { EDDUserLevel.Service})
+                new ConstantLabelAttribute("DeviceModelResources", 
+                    "BuildUpIndexValueX_E1", 
+                    "b8dad9f2-fdf4-beaa-a7ab-e4acd5d0bd93", 
+                    "Build-up index value E1", 
+                    "no description available"), 
+                new ConstantHelpAttribute("DeviceModelResources", 
+                    "BuildUpIndexValueE1_TT", 
+                    "b9dbf4fe-ee01-9d96-9fc6-e3b1b5c8c9a0", 
+                    "Displays EPD actual value (E1) for clean measuring pipe", 
+                    "no description available" ), 
+                new UserLevelValidityAttribute(new EDDUserLevel[] { EDDUserLevel.Service})
             };
         }
 
@@ -113,23 +88,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return new DataObjectDecoratorAttributeBase[] {
                 new NotPersistentAttribute(), 
                 new NotPrintableAttribute(), 
-                new CommunicationConfigEthernetIPReadAttribute(serviceCode:CommServiceCode.CIP_Get_Attribute_Single, 
-                    classAttributeId:new CIPObjectId(classId:0x78, instanceId:1, attributeId:0xd8)), 
-                new CommunicationConfigEthernetIPWriteAttribute(serviceCode:CommServiceCode.CIP_Set_Attribute_Single, 
-                    classAttributeId:new CIPObjectId(classId:0x78, instanceId:1, attributeId:0xd8)), 
-                new ConstantHelpLinkAttribute(helpLink:""), 
-                new ConstantU16DefaultAttribute(defaultValue:0x8029), 
-                new ConstantEDDEnumeratedListAttribute(providerType:typeof(PowerLineSyncMode_ENUM16)), 
-                new ConstraintAttribute(type:typeof(EDDEnumValidationRule)), 
-                new DependencyAttribute(type:typeof(MID_PowerLineSyncMode_1_GlobalDep), 
-                    parameters:new string[] { "STD_LockingState_1" }), 
-                new ConstantLabelAttribute(resourceName:"DeviceModelResources", 
-                    valueRefId:"PowerLineSyncMode", 
-                    uuid:"dcecf2c2-1003-9a7b-cfe0-e5b1bebcca4b", 
-                    value:"AC mains synchronisation", 
-                    description:"select if MID try to run synchrone to powerline or with fixed timing."), 
-                new UserLevelAttribute(valueLevel:EDDUserLevel.Standard, 
-                    displayLevelThreshold:EDDUserLevel.Service)
+                new CommunicationConfigEthernetIPReadAttribute(CommServiceCode.CIP_Get_Attribute_Single, 
+                    new CIPObjectId(0x78, 1, 0xd8)), 
+                new CommunicationConfigEthernetIPWriteAttribute(CommServiceCode.CIP_Set_Attribute_Single, 
+                    new CIPObjectId(0x78, 1, 0xd8)), 
+                new ConstantHelpLinkAttribute(""), 
+                new ConstantU16DefaultAttribute(0x8029), 
+                new ConstantEDDEnumeratedListAttribute(typeof(PowerLineSyncMode_ENUM16)), 
+                new ConstraintAttribute(typeof(EDDEnumValidationRule)), 
+                new DependencyAttribute(typeof(MID_PowerLineSyncMode_1_GlobalDep), 
+                    new string[] { "STD_LockingState_1" }), 
+                new ConstantLabelAttribute("DeviceModelResources", 
+                    "PowerLineSyncMode", 
+                    "dcecf2c2-1003-9a7b-cfe0-e5b1bebcca4b", 
+                    "AC mains synchronisation", 
+                    "select if MID try to run synchrone to powerline or with fixed timing."), 
+                new UserLevelAttribute(EDDUserLevel.Standard, 
+                    EDDUserLevel.Service)
             };
         }
 
@@ -144,32 +119,32 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // shown as "0.0123", so millivolt-level changes remain visible. It has no default,
             // range or dependency. It is valid only at the Service level.
             return new DataObjectDecoratorAttributeBase[] {
-                new DeviceReadableWritableAttribute(isReadable:true, 
-                    isWritable:false), 
-                new CommunicationConfigEthernetIPReadAttribute(serviceCode:CommServiceCode.CIP_Get_Attribute_Single, 
-                    classAttributeId:new CIPObjectId(classId:0x78, instanceId:1, attributeId:0xdd)), 
-                new CommunicationConfigEthernetIPWriteAttribute(serviceCode:CommServiceCode.CIP_Set_Attribute_Single, 
-                    classAttributeId:new CIPObjectId(classId:0x78, instanceId:1, attributeId:0xdd)), 
-                new ConstantHelpLinkAttribute(helpLink:""), 
-                new ConstantEDDEditDisplayFormatAttribute(eDDLongFormat:"6.4f"), 
-                new ConstantUnitAttribute(resourceName:"DeviceModelResources", 
-                    valueRefId:"Volt_V", 
-                    uuid:"b3f3f3f4-c5e5-933a-6723-92778d5e7f78", 
-                    value:"V", 
-                    tokenName:"UNIT"), 
-                new ConstraintAttribute(type:typeof(FloatMinMaxRule), 
-                    parameters:new object[] { 0.00001f }), 
-                new ConstantLabelAttribute(resourceName:"DeviceModelResources", 
-                    valueRefId:"CurrentElectrodeXPotential_1", 
-                    uuid:"b68a8e67-5f30-09e5-1155-282665631c3a", 
-                    value:"Current potential electrode 1", 
-                    description:"This value is the voltage of a single measuring electrode referred to the reference electrode of the magmeter sensor. It is the value at the present moment in time."), 
-                new ConstantHelpAttribute(resourceName:"DeviceModelResources", 
-                    valueRefId:"CurrentPotentialElectrode1_TT", 
-                    uuid: "6badbf5a-2752-c51c-3ff8-6c587113541e", 
-                    value: "Shows the current potential of the measuring electrode 1", 
-                    description: "This value is the voltage of a single measuring electrode referred to the reference electrode of the magmeter sensor. It is the value at the present moment in time." ), 
-                new UserLevelValidityAttribute(levels: new EDDUserLevel[] { EDDUserLevel.Service})
+                new DeviceReadableWritableAttribute(true, 
+                    false), 
+                new CommunicationConfigEthernetIPReadAttribute(CommServiceCode.CIP_Get_Attribute_Single, 
+                    new CIPObjectId(0x78, 1, 0xdd)), 
+                new CommunicationConfigEthernetIPWriteAttribute(CommServiceCode.CIP_Set_Attribute_Single, 
+                    new CIPObjectId(0x78, 1, 0xdd)), 
+                new ConstantHelpLinkAttribute(""), 
+                new ConstantEDDEditDisplayFormatAttribute("6.4f"), 
+                new ConstantUnitAttribute("DeviceModelResources", 
+                    "Volt_V", 
+                    "b3f3f3f4-c5e5-933a-6723-92778d5e7f78", 
+                    "V", 
+                    "UNIT"), 
+                new ConstraintAttribute(typeof(FloatMinMaxRule), 
+                    new object[] { 0.00001f }), 
+                new ConstantLabelAttribute("DeviceModelResources", 
+                    "CurrentElectrodeXPotential_1", 
+                    "b68a8e67-5f30-09e5-1155-282665631c3a", 
+                    "Current potential electrode 1", 
+                    "This value is the voltage of a single measuring electrode referred to the reference electrode of the magmeter sensor. It is the value at the present moment in time."), 
+                new ConstantHelpAttribute("DeviceModelResources", 
+                    "CurrentPotentialElectrode1_TT", 
+                    "6badbf5a-2752-c51c-3ff8-6c587113541e", 
+                    "Shows the current potential of the measuring electrode 1", 
+                    "This value is the voltage of a single measuring electrode referred to the reference electrode of the magmeter sensor. It is the value at the present moment in time." ), 
+                new UserLevelValidityAttribute(new EDDUserLevel[] { EDDUserLevel.Service})
             };
         }
 
@@ -185,32 +160,32 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // reads. It has no default and no explicit range. It is valid only at the Service
             // level.
             return new DataObjectDecoratorAttributeBase[] {
-                new DeviceReadableWritableAttribute(isReadable:true, 
-                    isWritable:false), 
-                new CommunicationConfigEthernetIPReadAttribute(serviceCode:CommServiceCode.CIP_Get_Attribute_Single, 
-                    classAttributeId:new CIPObjectId(classId:0x78, instanceId:1, attributeId:0xda)), 
-                new CommunicationConfigEthernetIPWriteAttribute(serviceCode:CommServiceCode.CIP_Set_Attribute_Single, 
-                    classAttributeId:new CIPObjectId(classId:0x78, instanceId:1, attributeId:0xda)), 
-                new ConstantHelpLinkAttribute(helpLink:""), 
-                new ConstantEDDEditDisplayFormatAttribute(eDDLongFormat:"6.2f"), 
-                new ConstantUnitAttribute(resourceName:"DeviceModelResources", 
-                    valueRefId:"milliSecond_ms", 
-                    uuid:"83eaf019-9586-3744-6942-a77a82687563", 
-                    value:"ms", 
-                    tokenName:"UNIT"), 
-                new ConstraintAttribute(type:typeof(FloatMinMaxRule), 
-                    parameters:new object[] { 0.00001f }), 
-                new ConstantLabelAttribute(resourceName:"DeviceModelResources", 
-                    valueRefId:"CurrentMeasuringPeriod", 
-                    uuid:"39064718-7b80-2019-28e9-add5ece2ecd4", 
-                    value:"Current measuring period", 
-                    description:"The measuring period is the time for which the magnetic field in the sensor is kept at the same polarity (positive or negative). The value is preset depending of the pipe diameter. However, when the Promag 400 is powered with an AC voltage (e.g. 230V 50Hz AC from the mains power) it can synchronize *exactly* to the frequency of the mains. This means (automatically) stretching or shortening the measuring period to fit the momentary mains frequency. This synchronization can greatly reduce disturbances caused by electromagnetic interference in industrial environments. The value of the current measuring period  represents the automatically adjusted value at the present moment in time."), 
-                new ConstantHelpAttribute(resourceName:"DeviceModelResources", 
-                    valueRefId:"CurrentMeasuringPeriod_TT", 
-                    uuid: "e4491a7c-7a62-0c17-3de3-61dbf5dde7cc", 
-                    value: "Shows the current measuring period", 
-                    description: "The measuring period is the time for which the magnetic field in the sensor is kept at the same polarity (positive or negative). The value is preset depending of the pipe diameter. However, when the Promag 400 is powered with an AC voltage (e.g. 230V 50Hz AC from the mains power) it can synchronize *exactly* to the frequency of the mains. This means (automatically) stretching or shortening the measuring period to fit the momentary mains frequency. This synchronization can greatly reduce disturbances caused by electromagnetic interference in industrial environments. The value of the current measuring period  represents the automatically adjusted value at the present moment in time." ), 
-                new UserLevelValidityAttribute(levels: new EDDUserLevel[] { EDDUserLevel.Service})
+                new DeviceReadableWritableAttribute(true, 
+                    false), 
+                new CommunicationConfigEthernetIPReadAttribute(CommServiceCode.CIP_Get_Attribute_Single, 
+                    new CIPObjectId(0x78, 1, 0xda)), 
+                new CommunicationConfigEthernetIPWriteAttribute(CommServiceCode.CIP_Set_Attribute_Single, 
+                    new CIPObjectId(0x78, 1, 0xda)), 
+                new ConstantHelpLinkAttribute(""), 
+                new ConstantEDDEditDisplayFormatAttribute("6.2f"), 
+                new ConstantUnitAttribute("DeviceModelResources", 
+                    "milliSecond_ms", 
+                    "83eaf019-9586-3744-6942-a77a82687563", 
+                    "ms", 
+                    "UNIT"), 
+                new ConstraintAttribute(typeof(FloatMinMaxRule), 
+                    new object[] { 0.00001f }), 
+                new ConstantLabelAttribute("DeviceModelResources", 
+                    "CurrentMeasuringPeriod", 
+                    "39064718-7b80-2019-28e9-add5ece2ecd4", 
+                    "Current measuring period", 
+                    "The measuring period is the time for which the magnetic field in the sensor is kept at the same polarity (positive or negative). The value is preset depending of the pipe diameter. However, when the Promag 400 is powered with an AC voltage (e.g. 230V 50Hz AC from the mains power) it can synchronize *exactly* to the frequency of the mains. This means (automatically) stretching or shortening the measuring period to fit the momentary mains frequency. This synchronization can greatly reduce disturbances caused by electromagnetic interference in industrial environments. The value of the current measuring period  represents the automatically adjusted value at the present moment in time."), 
+                new ConstantHelpAttribute("DeviceModelResources", 
+                    "CurrentMeasuringPeriod_TT", 
+                    "e4491a7c-7a62-0c17-3de3-61dbf5dde7cc", 
+                    "Shows the current measuring period", 
+                    "The measuring period is the time for which the magnetic field in the sensor is kept at the same polarity (positive or negative). The value is preset depending of the pipe diameter. However, when the Promag 400 is powered with an AC voltage (e.g. 230V 50Hz AC from the mains power) it can synchronize *exactly* to the frequency of the mains. This means (automatically) stretching or shortening the measuring period to fit the momentary mains frequency. This synchronization can greatly reduce disturbances caused by electromagnetic interference in industrial environments. The value of the current measuring period  represents the automatically adjusted value at the present moment in time." ), 
+                new UserLevelValidityAttribute(new EDDUserLevel[] { EDDUserLevel.Service})
             };
         }
 
@@ -225,27 +200,27 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // any 32-bit value is accepted. The value is read-only and valid only at the Service
             // level.
             return new DataObjectDecoratorAttributeBase[] {
-                new DeviceReadableWritableAttribute(isReadable:true, 
-                    isWritable:false), 
-                new CommunicationConfigEthernetIPReadAttribute(serviceCode:CommServiceCode.CIP_Get_Attribute_Single, 
-                    classAttributeId:new CIPObjectId(classId:0x79, instanceId:1, attributeId:0x8)), 
-                new CommunicationConfigEthernetIPWriteAttribute(serviceCode:CommServiceCode.CIP_Set_Attribute_Single, 
-                    classAttributeId:new CIPObjectId(classId:0x79, instanceId:1, attributeId:0x8)), 
-                new ConstantHelpLinkAttribute(helpLink:""), 
-                new ConstantEDDEditFormatAttribute(eDDLongFormat:"#x"), 
-                new ConstantEDDDisplayFormatAttribute(eDDLongFormat:"#x"), 
-                new ConstraintAttribute(type:typeof(U32MinMaxRule)), 
-                new ConstantLabelAttribute(resourceName:"DeviceModelResources", 
-                    valueRefId:"StatusBits", 
-                    uuid:"5b4a7a76-a187-4650-5a50-897e7b081803", 
-                    value:"Status bits", 
-                    description:"no description available"), 
-                new ConstantHelpAttribute(resourceName:"DeviceModelResources", 
-                    valueRefId:"StatusBits_TT", 
-                    uuid: "297c78a2-8188-4349-446b-b56a7a5d6aee", 
-                    value: "Shows the status bits of the measuring device", 
-                    description: "no description available" ), 
-                new UserLevelValidityAttribute(levels: new EDDUserLevel[] { EDDUserLevel.Service})
+                new DeviceReadableWritableAttribute(true, 
+                    false), 
+                new CommunicationConfigEthernetIPReadAttribute(CommServiceCode.CIP_Get_Attribute_Single, 
+                    new CIPObjectId(0x79, 1, 0x8)), 
+                new CommunicationConfigEthernetIPWriteAttribute(CommServiceCode.CIP_Set_Attribute_Single, 
+                    new CIPObjectId(0x79, 1, 0x8)), 
+                new ConstantHelpLinkAttribute(""), 
+                new ConstantEDDEditFormatAttribute("#x"), 
+                new ConstantEDDDisplayFormatAttribute("#x"), 
+                new ConstraintAttribute(typeof(U32MinMaxRule)), 
+                new ConstantLabelAttribute("DeviceModelResources", 
+                    "StatusBits", 
+                    "5b4a7a76-a187-4650-5a50-897e7b081803", 
+                    "Status bits", 
+                    "no description available"), 
+                new ConstantHelpAttribute("DeviceModelResources", 
+                    "StatusBits_TT", 
+                    "297c78a2-8188-4349-446b-b56a7a5d6aee", 
+                    "Shows the status bits of the measuring device", 
+                    "no description available" ), 
+                new UserLevelValidityAttribute(new EDDUserLevel[] { EDDUserLevel.Service})
             };
         }
 
@@ -263,31 +238,31 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // inputs. Beyond the three used by the build-up index value, it also receives
             // STD_LockingState_1. The object is hidden and limited to the Service level.
             return new DataObjectDecoratorAttributeBase[] {
-                new CommunicationConfigEthernetIPReadAttribute(serviceCode:CommServiceCode.CIP_Get_Attribute_Single, 
-                    classAttributeId:new CIPObjectId(classId:0x78, instanceId:1, attributeId:0xc2)), 
-                new CommunicationConfigEthernetIPWriteAttribute(serviceCode:CommServiceCode.CIP_Set_Attribute_Single, 
-                    classAttributeId:new CIPObjectId(classId:0x78, instanceId:1, attributeId:0xc2)), 
+                new CommunicationConfigEthernetIPReadAttribute(CommServiceCode.CIP_Get_Attribute_Single, 
+                    new CIPObjectId(0x78, 1, 0xc2)), 
+                new CommunicationConfigEthernetIPWriteAttribute(CommServiceCode.CIP_Set_Attribute_Single, 
+                    new CIPObjectId(0x78, 1, 0xc2)), 
                 new NotVisibleAttribute(), 
-                new ConstantHelpLinkAttribute(helpLink:""), 
-                new ConstantFloatDefaultAttribute(defaultValue:0.0f), 
-                new ConstantRangeAttribute(minimumValue:0.0f, 
-                    maximumValue:1.0f), 
-                new ConstantEDDEditDisplayFormatAttribute(eDDLongFormat:"6.6f"), 
-                new ConstraintAttribute(type:typeof(FloatMinMaxRule), 
-                    parameters:new object[] { 0.00001f }), 
-                new DependencyAttribute(type:typeof(MID_CoatingPRef_1_GlobalDep), 
-                    parameters:new string[] { 
+                new ConstantHelpLinkAttribute(""), 
+                new ConstantFloatDefaultAttribute(0.0f), 
+                new ConstantRangeAttribute(0.0f, 
+                    1.0f), 
+                new ConstantEDDEditDisplayFormatAttribute("6.6f"), 
+                new ConstraintAttribute(typeof(FloatMinMaxRule), 
+                    new object[] { 0.00001f }), 
+                new DependencyAttribute(typeof(MID_CoatingPRef_1_GlobalDep), 
+                    new string[] { 
                         "MID_CoatingMode_1", "MID_ConductivityEnable_1", "STD_LockingState_1", "STD_SWOptionEnabledOverview_1" }), 
-                new ConstantLabelAttribute(resourceName:"DeviceModelResources", 
-                    valueRefId:"BuildUpCalibrationFactorX_1", 
-                    uuid:"1d3508ea-06e6-77a3-98f1-bfd2cfd1ebb3", 
-                    value:"Build-up calibration factor E1", 
-                    description:"no description available"), 
-                new ConstantHelpAttribute(resourceName:"DeviceModelResources", 
-                    valueRefId:"CoatingCalibrationFactorE1_TT", 
-                    uuid: "e538415b-e0b9-9688-df99-12c3fdd3c69d", 
-                    value: "Apply EPD actual value (E1) for clean measuring pipe", 
-                    description: "no description available" ), 
+                new ConstantLabelAttribute("DeviceModelResources", 
+                    "BuildUpCalibrationFactorX_1", 
+                    "1d3508ea-06e6-77a3-98f1-bfd2cfd1ebb3", 
+                    "Build-up calibration factor E1", 
+                    "no description available"), 
+                new ConstantHelpAttribute("DeviceModelResources", 
+                    "CoatingCalibrationFactorE1_TT", 
+                    "e538415b-e0b9-9688-df99-12c3fdd3c69d", 
+                    "Apply EPD actual value (E1) for clean measuring pipe", 
+                    "no description available" ), 
                 new UserLevelAttribute(EDDUserLevel.Service)
             };
         }
@@ -303,32 +278,32 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // potential, but a separate unit uuid. It has no default, range or dependency, and it
             // is valid only at the Service level.
             return new DataObjectDecoratorAttributeBase[] {
-                new DeviceReadableWritableAttribute(isReadable:true, 
-                    isWritable:false), 
-                new CommunicationConfigEthernetIPReadAttribute(serviceCode:CommServiceCode.CIP_Get_Attribute_Single, 
-                    classAttributeId:new CIPObjectId(classId:0x78, instanceId:1, attributeId:0xdc)), 
-                new CommunicationConfigEthernetIPWriteAttribute(serviceCode:CommServiceCode.CIP_Set_Attribute_Single, 
-                    classAttributeId:new CIPObjectId(classId:0x78, instanceId:1, attributeId:0xdc)), 
-                new ConstantHelpLinkAttribute(helpLink:""), 
-                new ConstantEDDEditDisplayFormatAttribute(eDDLongFormat:"6.4f"), 
-                new ConstantUnitAttribute(resourceName:"DeviceModelResources", 
-                    valueRefId:"Volt_V", 
-                    uuid:"b2f0f4f7-b6e5-8944-6557-92778d5e7f78", 
-                    value:"V", 
-                    tokenName:"UNIT"), 
-                new ConstraintAttribute(type:typeof(FloatMinMaxRule), 
-                    parameters:new object[] { 0.00001f }), 
-                new ConstantLabelAttribute(resourceName:"DeviceModelResources", 
-                    valueRefId:"CurrentDifferencePotential", 
-                    uuid:"b72d4b68-582b-07e8-1b53-5c2665631b37", 
-                    value:"Current difference potential", 
-                    description:"This value represents the voltage *between* the two measuring electrodes of the magmeter senor. It is the value at the present moment in time."), 
-                new ConstantHelpAttribute(resourceName:"DeviceModelResources", 
-                    valueRefId:"CurrentDifferencePotential_TT", 
-                    uuid: "6ba1be59-2549-db0a-473e-5d54760c4a4b", 
-                    value: "Shows the current measured differential potential", 
-                    description: "This value represents the voltage *between* the two measuring electrodes of the magmeter senor. It is the value at the present moment in time." ), 
-                new UserLevelValidityAttribute(levels: new EDDUserLevel[] { EDDUserLevel.Service})
+                new DeviceReadableWritableAttribute(true, 
+                    false), 
+                new CommunicationConfigEthernetIPReadAttribute(CommServiceCode.CIP_Get_Attribute_Single, 
+                    new CIPObjectId(0x78, 1, 0xdc)), 
+                new CommunicationConfigEthernetIPWriteAttribute(CommServiceCode.CIP_Set_Attribute_Single, 
+                    new CIPObjectId(0x78, 1, 0xdc)), 
+                new ConstantHelpLinkAttribute(""), 
+                new ConstantEDDEditDisplayFormatAttribute("6.4f"), 
+                new ConstantUnitAttribute("DeviceModelResources", 
+                    "Volt_V", 
+                    "b2f0f4f7-b6e5-8944-6557-92778d5e7f78", 
+                    "V", 
+                    "UNIT"), 
+                new ConstraintAttribute(typeof(FloatMinMaxRule), 
+                    new object[] { 0.00001f }), 
+                new ConstantLabelAttribute("DeviceModelResources", 
+                    "CurrentDifferencePotential", 
+                    "b72d4b68-582b-07e8-1b53-5c2665631b37", 
+                    "Current difference potential", 
+                    "This value represents the voltage *between* the two measuring electrodes of the magmeter senor. It is the value at the present moment in time."), 
+                new ConstantHelpAttribute("DeviceModelResources", 
+                    "CurrentDifferencePotential_TT", 
+                    "6ba1be59-2549-db0a-473e-5d54760c4a4b", 
+                    "Shows the current measured differential potential", 
+                    "This value represents the voltage *between* the two measuring electrodes of the magmeter senor. It is the value at the present moment in time." ), 
+                new UserLevelValidityAttribute(new EDDUserLevel[] { EDDUserLevel.Service})
             };
         }
 
@@ -349,36 +324,36 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // display threshold is Standard.
             return new DataObjectDecoratorAttributeBase[] {
                 new NotPersistentAttribute(), 
-                new CommunicationConfigEthernetIPReadAttribute(serviceCode:CommServiceCode.CIP_Get_Attribute_Single, 
-                    classAttributeId:new CIPObjectId(classId:0x78, instanceId:1, attributeId:0xd)), 
-                new CommunicationConfigEthernetIPWriteAttribute(serviceCode:CommServiceCode.CIP_Set_Attribute_Single, 
-                    classAttributeId:new CIPObjectId(classId:0x78, instanceId:1, attributeId:0xd)), 
-                new ConstantHelpLinkAttribute(helpLink:"MID_ElecTempMin_1_1.html"), 
+                new CommunicationConfigEthernetIPReadAttribute(CommServiceCode.CIP_Get_Attribute_Single, 
+                    new CIPObjectId(0x78, 1, 0xd)), 
+                new CommunicationConfigEthernetIPWriteAttribute(CommServiceCode.CIP_Set_Attribute_Single, 
+                    new CIPObjectId(0x78, 1, 0xd)), 
+                new ConstantHelpLinkAttribute("MID_ElecTempMin_1_1.html"), 
                 new DynamicFloatDefaultAttribute(1000.0f), 
                 new DynamicRangeAttribute(-3.4E+38F, 
                     3.4E+38F), 
-                new ConstantEDDEditDisplayFormatAttribute(eDDLongFormat:"6.1f"), 
-                new ConstraintAttribute(type:typeof(FloatMinMaxRule), 
-                    parameters:new object[] { 0.00001f }), 
-                new DynamicUnitAttribute(resourceName:"DeviceModelResources", 
-                    valueRefId:"_unit", 
-                    uuid:"645781a7-8e75-6517-2623-522337010cfd", 
-                    value:"unit", 
-                    tokenName:"UNIT"), 
-                new DependencyAttribute(type:typeof(MID_ElecTempMin_1_GlobalDep), 
-                    parameters:new string[] { "SU_Temperature_1" }), 
-                new ConstantLabelAttribute(resourceName:"DeviceModelResources", 
-                    valueRefId:"MinimumValueX", 
-                    uuid:"caf5ddf1-f385-033a-3477-806b796c644b", 
-                    value:"Minimum value", 
-                    description:"All-time minimum value of electronics temperature."), 
-                new ConstantHelpAttribute(resourceName:"DeviceModelResources", 
-                    valueRefId:"MinimumValueMainElectronicTemperature_TT", 
-                    uuid: "38345957-5114-0ec9-4c3d-7842511921c7", 
-                    value: "Shows the lowest previously measured temperature for the main electronic module in the transmitter", 
-                    description: "All-time minimum value of electronics temperature." ), 
-                new UserLevelAttribute(valueLevel:EDDUserLevel.Basic, 
-                    displayLevelThreshold:EDDUserLevel.Standard)
+                new ConstantEDDEditDisplayFormatAttribute("6.1f"), 
+                new ConstraintAttribute(typeof(FloatMinMaxRule), 
+                    new object[] { 0.00001f }), 
+                new DynamicUnitAttribute("DeviceModelResources", 
+                    "_unit", 
+                    "645781a7-8e75-6517-2623-522337010cfd", 
+                    "unit", 
+                    "UNIT"), 
+                new DependencyAttribute(typeof(MID_ElecTempMin_1_GlobalDep), 
+                    new string[] { "SU_Temperature_1" }), 
+                new ConstantLabelAttribute("DeviceModelResources", 
+                    "MinimumValueX", 
+                    "caf5ddf1-f385-033a-3477-806b796c644b", 
+                    "Minimum value", 
+                    "All-time minimum value of electronics temperature."), 
+                new ConstantHelpAttribute("DeviceModelResources", 
+                    "MinimumValueMainElectronicTemperature_TT", 
+                    "38345957-5114-0ec9-4c3d-7842511921c7", 
+                    "Shows the lowest previously measured temperature for the main electronic module in the transmitter", 
+                    "All-time minimum value of electronics temperature." ), 
+                new UserLevelAttribute(EDDUserLevel.Basic, 
+                    EDDUserLevel.Standard)
             };
         }
 
@@ -396,28 +371,28 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // Advanced user level. Its dependency class receives only MDI_ModuleAvailable_1.
             return new DataObjectDecoratorAttributeBase[] {
                 new NotPersistentAttribute(), 
-                new DeviceReadableWritableAttribute(isReadable:true, 
-                    isWritable:false), 
-                new CommunicationConfigEthernetIPReadAttribute(serviceCode:CommServiceCode.CIP_Get_Attribute_Single, 
-                    classAttributeId:new CIPObjectId(classId:0x66, instanceId:1, attributeId:0x13)), 
-                new CommunicationConfigEthernetIPWriteAttribute(serviceCode:CommServiceCode.CIP_Set_Attribute_Single, 
-                    classAttributeId:new CIPObjectId(classId:0x66, instanceId:1, attributeId:0x13)), 
+                new DeviceReadableWritableAttribute(true, 
+                    false), 
+                new CommunicationConfigEthernetIPReadAttribute(CommServiceCode.CIP_Get_Attribute_Single, 
+                    new CIPObjectId(0x66, 1, 0x13)), 
+                new CommunicationConfigEthernetIPWriteAttribute(CommServiceCode.CIP_Set_Attribute_Single, 
+                    new CIPObjectId(0x66, 1, 0x13)), 
                 new NotVisibleAttribute(), 
-                new ConstantHelpLinkAttribute(helpLink:"MDI_ModuleFirmwareRevision_1_1.html"), 
-                new ConstraintAttribute(type:typeof(U32MinMaxRule)), 
-                new DependencyAttribute(type:typeof(MDI_ModuleFirmwareRevision_1_GlobalDep), 
-                    parameters:new string[] { "MDI_ModuleAvailable_1" }), 
-                new ConstantLabelAttribute(resourceName:"DeviceModelResources", 
-                    valueRefId:"FirmwareVersion", 
-                    uuid:"1122ecd6-0ef9-b1b2-9fe5-f5c4e3e4f1cc", 
-                    value:"Firmware version", 
-                    description:"Main *10000 + Major *100 + Minor"), 
-                new ConstantHelpAttribute(resourceName:"DeviceModelResources", 
-                    valueRefId:"FirmwareVersion_Module_TT", 
-                    uuid: "014e267e-5869-12f3-392c-50d2f7e2dfa4", 
-                    value: "Displays the firmware version of the module.", 
-                    description: "Main *10000 + Major *100 + Minor" ), 
-                new UserLevelValidityAttribute(levels: new EDDUserLevel[] { EDDUserLevel.Advanced})
+                new ConstantHelpLinkAttribute("MDI_ModuleFirmwareRevision_1_1.html"), 
+                new ConstraintAttribute(typeof(U32MinMaxRule)), 
+                new DependencyAttribute(typeof(MDI_ModuleFirmwareRevision_1_GlobalDep), 
+                    new string[] { "MDI_ModuleAvailable_1" }), 
+                new ConstantLabelAttribute("DeviceModelResources", 
+                    "FirmwareVersion", 
+                    "1122ecd6-0ef9-b1b2-9fe5-f5c4e3e4f1cc", 
+                    "Firmware version", 
+                    "Main *10000 + Major *100 + Minor"), 
+                new ConstantHelpAttribute("DeviceModelResources", 
+                    "FirmwareVersion_Module_TT", 
+                    "014e267e-5869-12f3-392c-50d2f7e2dfa4", 
+                    "Displays the firmware version of the module.", 
+                    "Main *10000 + Major *100 + Minor" ), 
+                new UserLevelValidityAttribute(new EDDUserLevel[] { EDDUserLevel.Advanced})
             };
         }
 
@@ -439,30 +414,30 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // no DeviceReadableWritableAttribute limits it.
             return new DataObjectDecoratorAttributeBase[] {
                 new NotPersistentAttribute(), 
-                new CommunicationConfigEthernetIPReadAttribute(serviceCode:CommServiceCode.CIP_Get_Attribute_Single, 
-                    classAttributeId:new CIPObjectId(classId:0x66, instanceId:1, attributeId:0x19)), 
-                new CommunicationConfigEthernetIPWriteAttribute(serviceCode:CommServiceCode.CIP_Set_Attribute_Single, 
-                    classAttributeId:new CIPObjectId(classId:0x66, instanceId:1, attributeId:0x19)), 
+                new CommunicationConfigEthernetIPReadAttribute(CommServiceCode.CIP_Get_Attribute_Single, 
+                    new CIPObjectId(0x66, 1, 0x19)), 
+                new CommunicationConfigEthernetIPWriteAttribute(CommServiceCode.CIP_Set_Attribute_Single, 
+                    new CIPObjectId(0x66, 1, 0x19)), 
                 new NotVisibleAttribute(), 
-                new ConstantHelpLinkAttribute(helpLink:""), 
-                new ConstantStringDefaultAttribute(defaultValue:"AAFFFFAAFFF"), 
-                new ConstantStringValidationRegexAttribute(validationPattern:"^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,16}$"), 
-                new ConstraintAttribute(type:typeof(StringRegexValidationMatchRule)), 
-                new EDDStringSizeAttribute(stringByteSize:16), 
-                new DependencyAttribute(type:typeof(MDI_ModuleSerialNumber_1_GlobalDep), 
-                    parameters:new string[] { "MDI_ModuleAvailable_1", "STD_LockingState_1" }), 
-                new ConstantLabelAttribute(resourceName:"DeviceModelResources", 
-                    valueRefId:"SerialNumber", 
-                    uuid:"b4f0f6ed-fae0-95b8-bbd5-f1776a3a6e48", 
-                    value:"Serial number", 
-                    description:"no description available"), 
-                new ConstantHelpAttribute(resourceName:"DeviceModelResources", 
-                    valueRefId:"ModuleSerialNumber_TT", 
-                    uuid: "21594ff4-dfc7-b0b1-c5cd-fccebac1bac4", 
-                    value: "Shows the serial number of the module", 
-                    description: "no description available" ), 
-                new UserLevelAttribute(valueLevel:EDDUserLevel.Service, 
-                    displayLevelThreshold:EDDUserLevel.Standard)
+                new ConstantHelpLinkAttribute(""), 
+                new ConstantStringDefaultAttribute("AAFFFFAAFFF"), 
+                new ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,16}$"), 
+                new ConstraintAttribute(typeof(StringRegexValidationMatchRule)), 
+                new EDDStringSizeAttribute(16), 
+                new DependencyAttribute(typeof(MDI_ModuleSerialNumber_1_GlobalDep), 
+                    new string[] { "MDI_ModuleAvailable_1", "STD_LockingState_1" }), 
+                new ConstantLabelAttribute("DeviceModelResources", 
+                    "SerialNumber", 
+                    "b4f0f6ed-fae0-95b8-bbd5-f1776a3a6e48", 
+                    "Serial number", 
+                    "no description available"), 
+                new ConstantHelpAttribute("DeviceModelResources", 
+                    "ModuleSerialNumber_TT", 
+                    "21594ff4-dfc7-b0b1-c5cd-fccebac1bac4", 
+                    "Shows the serial number of the module", 
+                    "no description available" ), 
+                new UserLevelAttribute(EDDUserLevel.Service, 
+                    EDDUserLevel.Standard)
             };
         }
 
@@ -478,28 +453,28 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // the Basic level, and depends only on MDI_ModuleAvailable_1.
             return new DataObjectDecoratorAttributeBase[] {
                 new NotPersistentAttribute(), 
-                new DeviceReadableWritableAttribute(isReadable:true, 
-                    isWritable:false), 
-                new CommunicationConfigEthernetIPReadAttribute(serviceCode:CommServiceCode.CIP_Get_Attribute_Single, 
-                    classAttributeId:new CIPObjectId(classId:0x66, instanceId:1, attributeId:0x24)), 
-                new CommunicationConfigEthernetIPWriteAttribute(serviceCode:CommServiceCode.CIP_Set_Attribute_Single, 
-                    classAttributeId:new CIPObjectId(classId:0x66, instanceId:1, attributeId:0x24)), 
+                new DeviceReadableWritableAttribute(true, 
+                    false), 
+                new CommunicationConfigEthernetIPReadAttribute(CommServiceCode.CIP_Get_Attribute_Single, 
+                    new CIPObjectId(0x66, 1, 0x24)), 
+                new CommunicationConfigEthernetIPWriteAttribute(CommServiceCode.CIP_Set_Attribute_Single, 
+                    new CIPObjectId(0x66, 1, 0x24)), 
                 new NotVisibleAttribute(), 
-                new ConstantHelpLinkAttribute(helpLink:"MDI_ModuleFirmwareBuildNumber_1_1.html"), 
-                new ConstraintAttribute(type:typeof(U16MinMaxRule)), 
-                new DependencyAttribute(type:typeof(MDI_ModuleFirmwareBuildNumber_1_GlobalDep), 
-                    parameters:new string[] { "MDI_ModuleAvailable_1" }), 
-                new ConstantLabelAttribute(resourceName:"DeviceModelResources", 
-                    valueRefId:"BuildNumberSoftware", 
-                    uuid:"173b6f56-4a5e-e723-fcef-e7bfe4c4e6c7", 
-                    value:"Build no. software", 
-                    description:"This number must be incremented each time a new firmware is compiled. At release time the last used value for that parameter must be documented on the SW checklist. A version change does not affect this counter it is incremented countinously."), 
-                new ConstantHelpAttribute(resourceName:"DeviceModelResources", 
-                    valueRefId:"ModuleBuildNumberSoftware_TT", 
-                    uuid: "69775f39-4646-f0f0-5346-8502524441f0", 
-                    value: "Shows the build number of the module firmware", 
-                    description: "This number must be incremented each time a new firmware is compiled. At release time the last used value for that parameter must be documented on the SW checklist. A version change does not affect this counter it is incremented countinously." ), 
-                new UserLevelValidityAttribute(levels: new EDDUserLevel[] { EDDUserLevel.Basic})
+                new ConstantHelpLinkAttribute("MDI_ModuleFirmwareBuildNumber_1_1.html"), 
+                new ConstraintAttribute(typeof(U16MinMaxRule)), 
+                new DependencyAttribute(typeof(MDI_ModuleFirmwareBuildNumber_1_GlobalDep), 
+                    new string[] { "MDI_ModuleAvailable_1" }), 
+                new ConstantLabelAttribute("DeviceModelResources", 
+                    "BuildNumberSoftware", 
+                    "173b6f56-4a5e-e723-fcef-e7bfe4c4e6c7", 
+                    "Build no. software", 
+                    "This number must be incremented each time a new firmware is compiled. At release time the last used value for that parameter must be documented on the SW checklist. A version change does not affect this counter it is incremented countinously."), 
+                new ConstantHelpAttribute("DeviceModelResources", 
+                    "ModuleBuildNumberSoftware_TT", 
+                    "69775f39-4646-f0f0-5346-8502524441f0", 
+                    "Shows the build number of the module firmware", 
+                    "This number must be incremented each time a new firmware is compiled. At release time the last used value for that parameter must be documented on the SW checklist. A version change does not affect this counter it is incremented countinously." ), 
+                new UserLevelValidityAttribute(new EDDUserLevel[] { EDDUserLevel.Basic})
             };
         }
     }

@@ -15,19 +15,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		#region DataObjects and DataObjectFrameworks
 
-		/// <summary>
-		/// Field names are matched as plain strings in the DependencyAttribute lists below, so a
-		/// rename needs the same change in every list that names it.
-		/// </summary>
-		public EDDU8DataObject MDI_ModuleAvailable_1;
-
 		public EDDU8DataObject MDI_ModuleAvailable_2;
-
-		/// <summary>
-		/// The string entries list this as a second dependency besides their module flag, and the
-		/// numeric entries do not.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		#endregion
 		#region DataObject attribute factories 

@@ -357,14 +357,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		public EDDU32DataObject ModuleInfo_ActInstance;
 		#endregion
 
-		#region STD_LockingState_1
-		/// <summary>
-		/// The locking state is a dependency input only of the string parameters: serial number,
-		/// hardware revision and module name.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		#endregion
-
 		#region MDI_ModuleAvailable_4
 		/// <summary>
 		/// Resource available

@@ -28,28 +28,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		#region Member Declaration
 
 		/// <summary>
-		/// Instance selector that every dependency below names through the
-		/// "$.Parameters.ModuleInfo_ActInstance" path. A change to it re-evaluates the
-		/// availability, version, name and serial parameters of both modules, so renaming this
-		/// field breaks all of those dependency paths.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject ModuleInfo_ActInstance;
-		/// <summary>
-		/// Availability flag for module 4. The hardware revision and name parameters of module 4
-		/// list it in their dependencies, so it has to stay a named member for those string
-		/// references to resolve.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject MDI_ModuleAvailable_4;
-		/// <summary>
 		/// Availability flag for module 5. The firmware, build, bootloader, serial, hardware and
 		/// name parameters of module 5 list it by this exact name in their dependencies.
 		/// </summary>
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject MDI_ModuleAvailable_5;
-		/// <summary>
-		/// Locking state that the string parameters (hardware revision, name, serial number) depend
-		/// on in addition to availability. The numeric version parameters do not list it.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		#endregion
 

@@ -16,33 +16,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject STD_LicenseCode_1;
         /// <summary>
-        /// The access code, limited to 0 through 9999 although the field is 16 bits wide.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject STD_AccessCode_1;
-        /// <summary>
-        /// The current user role, as a single value from an enumerated list. Reads of it are
-        /// refreshed whenever the access code is written.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject STD_UserLevel_1;
-        /// <summary>
-        /// The locking state. Several parameters depend on it, so a change here re-evaluates those
-        /// parameters.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
-        /// <summary>
-        /// The active software options, held as a 32-bit flag set. It is refreshed by writes to
-        /// both the licence code and the access code.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-        /// <summary>
         /// The first entry of a password change, paired with STD_ChangeLoginPasswordConfirm_1.
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject STD_ChangeLoginPasswordFirst_1;
-        /// <summary>
-        /// The enabled software options, held as a 32-bit flag set. It is refreshed after a licence
-        /// code write.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
 
         /// <summary>
         /// Both the new and the confirming password are 16-character strings. A write here

@@ -38,12 +38,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	public partial class DatasetParameterContainer :  DataObjectContainerBase
 	{
 
-		 /// <summary>
-		 /// Access code entry field. Both its read and write paths target class 0x0064, instance 1,
-		 /// attribute 0x12. It is marked not persistent, so the typed code is never stored with the
-		 /// saved parameter set.
-		 /// </summary>
-		 public EDDStringASCIIDataObject STD_ChangeLoginPasswordFirst_1;
 		/// <summary>
 		/// Builds the decorator list for the access code entry. Each call returns a new array, so
 		/// callers can never share one list of attributes.
@@ -70,12 +64,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		            };
 		        }
 		            
-		 /// <summary>
-		 /// Other parameters name this field in their dependency lists, among them the two software
-		 /// option overviews. Renaming it breaks those string references, and the compiler will not
-		 /// catch that.
-		 /// </summary>
-		 public EDDI32DataObject LocalUserLevel;
 		/// <summary>
 		/// Read uses CIP service 14 (Get_Attribute_Single) and write uses service 16
 		/// (Set_Attribute_Single). The attribute is written as 100 on the read path and 0x0064 on
@@ -101,19 +89,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		            };
 		        }
 		            
-		 /// <summary>
-		 /// Confirmation field for the access code. Every write to STD_ChangeLoginPasswordFirst_1
-		 /// refreshes it, together with STD_ChangeLoginPasswordState_1, through the
-		 /// RefreshParametersAttribute on that parameter.
-		 /// </summary>
-		 public EDDStringASCIIDataObject STD_ChangeLoginPasswordConfirm_1;
-		 public EDDBitEnumerated16DataObject STD_ChangeLoginPasswordState_1;
-		 /// <summary>
-		 /// The access code entry, the order code, the manufacturer ID and the serial number all
-		 /// depend on this locking state by name, so renaming it silently breaks those
-		 /// dependencies.
-		 /// </summary>
-		 public EDDBitEnumerated16DataObject STD_LockingState_1;
 		/// <summary>
 		/// Read attribute 10 and write attribute 0x000A are the same CIP attribute. No default is
 		/// given here, so the value comes only from the device or from the rule's U16 range.
@@ -333,10 +308,5 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		            };
 		        }
 		            
-		 /// <summary>
-		 /// Refreshed whenever SPV_DiagItem5Timestamp_1 is written.
-		 /// </summary>
-		 public EDDEnumerated8DataObject SPV_DiagItem5EventCategory_1;
-		 public EDDEnumerated32DataObject SPV_DiagListItem5Union_1;
 		}
 }

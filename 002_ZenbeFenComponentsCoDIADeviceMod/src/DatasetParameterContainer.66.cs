@@ -31,15 +31,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             // Get_Attribute_Single code and 0x10 is Set_Attribute_Single. Both use the same class,
             // instance and attribute tuple.
             DataObjectDecoratorAttributeBase[] retvar = new DataObjectDecoratorAttributeBase[] { 
-				new DeviceReadableWritableAttribute(deviceReadable: true, deviceWritable: false),
-				new CommunicationConfigEthernetIPReadAttribute(serviceCode: 0x0e, classIdInstanceIdAttributeIdTuple: new CIPObjectId(0x74, 0x1, 0x5f)),
-				new CommunicationConfigEthernetIPWriteAttribute(serviceCode: 0x10, classIdInstanceIdAttributeIdTuple: new CIPObjectId(0x74, 0x1, 0x5f)),
-				new ConstantHelpLinkAttribute(constantHelpLink: ""),
-				new ConstantU8DefaultAttribute(value: 0x10),
-				new ConstantEDDEnumeratedListAttribute(enumType: typeof(EventCategory_ENUM8)),
-				new ConstraintAttribute(constraintType: typeof(EDDEnumValidationRule)),
-				new ConstantLabelAttribute(constantContextName: "DeviceModelResources", constantIdentifierName: "EventCategoryX_5", constantGuidId: "1917e4ad-1af0-b4ca-7fd0-f9c9d6d9d0f6", constantDefaultText: "Event category 5", constantEditorRemarks: "no description available"),
-				new UserLevelValidityAttribute(minimumLevel: 1)
+				new DeviceReadableWritableAttribute(true, false),
+				new CommunicationConfigEthernetIPReadAttribute(0x0e, new CIPObjectId(0x74, 0x1, 0x5f)),
+				new CommunicationConfigEthernetIPWriteAttribute(0x10, new CIPObjectId(0x74, 0x1, 0x5f)),
+				new ConstantHelpLinkAttribute(""),
+				new ConstantU8DefaultAttribute(0x10),
+				new ConstantEDDEnumeratedListAttribute(typeof(EventCategory_ENUM8)),
+				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+				new ConstantLabelAttribute("DeviceModelResources", "EventCategoryX_5", "1917e4ad-1af0-b4ca-7fd0-f9c9d6d9d0f6", "Event category 5", "no description available"),
+				new UserLevelValidityAttribute(1)
 			};
 
             return retvar;
@@ -52,17 +52,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             // SPV_DiagListItem1Union_1 uses the identical pattern with 1. A slot copied from
             // another must have every name renumbered, or its dependency watches the wrong slot.
             DataObjectDecoratorAttributeBase[] retvar = new DataObjectDecoratorAttributeBase[] { 
-				new DeviceReadableWritableAttribute(deviceReadable: true, deviceWritable: false),
-				new CommunicationConfigEthernetIPReadAttribute(serviceCode: 0x0e, classIdInstanceIdAttributeIdTuple: new CIPObjectId(0x74, 0x1, 0x51)),
-				new CommunicationConfigEthernetIPWriteAttribute(serviceCode: 0x10, classIdInstanceIdAttributeIdTuple: new CIPObjectId(0x74, 0x1, 0x51)),
-				new ConstantHelpLinkAttribute(constantHelpLink: "SPV_DiagListItem5Union_1_1.html"),
-				new ConstantU32DefaultAttribute(value: 0x0),
-				new ConstantEDDEnumeratedListAttribute(enumType: typeof(DeviceStates_ENUM32)),
-				new ConstraintAttribute(constraintType: typeof(EDDEnumValidationRule)),
-				new DependencyAttribute(dependencyType: typeof(SPV_DiagListItem5Union_1_DiagnosisDep), observedParameterNames: new string[] { "Failure_DiagListItem5Union_Local", "Check_DiagListItem5Union_Local", "Maintenance_DiagListItem5Union_Local", "Out_Of_Specification_DiagListItem5Union_Local", "Failure_DiagListItem5Union_Local_MI", "Check_DiagListItem5Union_Local_MI", "Maintenance_DiagListItem5Union_Local_MI", "Out_Of_Specification_DiagListItem5Union_Local_MI", "NotCategorized_DiagListItem5Union_Local", "NotCategorized_DiagListItem5Union_Local_MI" }),
-				new ConstantLabelAttribute(constantContextName: "DeviceModelResources", constantIdentifierName: "DiagnosticsX_5", constantGuidId: "d8eecb06-0207-81a0-caea-d8cc9c2c4e3d", constantDefaultText: "Diagnostics 5", constantEditorRemarks: "no description available"),
-				new ConstantHelpAttribute(constantContextName: "DeviceModelResources", constantIdentifierName: "DiagListItem5Union_TT", constantGuidId: "2d223afc-01c3-73ca-d0cf-d9abada8bfda", constantDefaultText: "Shows the currently active diagnostic message with the fifth-highest priority.", constantEditorRemarks: "no description available"),
-				new UserLevelValidityAttribute(minimumLevel: 1)
+				new DeviceReadableWritableAttribute(true, false),
+				new CommunicationConfigEthernetIPReadAttribute(0x0e, new CIPObjectId(0x74, 0x1, 0x51)),
+				new CommunicationConfigEthernetIPWriteAttribute(0x10, new CIPObjectId(0x74, 0x1, 0x51)),
+				new ConstantHelpLinkAttribute("SPV_DiagListItem5Union_1_1.html"),
+				new ConstantU32DefaultAttribute(0x0),
+				new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
+				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+				new DependencyAttribute(typeof(SPV_DiagListItem5Union_1_DiagnosisDep), new string[] { "Failure_DiagListItem5Union_Local", "Check_DiagListItem5Union_Local", "Maintenance_DiagListItem5Union_Local", "Out_Of_Specification_DiagListItem5Union_Local", "Failure_DiagListItem5Union_Local_MI", "Check_DiagListItem5Union_Local_MI", "Maintenance_DiagListItem5Union_Local_MI", "Out_Of_Specification_DiagListItem5Union_Local_MI", "NotCategorized_DiagListItem5Union_Local", "NotCategorized_DiagListItem5Union_Local_MI" }),
+				new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_5", "d8eecb06-0207-81a0-caea-d8cc9c2c4e3d", "Diagnostics 5", "no description available"),
+				new ConstantHelpAttribute("DeviceModelResources", "DiagListItem5Union_TT", "2d223afc-01c3-73ca-d0cf-d9abada8bfda", "Shows the currently active diagnostic message with the fifth-highest priority.", "no description available"),
+				new UserLevelValidityAttribute(1)
 			};
 
             return retvar;
@@ -74,17 +74,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             // rejects it. The parameter belongs to dataset 3 and the dependency observes
             // STD_LockingState_1.
             DataObjectDecoratorAttributeBase[] retvar = new DataObjectDecoratorAttributeBase[] { 
-				new CommunicationConfigEthernetIPReadAttribute(serviceCode: 0x0e, classIdInstanceIdAttributeIdTuple: new CIPObjectId(0x74, 0x1, 0x1)),
-				new CommunicationConfigEthernetIPWriteAttribute(serviceCode: 0x10, classIdInstanceIdAttributeIdTuple: new CIPObjectId(0x74, 0x1, 0x1)),
-				new ConstantHelpLinkAttribute(constantHelpLink: "SPV_EventClassElectrodeVoltage_1_1.html"),
-				new ConstantU16DefaultAttribute(value: 0x8213),
-				new ConstantEDDEnumeratedListAttribute(enumType: typeof(EventClass_ENUM16)),
-				new ConstraintAttribute(constraintType: typeof(EDDEnumValidationRule)),
-				new DependencyAttribute(dependencyType: typeof(SPV_EventClassElectrodeVoltage_1_GlobalDep), observedParameterNames: new string[] { "STD_LockingState_1" }),
-				new DatasetAffinityAttribute(datasetId: 0x3, datasetName: _String_UpDownloadDatasetParameter),
-				new ConstantLabelAttribute(constantContextName: "DeviceModelResources", constantIdentifierName: "AssignLevelOfEventNoX_961", constantGuidId: "42484562-173a-02f4-5542-5a303fdd22e6", constantDefaultText: "Assign behavior of diagnostic no. 961", constantEditorRemarks: "no description available"),
-				new ConstantHelpAttribute(constantContextName: "DeviceModelResources", constantIdentifierName: "AssignLevelOfEventNoX_TT", constantGuidId: "27476418-3444-e744-363c-672e0c31c8d5", constantDefaultText: "Select diagnostic behavior for the selected diagnostic number", constantEditorRemarks: "no description available"),
-				new UserLevelAttribute(minimumLevel: 1, defaultLevel: 2)
+				new CommunicationConfigEthernetIPReadAttribute(0x0e, new CIPObjectId(0x74, 0x1, 0x1)),
+				new CommunicationConfigEthernetIPWriteAttribute(0x10, new CIPObjectId(0x74, 0x1, 0x1)),
+				new ConstantHelpLinkAttribute("SPV_EventClassElectrodeVoltage_1_1.html"),
+				new ConstantU16DefaultAttribute(0x8213),
+				new ConstantEDDEnumeratedListAttribute(typeof(EventClass_ENUM16)),
+				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+				new DependencyAttribute(typeof(SPV_EventClassElectrodeVoltage_1_GlobalDep), new string[] { "STD_LockingState_1" }),
+				new DatasetAffinityAttribute(0x3, _String_UpDownloadDatasetParameter),
+				new ConstantLabelAttribute("DeviceModelResources", "AssignLevelOfEventNoX_961", "42484562-173a-02f4-5542-5a303fdd22e6", "Assign behavior of diagnostic no. 961", "no description available"),
+				new ConstantHelpAttribute("DeviceModelResources", "AssignLevelOfEventNoX_TT", "27476418-3444-e744-363c-672e0c31c8d5", "Select diagnostic behavior for the selected diagnostic number", "no description available"),
+				new UserLevelAttribute(1, 2)
 			};
 
             return retvar;
@@ -94,16 +94,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             // Status signal. Both the read and the write address set checkDateCode to true, which
             // is the only place in this file that does so.
             DataObjectDecoratorAttributeBase[] retvar = new DataObjectDecoratorAttributeBase[] { 
-				new DeviceReadableWritableAttribute(deviceReadable: true, deviceWritable: false),
-				new CommunicationConfigEthernetIPReadAttribute(serviceCode: 0x0e, classIdInstanceIdAttributeIdTuple: new CIPObjectId(0x74, 0x1, 0x78), checkDateCode: true),
-				new CommunicationConfigEthernetIPWriteAttribute(serviceCode: 0x10, classIdInstanceIdAttributeIdTuple: new CIPObjectId(0x74, 0x1, 0x78), checkDateCode: true),
-				new ConstantHelpLinkAttribute(constantHelpLink: ""),
-				new ConstantU8DefaultAttribute(value: 0x10),
-				new ConstantEDDEnumeratedListAttribute(enumType: typeof(EventCategory_ENUM8)),
-				new ConstraintAttribute(constraintType: typeof(EDDEnumValidationRule)),
-				new ConstantLabelAttribute(constantContextName: "DeviceModelResources", constantIdentifierName: "StatusSignal", constantGuidId: "34296b58-716c-7fa2-9ed2-caeeecf3d0d6", constantDefaultText: "Status signal", constantEditorRemarks: "es wurde für ProTof entschieden im Header AMS, PDM, DTM den Timestamp für die CurrentCategory zu entfernen. Dieser neuer Parameter ersetzt SPV_Current Timestamp  und  SPV_CurrentEventCategory"),
-				new ConstantHelpAttribute(constantContextName: "DeviceModelResources", constantIdentifierName: "StatusSignal_TT", constantGuidId: "086d5a72-6621-e9e1-c6ac-26db07c1e9c7", constantDefaultText: "Indicates the current device status in accordance with VDI/VDE 2650 and NAMUR Recommendation NE 107", constantEditorRemarks: "es wurde für ProTof entschieden im Header AMS, PDM, DTM den Timestamp für die CurrentCategory zu entfernen. Dieser neuer Parameter ersetzt SPV_Current Timestamp  und  SPV_CurrentEventCategory"),
-				new UserLevelValidityAttribute(minimumLevel: 1)
+				new DeviceReadableWritableAttribute(true, false),
+				new CommunicationConfigEthernetIPReadAttribute(0x0e, new CIPObjectId(0x74, 0x1, 0x78), checkDateCode: true),
+				new CommunicationConfigEthernetIPWriteAttribute(0x10, new CIPObjectId(0x74, 0x1, 0x78), checkDateCode: true),
+				new ConstantHelpLinkAttribute(""),
+				new ConstantU8DefaultAttribute(0x10),
+				new ConstantEDDEnumeratedListAttribute(typeof(EventCategory_ENUM8)),
+				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+				new ConstantLabelAttribute("DeviceModelResources", "StatusSignal", "34296b58-716c-7fa2-9ed2-caeeecf3d0d6", "Status signal", "es wurde für ProTof entschieden im Header AMS, PDM, DTM den Timestamp für die CurrentCategory zu entfernen. Dieser neuer Parameter ersetzt SPV_Current Timestamp  und  SPV_CurrentEventCategory"),
+				new ConstantHelpAttribute("DeviceModelResources", "StatusSignal_TT", "086d5a72-6621-e9e1-c6ac-26db07c1e9c7", "Indicates the current device status in accordance with VDI/VDE 2650 and NAMUR Recommendation NE 107", "es wurde für ProTof entschieden im Header AMS, PDM, DTM den Timestamp für die CurrentCategory zu entfernen. Dieser neuer Parameter ersetzt SPV_Current Timestamp  und  SPV_CurrentEventCategory"),
+				new UserLevelValidityAttribute(1)
 			};
 
             return retvar;
@@ -116,18 +116,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             // validation. Changing one of the three without the others makes the default or device
             // values fail.
             DataObjectDecoratorAttributeBase[] retvar = new DataObjectDecoratorAttributeBase[] { 
-				new DeviceReadableWritableAttribute(deviceReadable: true, deviceWritable: false),
-				new CommunicationConfigEthernetIPReadAttribute(serviceCode: 0x0e, classIdInstanceIdAttributeIdTuple: new CIPObjectId(0x74, 0x1, 0x32)),
-				new CommunicationConfigEthernetIPWriteAttribute(serviceCode: 0x10, classIdInstanceIdAttributeIdTuple: new CIPObjectId(0x74, 0x1, 0x32)),
-				new ConstantHelpLinkAttribute(constantHelpLink: "SPV_DiagItem2Timestamp_1_1.html"),
-				new ConstantStringDefaultAttribute(value: "              "),
-				new ConstantStringValidationRegexAttribute(constantRegex: "^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,14}$"),
-				new ConstraintAttribute(constraintType: typeof(StringRegexValidationMatchRule)),
+				new DeviceReadableWritableAttribute(true, false),
+				new CommunicationConfigEthernetIPReadAttribute(0x0e, new CIPObjectId(0x74, 0x1, 0x32)),
+				new CommunicationConfigEthernetIPWriteAttribute(0x10, new CIPObjectId(0x74, 0x1, 0x32)),
+				new ConstantHelpLinkAttribute("SPV_DiagItem2Timestamp_1_1.html"),
+				new ConstantStringDefaultAttribute("              "),
+				new ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,14}$"),
+				new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
 				new EDDStringSizeAttribute(14),
-				new RefreshParametersAttribute(refreshParameterNames: new string[] { "SPV_DiagItem2EventCategory_1", "SPV_DiagListItem2Union_1" }),
-				new ConstantLabelAttribute(constantContextName: "DeviceModelResources", constantIdentifierName: "TimestampX_2", constantGuidId: "caf3b2ea-0bf4-aac5-c5ce-b06f672c4b58", constantDefaultText: "Timestamp 2", constantEditorRemarks: "no description available"),
-				new ConstantHelpAttribute(constantContextName: "DeviceModelResources", constantIdentifierName: "DiagItemTimestamp_TT", constantGuidId: "1b0bc20c-f2ec-9cc5-d0c5-1acaa0a9cbbd", constantDefaultText: "Timestamp of the diagnostic message.", constantEditorRemarks: "no description available"),
-				new UserLevelValidityAttribute(minimumLevel: 1)
+				new RefreshParametersAttribute(new string[] { "SPV_DiagItem2EventCategory_1", "SPV_DiagListItem2Union_1" }),
+				new ConstantLabelAttribute("DeviceModelResources", "TimestampX_2", "caf3b2ea-0bf4-aac5-c5ce-b06f672c4b58", "Timestamp 2", "no description available"),
+				new ConstantHelpAttribute("DeviceModelResources", "DiagItemTimestamp_TT", "1b0bc20c-f2ec-9cc5-d0c5-1acaa0a9cbbd", "Timestamp of the diagnostic message.", "no description available"),
+				new UserLevelValidityAttribute(1)
 			};
 
             return retvar;
@@ -139,16 +139,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             // (65533) lies inside it. Any real limit on accepted IDs has to come from narrowing
             // this range.
             DataObjectDecoratorAttributeBase[] retvar = new DataObjectDecoratorAttributeBase[] { 
-				new CommunicationConfigEthernetIPReadAttribute(serviceCode: 0x0e, classIdInstanceIdAttributeIdTuple: new CIPObjectId(0x74, 0x1, 0x5e)),
-				new CommunicationConfigEthernetIPWriteAttribute(serviceCode: 0x10, classIdInstanceIdAttributeIdTuple: new CIPObjectId(0x74, 0x1, 0x5e)),
-				new ConstantHelpLinkAttribute(constantHelpLink: ""),
-				new ConstantU32DefaultAttribute(value: 0xfffd),
-				new ConstantRangeAttribute(minimum: 0x0, maximum: 0xffffffff),
-				new ConstraintAttribute(constraintType: typeof(U32MinMaxRule)),
-				new DependencyAttribute(dependencyType: typeof(SPV_SimulationEvent_1_GlobalDep), observedParameterNames: new string[] { "STD_LockingState_1" }),
-				new ConstantLabelAttribute(constantContextName: "DeviceModelResources", constantIdentifierName: "SimulationDiagnosticEvent", constantGuidId: "225a6469-560b-81b9-ced4-bfcddae6e5c9", constantDefaultText: "Diagnostic event simulation", constantEditorRemarks: "no description available"),
-				new ConstantHelpAttribute(constantContextName: "DeviceModelResources", constantIdentifierName: "SimulationDiagnosticEventService_TT", constantGuidId: "39666b57-5829-1f34-3205-6a294e2bdcb5", constantDefaultText: "Enter service ID of diagnostic event to simulate this event", constantEditorRemarks: "no description available"),
-				new UserLevelAttribute(minimumLevel: 3)
+				new CommunicationConfigEthernetIPReadAttribute(0x0e, new CIPObjectId(0x74, 0x1, 0x5e)),
+				new CommunicationConfigEthernetIPWriteAttribute(0x10, new CIPObjectId(0x74, 0x1, 0x5e)),
+				new ConstantHelpLinkAttribute(""),
+				new ConstantU32DefaultAttribute(0xfffd),
+				new ConstantRangeAttribute(0x0, 0xffffffff),
+				new ConstraintAttribute(typeof(U32MinMaxRule)),
+				new DependencyAttribute(typeof(SPV_SimulationEvent_1_GlobalDep), new string[] { "STD_LockingState_1" }),
+				new ConstantLabelAttribute("DeviceModelResources", "SimulationDiagnosticEvent", "225a6469-560b-81b9-ced4-bfcddae6e5c9", "Diagnostic event simulation", "no description available"),
+				new ConstantHelpAttribute("DeviceModelResources", "SimulationDiagnosticEventService_TT", "39666b57-5829-1f34-3205-6a294e2bdcb5", "Enter service ID of diagnostic event to simulate this event", "no description available"),
+				new UserLevelAttribute(3)
 			};
 
             return retvar;
@@ -158,18 +158,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             // Same 14-character format rules as the slot timestamps. Its refresh list points at
             // SPV_CurrentSysConditionUnion_1 rather than at a slot's category and union pair.
             DataObjectDecoratorAttributeBase[] retvar = new DataObjectDecoratorAttributeBase[] { 
-				new DeviceReadableWritableAttribute(deviceReadable: true, deviceWritable: false),
-				new CommunicationConfigEthernetIPReadAttribute(serviceCode: 0x0e, classIdInstanceIdAttributeIdTuple: new CIPObjectId(0x74, 0x1, 0x3c)),
-				new CommunicationConfigEthernetIPWriteAttribute(serviceCode: 0x10, classIdInstanceIdAttributeIdTuple: new CIPObjectId(0x74, 0x1, 0x3c)),
-				new ConstantHelpLinkAttribute(constantHelpLink: "SPV_CurrentTimestamp_1_1.html"),
-				new ConstantStringDefaultAttribute(value: "              "),
-				new ConstantStringValidationRegexAttribute(constantRegex: "^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,14}$"),
-				new ConstraintAttribute(constraintType: typeof(StringRegexValidationMatchRule)),
+				new DeviceReadableWritableAttribute(true, false),
+				new CommunicationConfigEthernetIPReadAttribute(0x0e, new CIPObjectId(0x74, 0x1, 0x3c)),
+				new CommunicationConfigEthernetIPWriteAttribute(0x10, new CIPObjectId(0x74, 0x1, 0x3c)),
+				new ConstantHelpLinkAttribute("SPV_CurrentTimestamp_1_1.html"),
+				new ConstantStringDefaultAttribute("              "),
+				new ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,14}$"),
+				new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
 				new EDDStringSizeAttribute(14),
-				new RefreshParametersAttribute(refreshParameterNames: new string[] { "SPV_CurrentSysConditionUnion_1" }),
-				new ConstantLabelAttribute(constantContextName: "DeviceModelResources", constantIdentifierName: "TimestampX", constantGuidId: "d5e0f8f1-000a-a443-667e-6f3c785a716b", constantDefaultText: "Timestamp", constantEditorRemarks: "no description available"),
-				new ConstantHelpAttribute(constantContextName: "DeviceModelResources", constantIdentifierName: "CurrentTimestamp_TT", constantGuidId: "b1f407e7-fcfb-9bc8-e6b2-e0d7bbc2d776", constantDefaultText: "Displays the timestamp for the currently active diagnostic message", constantEditorRemarks: "no description available"),
-				new UserLevelValidityAttribute(minimumLevel: 1)
+				new RefreshParametersAttribute(new string[] { "SPV_CurrentSysConditionUnion_1" }),
+				new ConstantLabelAttribute("DeviceModelResources", "TimestampX", "d5e0f8f1-000a-a443-667e-6f3c785a716b", "Timestamp", "no description available"),
+				new ConstantHelpAttribute("DeviceModelResources", "CurrentTimestamp_TT", "b1f407e7-fcfb-9bc8-e6b2-e0d7bbc2d776", "Displays the timestamp for the currently active diagnostic message", "no description available"),
+				new UserLevelValidityAttribute(1)
 			};
 
             return retvar;
@@ -180,17 +180,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             // EventClass_ENUM8, so its default is a U8. Switching the enum type requires switching
             // the default attribute to the matching width.
             DataObjectDecoratorAttributeBase[] retvar = new DataObjectDecoratorAttributeBase[] { 
-				new CommunicationConfigEthernetIPReadAttribute(serviceCode: 0xe, classIdInstanceIdAttributeIdTuple: new CIPObjectId(0x74, 0x1, 0x73)),
-				new CommunicationConfigEthernetIPWriteAttribute(serviceCode: 0x10, classIdInstanceIdAttributeIdTuple: new CIPObjectId(0x74, 0x1, 0x73)),
-				new ConstantHelpLinkAttribute(constantHelpLink: "SPV_Diag834_SevStatusClass_1_1.html"),
-				new ConstantU8DefaultAttribute(value: 0x2),
-				new ConstantEDDEnumeratedListAttribute(enumType: typeof(EventClass_ENUM8)),
-				new ConstraintAttribute(constraintType: typeof(EDDEnumValidationRule)),
-				new DependencyAttribute(dependencyType: typeof(SPV_Diag834_SevStatusClass_1_GlobalDep), observedParameterNames: new string[] { "STD_LockingState_1" }),
-				new DatasetAffinityAttribute(datasetId: 0x3, datasetName: _String_UpDownloadDatasetParameter),
-				new ConstantLabelAttribute(constantContextName: "DeviceModelResources", constantIdentifierName: "AssignLevelOfEventNoX_834", constantGuidId: "d4203338-8b3b-2503-3b08-1decd9c89d9c", constantDefaultText: "Assign behavior of diagnostic no. 834", constantEditorRemarks: "no description available"),
-				new ConstantHelpAttribute(constantContextName: "DeviceModelResources", constantIdentifierName: "AssignLevelOfEventNoX_TT", constantGuidId: "fe353a8c-3567-f52a-1820-efc8db8eaf68", constantDefaultText: "Select diagnostic behavior for the selected diagnostic number", constantEditorRemarks: "no description available"),
-				new UserLevelAttribute(minimumLevel: 1, defaultLevel: 2)
+				new CommunicationConfigEthernetIPReadAttribute(0xe, new CIPObjectId(0x74, 0x1, 0x73)),
+				new CommunicationConfigEthernetIPWriteAttribute(0x10, new CIPObjectId(0x74, 0x1, 0x73)),
+				new ConstantHelpLinkAttribute("SPV_Diag834_SevStatusClass_1_1.html"),
+				new ConstantU8DefaultAttribute(0x2),
+				new ConstantEDDEnumeratedListAttribute(typeof(EventClass_ENUM8)),
+				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+				new DependencyAttribute(typeof(SPV_Diag834_SevStatusClass_1_GlobalDep), new string[] { "STD_LockingState_1" }),
+				new DatasetAffinityAttribute(0x3, _String_UpDownloadDatasetParameter),
+				new ConstantLabelAttribute("DeviceModelResources", "AssignLevelOfEventNoX_834", "d4203338-8b3b-2503-3b08-1decd9c89d9c", "Assign behavior of diagnostic no. 834", "no description available"),
+				new ConstantHelpAttribute("DeviceModelResources", "AssignLevelOfEventNoX_TT", "fe353a8c-3567-f52a-1820-efc8db8eaf68", "Select diagnostic behavior for the selected diagnostic number", "no description available"),
+				new UserLevelAttribute(1, 2)
 			};
 
             return retvar;
@@ -199,13 +199,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         private static DataObjectDecoratorAttributeBase[] SPV_EventListStatus_1_Attrs() {
             // Prepare state. It has a U8MinMaxRule constraint but no range or default attribute.
             DataObjectDecoratorAttributeBase[] retvar = new DataObjectDecoratorAttributeBase[] { 
-				new DeviceReadableWritableAttribute(deviceReadable: true, deviceWritable: false),
-				new CommunicationConfigEthernetIPReadAttribute(serviceCode: 0x0e, classIdInstanceIdAttributeIdTuple: new CIPObjectId(0x74, 0x1, 0x17)),
-				new CommunicationConfigEthernetIPWriteAttribute(serviceCode: 0x10, classIdInstanceIdAttributeIdTuple: new CIPObjectId(0x74, 0x1, 0x17)),
-				new ConstantHelpLinkAttribute(constantHelpLink: ""),
-				new ConstraintAttribute(constraintType: typeof(U8MinMaxRule)),
-				new ConstantLabelAttribute(constantContextName: "DeviceModelResources", constantIdentifierName: "PrepareState", constantGuidId: "c6fef4c9-16e8-c0bc-6c6d-436b5c747c4c", constantDefaultText: "Prepare state", constantEditorRemarks: "Mit Hilfe des Parameters kann der aktuelle Status der Übertragung gelesen werden."),
-				new UserLevelValidityAttribute(minimumLevel: 1)
+				new DeviceReadableWritableAttribute(true, false),
+				new CommunicationConfigEthernetIPReadAttribute(0x0e, new CIPObjectId(0x74, 0x1, 0x17)),
+				new CommunicationConfigEthernetIPWriteAttribute(0x10, new CIPObjectId(0x74, 0x1, 0x17)),
+				new ConstantHelpLinkAttribute(""),
+				new ConstraintAttribute(typeof(U8MinMaxRule)),
+				new ConstantLabelAttribute("DeviceModelResources", "PrepareState", "c6fef4c9-16e8-c0bc-6c6d-436b5c747c4c", "Prepare state", "Mit Hilfe des Parameters kann der aktuelle Status der Übertragung gelesen werden."),
+				new UserLevelValidityAttribute(1)
 			};
 
             return retvar;
@@ -216,17 +216,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             // text refer to the highest-priority message. Keep the numbering in the names, the
             // label identifier and the CIP attribute in step with each other.
             DataObjectDecoratorAttributeBase[] retvar = new DataObjectDecoratorAttributeBase[] { 
-				new DeviceReadableWritableAttribute(deviceReadable: true, deviceWritable: false),
-				new CommunicationConfigEthernetIPReadAttribute(serviceCode: 0x0e, classIdInstanceIdAttributeIdTuple: new CIPObjectId(0x74, 0x1, 0x4d)),
-				new CommunicationConfigEthernetIPWriteAttribute(serviceCode: 0x10, classIdInstanceIdAttributeIdTuple: new CIPObjectId(0x74, 0x1, 0x4d)),
-				new ConstantHelpLinkAttribute(constantHelpLink: "SPV_DiagListItem1Union_1_1.html"),
-				new ConstantU32DefaultAttribute(value: 0x0),
-				new ConstantEDDEnumeratedListAttribute(enumType: typeof(DeviceStates_ENUM32)),
-				new ConstraintAttribute(constraintType: typeof(EDDEnumValidationRule)),
-				new DependencyAttribute(dependencyType: typeof(SPV_DiagListItem1Union_1_DiagnosisDep), observedParameterNames: new string[] { "Failure_DiagListItem1Union_Local", "Check_DiagListItem1Union_Local", "Maintenance_DiagListItem1Union_Local", "Out_Of_Specification_DiagListItem1Union_Local", "Failure_DiagListItem1Union_Local_MI", "Check_DiagListItem1Union_Local_MI", "Maintenance_DiagListItem1Union_Local_MI", "Out_Of_Specification_DiagListItem1Union_Local_MI", "NotCategorized_DiagListItem1Union_Local", "NotCategorized_DiagListItem1Union_Local_MI" }),
-				new ConstantLabelAttribute(constantContextName: "DeviceModelResources", constantIdentifierName: "DiagnosticsX_1", constantGuidId: "d8eecb06-0207-7da0-caea-d8cc982c4e3d", constantDefaultText: "Diagnostics 1", constantEditorRemarks: "no description available"),
-				new ConstantHelpAttribute(constantContextName: "DeviceModelResources", constantIdentifierName: "DiagListItem1Union_TT", constantGuidId: "2d223afc-01bf-73ca-d0cf-d5abada8bfda", constantDefaultText: "Displays the currently active diagnostic message with the highest priority.", constantEditorRemarks: "no description available"),
-				new UserLevelValidityAttribute(minimumLevel: 1)
+				new DeviceReadableWritableAttribute(true, false),
+				new CommunicationConfigEthernetIPReadAttribute(0x0e, new CIPObjectId(0x74, 0x1, 0x4d)),
+				new CommunicationConfigEthernetIPWriteAttribute(0x10, new CIPObjectId(0x74, 0x1, 0x4d)),
+				new ConstantHelpLinkAttribute("SPV_DiagListItem1Union_1_1.html"),
+				new ConstantU32DefaultAttribute(0x0),
+				new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
+				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+				new DependencyAttribute(typeof(SPV_DiagListItem1Union_1_DiagnosisDep), new string[] { "Failure_DiagListItem1Union_Local", "Check_DiagListItem1Union_Local", "Maintenance_DiagListItem1Union_Local", "Out_Of_Specification_DiagListItem1Union_Local", "Failure_DiagListItem1Union_Local_MI", "Check_DiagListItem1Union_Local_MI", "Maintenance_DiagListItem1Union_Local_MI", "Out_Of_Specification_DiagListItem1Union_Local_MI", "NotCategorized_DiagListItem1Union_Local", "NotCategorized_DiagListItem1Union_Local_MI" }),
+				new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_1", "d8eecb06-0207-7da0-caea-d8cc982c4e3d", "Diagnostics 1", "no description available"),
+				new ConstantHelpAttribute("DeviceModelResources", "DiagListItem1Union_TT", "2d223afc-01bf-73ca-d0cf-d5abada8bfda", "Displays the currently active diagnostic message with the highest priority.", "no description available"),
+				new UserLevelValidityAttribute(1)
 			};
 
             return retvar;
@@ -236,15 +236,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             // Event category of diagnostic slot 1. It has the same default, enum and addressing
             // pattern as slot 5 and differs only in the attribute ID and label.
             DataObjectDecoratorAttributeBase[] retvar = new DataObjectDecoratorAttributeBase[] { 
-				new DeviceReadableWritableAttribute(deviceReadable: true, deviceWritable: false),
-				new CommunicationConfigEthernetIPReadAttribute(serviceCode: 0x0e, classIdInstanceIdAttributeIdTuple: new CIPObjectId(0x74, 0x1, 0x11)),
-				new CommunicationConfigEthernetIPWriteAttribute(serviceCode: 0x10, classIdInstanceIdAttributeIdTuple: new CIPObjectId(0x74, 0x1, 0x11)),
-				new ConstantHelpLinkAttribute(constantHelpLink: ""),
-				new ConstantU8DefaultAttribute(value: 0x10),
-				new ConstantEDDEnumeratedListAttribute(enumType: typeof(EventCategory_ENUM8)),
-				new ConstraintAttribute(constraintType: typeof(EDDEnumValidationRule)),
-				new ConstantLabelAttribute(constantContextName: "DeviceModelResources", constantIdentifierName: "EventCategoryX_1", constantGuidId: "1917dcad-1af0-b4ca-7fd0-f9c9d6d9d0f6", constantDefaultText: "Event category 1", constantEditorRemarks: "no description available"),
-				new UserLevelValidityAttribute(minimumLevel: 1)
+				new DeviceReadableWritableAttribute(true, false),
+				new CommunicationConfigEthernetIPReadAttribute(0x0e, new CIPObjectId(0x74, 0x1, 0x11)),
+				new CommunicationConfigEthernetIPWriteAttribute(0x10, new CIPObjectId(0x74, 0x1, 0x11)),
+				new ConstantHelpLinkAttribute(""),
+				new ConstantU8DefaultAttribute(0x10),
+				new ConstantEDDEnumeratedListAttribute(typeof(EventCategory_ENUM8)),
+				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+				new ConstantLabelAttribute("DeviceModelResources", "EventCategoryX_1", "1917dcad-1af0-b4ca-7fd0-f9c9d6d9d0f6", "Event category 1", "no description available"),
+				new UserLevelValidityAttribute(1)
 			};
 
             return retvar;
@@ -254,17 +254,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             // Assigns the behaviour of diagnostic 377. It follows the same pattern as diagnostic
             // 961: a 16-bit enum default, dataset 3, and a dependency on STD_LockingState_1.
             DataObjectDecoratorAttributeBase[] retvar = new DataObjectDecoratorAttributeBase[] { 
-				new CommunicationConfigEthernetIPReadAttribute(serviceCode: 0x0e, classIdInstanceIdAttributeIdTuple: new CIPObjectId(0x74, 0x1, 0x26)),
-				new CommunicationConfigEthernetIPWriteAttribute(serviceCode: 0x10, classIdInstanceIdAttributeIdTuple: new CIPObjectId(0x74, 0x1, 0x26)),
-				new ConstantHelpLinkAttribute(constantHelpLink: "SPV_EventClassCoilElectrode_1_1.html"),
-				new ConstantU16DefaultAttribute(value: 0x8211),
-				new ConstantEDDEnumeratedListAttribute(enumType: typeof(EventClass_ENUM16)),
-				new ConstraintAttribute(constraintType: typeof(EDDEnumValidationRule)),
-				new DependencyAttribute(dependencyType: typeof(SPV_EventClassCoilElectrode_1_GlobalDep), observedParameterNames: new string[] { "STD_LockingState_1" }),
-				new DatasetAffinityAttribute(datasetId: 0x3, datasetName: _String_UpDownloadDatasetParameter),
-				new ConstantLabelAttribute(constantContextName: "DeviceModelResources", constantIdentifierName: "AssignLevelOfEventNoX_377", constantGuidId: "341f365b-207d-0327-fd48-f60c2ed9f286", constantDefaultText: "Assign behavior of diagnostic no. 377", constantEditorRemarks: "no description available"),
-				new ConstantHelpAttribute(constantContextName: "DeviceModelResources", constantIdentifierName: "AssignLevelOfEventNoX_TT", constantGuidId: "fd385d21-7745-1aec-3cf9-60e5ece399c7", constantDefaultText: "Select diagnostic behavior for the selected diagnostic number", constantEditorRemarks: "no description available"),
-				new UserLevelAttribute(minimumLevel: 1, defaultLevel: 2)
+				new CommunicationConfigEthernetIPReadAttribute(0x0e, new CIPObjectId(0x74, 0x1, 0x26)),
+				new CommunicationConfigEthernetIPWriteAttribute(0x10, new CIPObjectId(0x74, 0x1, 0x26)),
+				new ConstantHelpLinkAttribute("SPV_EventClassCoilElectrode_1_1.html"),
+				new ConstantU16DefaultAttribute(0x8211),
+				new ConstantEDDEnumeratedListAttribute(typeof(EventClass_ENUM16)),
+				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+				new DependencyAttribute(typeof(SPV_EventClassCoilElectrode_1_GlobalDep), new string[] { "STD_LockingState_1" }),
+				new DatasetAffinityAttribute(0x3, _String_UpDownloadDatasetParameter),
+				new ConstantLabelAttribute("DeviceModelResources", "AssignLevelOfEventNoX_377", "341f365b-207d-0327-fd48-f60c2ed9f286", "Assign behavior of diagnostic no. 377", "no description available"),
+				new ConstantHelpAttribute("DeviceModelResources", "AssignLevelOfEventNoX_TT", "fd385d21-7745-1aec-3cf9-60e5ece399c7", "Select diagnostic behavior for the selected diagnostic number", "no description available"),
+				new UserLevelAttribute(1, 2)
 			};
 
             return retvar;

@@ -44,23 +44,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDEnumerated32DataObject NotCategorized_DiagListItem4Union_Local_MI;
 
         /// <summary>
-        /// The four "Assign behavior" parameters name this field as a string in their global
-        /// dependencies, so it must keep this exact name.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-
-        /// <summary>
-        /// "Timestamp 3" names this field as a string in its refresh list, so the names must stay
-        /// in step.
-        /// </summary>
-        public EDDEnumerated8DataObject SPV_DiagItem3EventCategory_1;
-
-        /// <summary>
-        /// This field is also named in the refresh list of "Timestamp 3".
-        /// </summary>
-        public EDDEnumerated32DataObject SPV_DiagListItem3Union_1;
-
-        /// <summary>
         /// "Timestamp" of the previous diagnostic names this field in its refresh list, so the name
         /// must match exactly.
         /// </summary>

@@ -20,8 +20,6 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.Globals;
 using CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP;
-using ZenbeFen.Components.CoDIA.DeviceModel.Resources.Resources;
-using System.Runtime.CompilerServices;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Localization;
 using CoDIA.Extension.EDDDataTypes.StructureTypes;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
@@ -72,7 +70,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         //Device Levels
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         /// <summary>
         /// This name appears as a refresh target of SPV_DiagItem1Timestamp_1, so the field name
         /// must keep matching that string.

@@ -124,7 +124,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
                // Dev_ConfigChangedCounter_1 *************************************************************************************
                private static DataObjectDecoratorAttributeBase[] Dev_ConfigChangedCounter_1_Attrs() {
-                      // Read and write both set useMultipleRequestOptimization here, as they also
+                      // Read and write both pass true as their third argument here, as they also
                       // do for Dev_Progress_1. The counter is NotPersistent and marked
                       // device-readable but not device-writable, so its value always comes from
                       // the device. The label text says the device increments it on every
@@ -132,8 +132,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                       return new DataObjectDecoratorAttributeBase[]{
                          new NotPersistentAttribute()
                        , new DeviceReadableWritableAttribute(true, false)
-                       , new CommunicationConfigEthernetIPReadAttribute(14, new CIPObjectId(0x76, 1, 88), useMultipleRequestOptimization: true)
-                       , new CommunicationConfigEthernetIPWriteAttribute(16, new CIPObjectId(0x76, 1, 88), useMultipleRequestOptimization: true)
+                       , new CommunicationConfigEthernetIPReadAttribute(14, new CIPObjectId(0x76, 1, 88), true)
+                       , new CommunicationConfigEthernetIPWriteAttribute(16, new CIPObjectId(0x76, 1, 88), true)
                        , new ConstantHelpLinkAttribute("Dev_ConfigChangedCounter_1_1.html")
                        , new ConstraintAttribute(typeof(U16MinMaxRule))
                        , new ConstantLabelAttribute("DeviceModelResources", "ConfigurationCounter", "14336065-6df4-94af-fae4-f2e2e9daae97", "Configuration counter", "The Configuration Changed Counter will be incremented on every Parameter Changed Event.")
@@ -154,8 +154,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                       return new DataObjectDecoratorAttributeBase[]{
                          new NotPersistentAttribute()
                        , new DeviceReadableWritableAttribute(true, false)
-                       , new CommunicationConfigEthernetIPReadAttribute(14, new CIPObjectId(0x76, 1, 48), useMultipleRequestOptimization: true)
-                       , new CommunicationConfigEthernetIPWriteAttribute(16, new CIPObjectId(0x76, 1, 48), useMultipleRequestOptimization: true)
+                       , new CommunicationConfigEthernetIPReadAttribute(14, new CIPObjectId(0x76, 1, 48), true)
+                       , new CommunicationConfigEthernetIPWriteAttribute(16, new CIPObjectId(0x76, 1, 48), true)
                        , new ConstantHelpLinkAttribute("Dev_Progress_1_1.html")
                        , new ConstantUnitAttribute("DeviceModelResources", "Percent_%", "78855391-450b-e908-02fe-3f050e060803", "%", "UNIT")
                        , new ConstraintAttribute(typeof(U8MinMaxRule))

@@ -32,11 +32,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDEnumerated16DataObject DISP_InputSelector03_1;
         public EDDFloatDataObject DISP_Value03_0Percent_1;
         public EDDFloatDataObject DISP_Value03_100Percent_1;
-        /// <summary>
-        /// The one locking state is watched by the dependencies of both totalizer 1 and totalizer
-        /// 2.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         public EDDEnumerated16DataObject TIC_TotUnit_1;
         public EDDEnumerated16DataObject TIC_Channel_1;
         public EDDFloatDataObject TIC_Value_1;
@@ -56,7 +51,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         /// <summary>
         /// Attributes for the overflow count of totalizer 1 (class 0x0072, instance 1, attribute
-        /// 0x12). Reads use SINT and writes INT on the same CIP address, as in every entry here;
+        /// 0x12). Reads use service 14 and writes 16 on the same CIP address, as in every entry here;
         /// keep both addresses equal when moving a parameter. Not persistent, so it is never stored
         /// in a dataset. The range of -32000 to 32000 with format "6.0f" shows whole numbers only.
         /// </summary>
@@ -64,8 +59,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
              return new DataObjectDecoratorAttributeBase[] {
                 new NotPersistentAttribute(),
-                new CommunicationConfigEthernetIPReadAttribute(CIPDataTypes.SINT,new CIPObjectId(0x0072, 1, 0x12), true),
-                new CommunicationConfigEthernetIPWriteAttribute(CIPDataTypes.INT,new CIPObjectId(0x0072, 1, 0x12), true),
+                new CommunicationConfigEthernetIPReadAttribute(14,new CIPObjectId(0x0072, 1, 0x12), true),
+                new CommunicationConfigEthernetIPWriteAttribute(16,new CIPObjectId(0x0072, 1, 0x12), true),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("TIC_OverflowValue_1_1.html"),
                 new ConstantRangeAttribute(-32000.0f,32000.0f),
@@ -92,8 +87,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         private static DataObjectDecoratorAttributeBase[] TIC_FailsafeMode_1_Attrs()
         {
              return new DataObjectDecoratorAttributeBase[] {
-                new CommunicationConfigEthernetIPReadAttribute(CIPDataTypes.SINT,new CIPObjectId(0x0072, 1, 0x09)),
-                new CommunicationConfigEthernetIPWriteAttribute(CIPDataTypes.INT,new CIPObjectId(0x0072, 1, 0x09)),
+                new CommunicationConfigEthernetIPReadAttribute(14,new CIPObjectId(0x0072, 1, 0x09)),
+                new CommunicationConfigEthernetIPWriteAttribute(16,new CIPObjectId(0x0072, 1, 0x09)),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("TIC_FailsafeMode_1_1.html"),
                 new ConstantU16DefaultAttribute(0x0114),
@@ -122,8 +117,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
              return new DataObjectDecoratorAttributeBase[] {
                 new NotPersistentAttribute(),
-                new CommunicationConfigEthernetIPReadAttribute(CIPDataTypes.SINT,new CIPObjectId(0x0072, 1, 0x17), true),
-                new CommunicationConfigEthernetIPWriteAttribute(CIPDataTypes.INT,new CIPObjectId(0x0072, 1, 0x17), true),
+                new CommunicationConfigEthernetIPReadAttribute(14,new CIPObjectId(0x0072, 1, 0x17), true),
+                new CommunicationConfigEthernetIPWriteAttribute(16,new CIPObjectId(0x0072, 1, 0x17), true),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("TIC_Value_1_1.html"),
                 new DynamicFloatDefaultAttribute(0.0f),
@@ -154,8 +149,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         private static DataObjectDecoratorAttributeBase[] TIC_PresetQuantity_1_Attrs()
         {
              return new DataObjectDecoratorAttributeBase[] {
-                new CommunicationConfigEthernetIPReadAttribute(CIPDataTypes.SINT,new CIPObjectId(0x0072, 1, 0x13)),
-                new CommunicationConfigEthernetIPWriteAttribute(CIPDataTypes.INT,new CIPObjectId(0x0072, 1, 0x13)),
+                new CommunicationConfigEthernetIPReadAttribute(14,new CIPObjectId(0x0072, 1, 0x13)),
+                new CommunicationConfigEthernetIPWriteAttribute(16,new CIPObjectId(0x0072, 1, 0x13)),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("TIC_PresetQuantity_1_1.html"),
                 new DynamicFloatDefaultAttribute(0.0f),
@@ -188,8 +183,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         private static DataObjectDecoratorAttributeBase[] TIC_TotUnit_2_Attrs()
         {
              return new DataObjectDecoratorAttributeBase[] {
-                new CommunicationConfigEthernetIPReadAttribute(CIPDataTypes.SINT,new CIPObjectId(0x0072, 2, 0x1C)),
-                new CommunicationConfigEthernetIPWriteAttribute(CIPDataTypes.INT,new CIPObjectId(0x0072, 2, 0x1C)),
+                new CommunicationConfigEthernetIPReadAttribute(14,new CIPObjectId(0x0072, 2, 0x1C)),
+                new CommunicationConfigEthernetIPWriteAttribute(16,new CIPObjectId(0x0072, 2, 0x1C)),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("TIC_TotUnit_2_1.html"),
                 new ConstantU16DefaultAttribute(0x2E02),
@@ -254,8 +249,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         private static DataObjectDecoratorAttributeBase[] TIC_SumMode_2_Attrs()
         {
              return new DataObjectDecoratorAttributeBase[] {
-                new CommunicationConfigEthernetIPReadAttribute(CIPDataTypes.SINT,new CIPObjectId(0x0072, 2, 0x0C)),
-                new CommunicationConfigEthernetIPWriteAttribute(CIPDataTypes.INT,new CIPObjectId(0x0072, 2, 0x0C)),
+                new CommunicationConfigEthernetIPReadAttribute(14,new CIPObjectId(0x0072, 2, 0x0C)),
+                new CommunicationConfigEthernetIPWriteAttribute(16,new CIPObjectId(0x0072, 2, 0x0C)),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("TIC_SumMode_2_1.html"),
                 new ConstantU16DefaultAttribute(0x821A),
@@ -287,8 +282,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
              return new DataObjectDecoratorAttributeBase[] {
                 new DeviceReadableWritableAttribute(true, false),
-                new CommunicationConfigEthernetIPReadAttribute(CIPDataTypes.SINT,new CIPObjectId(0x0072, 2, 0x16)),
-                new CommunicationConfigEthernetIPWriteAttribute(CIPDataTypes.INT,new CIPObjectId(0x0072, 2, 0x16)),
+                new CommunicationConfigEthernetIPReadAttribute(14,new CIPObjectId(0x0072, 2, 0x16)),
+                new CommunicationConfigEthernetIPWriteAttribute(16,new CIPObjectId(0x0072, 2, 0x16)),
                 new ConstantHelpLinkAttribute("rdk:TIC_InternalControl_2_1"),
                 new ConstantU16DefaultAttribute(0x821E),
                 new ConstantEDDEnumeratedListAttribute(typeof(TotalizerControlMode_ENUM16)),
@@ -311,8 +306,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         private static DataObjectDecoratorAttributeBase[] TIC_Control_2_Attrs()
         {
              return new DataObjectDecoratorAttributeBase[] {
-                new CommunicationConfigEthernetIPReadAttribute(CIPDataTypes.SINT,new CIPObjectId(0x0072, 2, 0x14)),
-                new CommunicationConfigEthernetIPWriteAttribute(CIPDataTypes.INT,new CIPObjectId(0x0072, 2, 0x14)),
+                new CommunicationConfigEthernetIPReadAttribute(14,new CIPObjectId(0x0072, 2, 0x14)),
+                new CommunicationConfigEthernetIPWriteAttribute(16,new CIPObjectId(0x0072, 2, 0x14)),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("TIC_Control_2_1.html"),
                 new ConstantU16DefaultAttribute(0x821E),
@@ -342,8 +337,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         private static DataObjectDecoratorAttributeBase[] TIC_Channel_2_Attrs()
         {
              return new DataObjectDecoratorAttributeBase[] {
-                new CommunicationConfigEthernetIPReadAttribute(CIPDataTypes.SINT,new CIPObjectId(0x0072, 2, 0x18)),
-                new CommunicationConfigEthernetIPWriteAttribute(CIPDataTypes.INT,new CIPObjectId(0x0072, 2, 0x18)),
+                new CommunicationConfigEthernetIPReadAttribute(14,new CIPObjectId(0x0072, 2, 0x18)),
+                new CommunicationConfigEthernetIPWriteAttribute(16,new CIPObjectId(0x0072, 2, 0x18)),
                 new ConstantHelpLinkAttribute("TIC_Channel_2_1.html"),
                 new ConstantU16DefaultAttribute(0x8162),
                 new ConstantEDDEnumeratedListAttribute(typeof(TICInputSelector_ENUM16)),

@@ -44,25 +44,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         #region Parameters
 
-        public EDDFloatDataObject DISP_Value01_100Percent_1;
-        public EDDFloatDataObject DISP_Value01_0Percent_1;
-        public EDDEnumerated16DataObject DISP_InputSelector01_1;
-        public EDDEnumerated16DataObject DISP_InputSelector03_1;
-        public EDDFloatDataObject DISP_Value03_0Percent_1;
-        public EDDFloatDataObject DISP_Value03_100Percent_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDFloatDataObject TIC_Value_1;
-        public EDDFloatDataObject TIC_PresetQuantity_1;
-        public EDDEnumerated16DataObject TIC_TotUnit_2;
-        public EDDEnumerated16DataObject TIC_Channel_2;
-        public EDDFloatDataObject TIC_Value_2;
-        public EDDFloatDataObject TIC_PresetQuantity_2;
         public EDDEnumerated16DataObject TIC_TotUnit_3;
         public EDDEnumerated16DataObject TIC_TotUnit_3_Local;
         public EDDEnumerated16DataObject TIC_Control_3;
         public EDDEnumerated16DataObject TIC_Channel_3;
-        public EDDFloatDataObject TIC_Value_3;
-        public EDDFloatDataObject TIC_PresetQuantity_3;
 
         #endregion
 

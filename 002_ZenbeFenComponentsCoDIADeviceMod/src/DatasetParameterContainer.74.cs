@@ -20,18 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         /// <summary>
-        /// These fields are looked up by the name strings given in the DependencyAttribute and
-        /// RefreshParametersAttribute entries below. Renaming a field means every one of those
-        /// strings must change too.
-        /// </summary>
-        public EDDEnumerated16DataObject MID_CoatingMode_1;
-        public EDDEnumerated16DataObject MID_ConductivityEnable_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-        public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
-        public EDDEnumerated16DataObject TIC_TotUnit_3;
-        public EDDEnumerated16DataObject TIC_Channel_3;
-        /// <summary>
         /// HB_TrendClear_1 lists itself as a refresh target, so after a write it is read back from
         /// the device.
         /// </summary>

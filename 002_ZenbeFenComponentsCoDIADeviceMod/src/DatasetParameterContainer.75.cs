@@ -21,18 +21,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// The dependency attributes below refer to these fields by name in strings. Renaming a
-		/// field means updating every DependencyAttribute string that names it, or the dependency
-		/// points at nothing.
-		/// </summary>
-		public EDDEnumerated16DataObject MID_CoatingMode_1;
-		public EDDEnumerated16DataObject MID_ConductivityEnable_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-		public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
 		public EDDEnumerated16DataObject HB_LoggingMode_1;
-		public EDDEnumerated16DataObject HB_Status_1;
 		public EDDEnumerated16DataObject WLAN_IsConnectedToAP_1;
 		public EDDEnumerated16DataObject WLAN_EnableWLAN_1;
 		/// <summary>

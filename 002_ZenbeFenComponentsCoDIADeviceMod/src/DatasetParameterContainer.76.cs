@@ -20,17 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         /// <summary>
-        /// Each field's name must match the strings used in the DependencyAttribute and
-        /// RefreshParametersAttribute lists below, because those lists refer to other settings by
-        /// name. Renaming a field without updating those strings breaks the link silently.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-        /// <summary>
-        /// STD_LockingState_1 is an input to almost every WLAN dependency below, so its value takes
-        /// part in the rules for most of these settings.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        /// <summary>
         /// Bit-enumerated, so several security files can be flagged at once. WLAN_SecurityMode_1
         /// lists it as a dependency.
         /// </summary>
@@ -50,8 +39,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// many other settings.
         /// </summary>
         public EDDEnumerated16DataObject WLAN_Mode_1;
-        public EDDEnumerated16DataObject WLAN_IsConnectedToAP_1;
-        public EDDEnumerated16DataObject WLAN_EnableWLAN_1;
 
         /// <summary>
         /// Attributes for the security-file indicator. It is not persisted and has no

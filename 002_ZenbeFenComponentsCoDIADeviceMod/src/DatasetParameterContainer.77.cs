@@ -17,21 +17,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     #region DatasetParameterContainer
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         /// <summary>
         /// Connection state is read-only on the device (readable, not writable) and hidden. Its
         /// shown value is governed by WLAN_EnableWLAN_1 and WLAN_Mode_1 through its dependency, and
         /// only user level 1 sees it as valid.
         /// </summary>
         static DataObjectDecoratorAttributeBase[] WLAN_IsConnectedToAP_1_Attrs() { return new DataObjectDecoratorAttributeBase[] {new DeviceReadableWritableAttribute(true, false),new CommunicationConfigEthernetIPReadAttribute(14, new CIPObjectId(109, 1, 23)),new CommunicationConfigEthernetIPWriteAttribute(16, new CIPObjectId(109, 1, 23)),new NotVisibleAttribute(),new ConstantHelpLinkAttribute(@"WLAN_IsConnectedToAP_1_1.html"),new ConstantU16DefaultAttribute(33474),new ConstantEDDEnumeratedListAttribute(typeof(InterfaceState_ENUM16)),new ConstraintAttribute(typeof(EDDEnumValidationRule)),new DependencyAttribute(typeof(WLAN_IsConnectedToAP_1_GlobalDep), "WLAN_EnableWLAN_1","WLAN_Mode_1"),new ConstantLabelAttribute("DeviceModelResources", "ConnectionState", "d8e3e10c-fbf9-9ea0-99ae-0075791a816c", "Connection state", "no description available"),new ConstantHelpAttribute("DeviceModelResources", "ConnectionState_TT", "c2e30efc-f3e0-9388-a2e1-acc781c67f6c", "Shows the current connection state", "no description available"),new UserLevelValidityAttribute(1)}; }
-        public EDDEnumerated16DataObject WLAN_IsConnectedToAP_1;
         /// <summary>
         /// Only this switch is not marked NotVisible, so it is the one WLAN setting shown directly.
         /// The settings that name it in their dependencies take their state from it, and
         /// STD_LockingState_1 in turn gates it.
         /// </summary>
         static DataObjectDecoratorAttributeBase[] WLAN_EnableWLAN_1_Attrs() { return new DataObjectDecoratorAttributeBase[] {new CommunicationConfigEthernetIPReadAttribute(14, new CIPObjectId(109, 1, 9)),new CommunicationConfigEthernetIPWriteAttribute(16, new CIPObjectId(109, 1, 9)),new ConstantHelpLinkAttribute(@"WLAN_EnableWLAN_1_1.html"),new ConstantU16DefaultAttribute(32887),new ConstantEDDEnumeratedListAttribute(typeof(EnableDisable_ENUM16)),new ConstraintAttribute(typeof(EDDEnumValidationRule)),new DependencyAttribute(typeof(WLAN_EnableWLAN_1_GlobalDep), "STD_LockingState_1"),new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),new ConstantLabelAttribute("DeviceModelResources", "WLAN", "61706764-7b85-0d3d-3b49-6d2915f405fb", "WLAN", "no description available"),new ConstantHelpAttribute("DeviceModelResources", "WLAN_TT", "4f69667c-7f4f-302a-3d4f-60635c4a0ff4", "Activate or deactivate WLAN", "no description available"),new UserLevelAttribute(1, 2)}; }
-        public EDDEnumerated16DataObject WLAN_EnableWLAN_1;
         /// <summary>
         /// Network name: up to 32 characters of printable ASCII or Latin-1 above 0xA0, and an empty
         /// name is allowed. The regex length and EDDStringSize must stay equal at 32, or the device
@@ -50,14 +47,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// follows WLAN_WLANPassphraseVisibile_1 and the lock.
         /// </summary>
         static DataObjectDecoratorAttributeBase[] WLAN_SecurityPassphrase_1_Attrs() { return new DataObjectDecoratorAttributeBase[] {new NotPersistentAttribute(),new CommunicationConfigEthernetIPReadAttribute(14, new CIPObjectId(109, 1, 13)),new CommunicationConfigEthernetIPWriteAttribute(16, new CIPObjectId(109, 1, 13)),new NotVisibleAttribute(),new ConstantHelpLinkAttribute(@"WLAN_SecurityPassphrase_1_1.html"),new ConstantStringDefaultAttribute("                                "),new ConstantStringValidationRegexAttribute(@"^[\u0020-\u007E \u00A1-\u00FF]{0,32}$"),new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),new EDDStringSizeAttribute(32),new DependencyAttribute(typeof(WLAN_SecurityPassphrase_1_GlobalDep), "STD_LockingState_1","WLAN_WLANPassphraseVisibile_1"),new ConstantLabelAttribute("DeviceModelResources", "WLANPassphrase", "bcd9d5c1-defa-c2c1-bcd7-00bde4bb4961", "WLAN passphrase", "no description available"),new ConstantHelpAttribute("DeviceModelResources", "WLANPassphrase_TT", "b8d7c3df-f405-b4ab-cbe1-f4d3ce99c8a4", "Enter the network key (8 to 32 characters)", "no description available"),new UserLevelAttribute(1, 2)}; }
-        public EDDEnumerated16DataObject WLAN_SecurityMode_1;
         /// <summary>
         /// Signal strength is read-only, not persistent and hidden. It depends only on
         /// WLAN_IsConnectedToAP_1, so it follows the connection state rather than the WLAN switch
         /// directly. It uses the LowMediumHigh enumeration.
         /// </summary>
         static DataObjectDecoratorAttributeBase[] WLAN_ReceivedSignalStrength_1_Attrs() { return new DataObjectDecoratorAttributeBase[] {new NotPersistentAttribute(),new DeviceReadableWritableAttribute(true, false),new CommunicationConfigEthernetIPReadAttribute(14, new CIPObjectId(109, 1, 28)),new CommunicationConfigEthernetIPWriteAttribute(16, new CIPObjectId(109, 1, 28)),new NotVisibleAttribute(),new ConstantHelpLinkAttribute(@"WLAN_ReceivedSignalStrength_1_1.html"),new ConstantU16DefaultAttribute(947),new ConstantEDDEnumeratedListAttribute(typeof(LowMediumHigh_ENUM16)),new ConstraintAttribute(typeof(EDDEnumValidationRule)),new DependencyAttribute(typeof(WLAN_ReceivedSignalStrength_1_GlobalDep), "WLAN_IsConnectedToAP_1"),new ConstantLabelAttribute("DeviceModelResources", "ReceivedSignalStrength", "3c4a044a-5b58-1c0c-2e2f-06bec4ced6db", "Received signal strength", "Received Signal Strength is obtained from the CC3100 radio chip"),new ConstantHelpAttribute("DeviceModelResources", "ReceivedSignalStrength_TT", "29064c5c-525e-fe1d-2347-4a08e1c7eecf", "Shows the received signal strength", "Received Signal Strength is obtained from the CC3100 radio chip"),new UserLevelValidityAttribute(1)}; }
-        public EDDEnumerated16DataObject WLAN_Mode_1;
         /// <summary>
         /// The user name is the only string here that also depends on WLAN_SecurityMode_1. It has
         /// no dataset affinity, so it is left out of dataset group 3 transfers, unlike the network

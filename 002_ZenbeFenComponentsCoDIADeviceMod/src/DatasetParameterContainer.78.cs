@@ -29,14 +29,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// Fields are assigned by the framework, not by this constructor, so they may be null until
-		/// the container is initialised.
-		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
-
-		public EDDEnumerated16DataObject UpDownloadDatasetParameter;
-
 		public DatasetParameterContainer(AttributesProvider myAttributes)
 			: base(myAttributes)
 		{

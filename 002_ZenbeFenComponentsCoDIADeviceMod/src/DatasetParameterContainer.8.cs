@@ -53,20 +53,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return new DataObjectDecoratorAttributeBase[]
                 {
                     new CommunicationConfigEthernetIPReadAttribute(
-                        ClassId: 14,
-                        InstanceAttribute: new global::CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP.CIPObjectId(ClassId: 106, InstanceId: 1, AttributeId: 26)),
+                        14,
+                        new global::CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP.CIPObjectId(106, 1, 26)),
                     new CommunicationConfigEthernetIPWriteAttribute(
-                        ClassId: 16,
-                        InstanceAttribute: new global::CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP.CIPObjectId(ClassId: 106, InstanceId: 1, AttributeId: 26)),
+                        16,
+                        new global::CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP.CIPObjectId(106, 1, 26)),
                     new NotVisibleAttribute(),
-                    new ConstantHelpLinkAttribute(__HelpLinkPath: "DISP_MainMeasDesignation_1_1.html"),
+                    new ConstantHelpLinkAttribute("DISP_MainMeasDesignation_1_1.html"),
                     new ConstantU16DefaultAttribute(32851),
                     new ConstantEDDEnumeratedListAttribute(typeof(MainMeasDesignationSelector_ENUM16)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                     new DependencyAttribute(typeof(DISP_MainMeasDesignation_1_GlobalDep), new string[] { "MDI_ModuleAvailable_4", "STD_LockingState_1" }),
-                    new DatasetAffinityAttribute(TadObjectFlags: 3, ClassName: _String_UpDownloadDatasetParameter),
-                    new ConstantLabelAttribute(ResourceName: "DeviceModelResources", ResourceKey: "Header", ResourceId: "c0c2f3c8-f6fe-a442-6460-a04c776b700e", DefaultResource: "Header", Description: "Selection of the Optional main measured value Designation."),
-                    new ConstantHelpAttribute(ResourceName: "DeviceModelResources", ResourceKey: "Header_TT", ResourceId: "a1f5caf7-f8e6-94a7-a882-83667e612154", DefaultResource: "Select header contents on local display", Description: "Selection of the Optional main measured value Designation."),
+                    new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
+                    new ConstantLabelAttribute("DeviceModelResources", "Header", "c0c2f3c8-f6fe-a442-6460-a04c776b700e", "Header", "Selection of the Optional main measured value Designation."),
+                    new ConstantHelpAttribute("DeviceModelResources", "Header_TT", "a1f5caf7-f8e6-94a7-a882-83667e612154", "Select header contents on local display", "Selection of the Optional main measured value Designation."),
                     new UserLevelAttribute(Level.L1, Level.L2)
                 };
         }
@@ -82,21 +82,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return new DataObjectDecoratorAttributeBase[]
                 {
                     new CommunicationConfigEthernetIPReadAttribute(
-                        ClassId: 14,
-                        InstanceAttribute: new global::CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP.CIPObjectId(ClassId: 106, InstanceId: 1, AttributeId: 25)),
+                        14,
+                        new global::CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP.CIPObjectId(106, 1, 25)),
                     new CommunicationConfigEthernetIPWriteAttribute(
-                        ClassId: 16,
-                        InstanceAttribute: new global::CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP.CIPObjectId(ClassId: 106, InstanceId: 1, AttributeId: 25)),
+                        16,
+                        new global::CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP.CIPObjectId(106, 1, 25)),
                     new NotVisibleAttribute(),
-                    new ConstantHelpLinkAttribute(__HelpLinkPath: "DISP_Language_1_1.html"),
+                    new ConstantHelpLinkAttribute("DISP_Language_1_1.html"),
                     new ConstantU16DefaultAttribute(32888),
                     new DynamicEDDEnumeratedListAttribute(typeof(LanguageSelector_ENUM16)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                     new DependencyAttribute(typeof(DISP_Language_1_GlobalDep), new string[] { "STD_LanguagesSupported_1", "MDI_ModuleAvailable_4", "STD_LockingState_1" }),
-                    new DatasetAffinityAttribute(TadObjectFlags: 3, ClassName: _String_UpDownloadDatasetParameter),
-                    new ConstantLabelAttribute(ResourceName: "DeviceModelResources", ResourceKey: "DisplayLanguage", ResourceId: "c4f5e1e9-c385-0d44-696f-9843814e6b73", DefaultResource: "Display language", Description: "The parameter must be offline read only (Offline Writeability = false ) see GeniX Top domain changes in Wiki item 42"),
-                    new ConstantHelpAttribute(ResourceName: "DeviceModelResources", ResourceKey: "Language_TT", ResourceId: "5f82845f-7f57-2f53-5a83-7a5e7a5a6c45", DefaultResource: "Set display language", Description: "The parameter must be offline read only (Offline Writeability = false ) see GeniX Top domain changes in Wiki item 42"),
-                    new UserLevelAttribute(L1:Level.L1)
+                    new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
+                    new ConstantLabelAttribute("DeviceModelResources", "DisplayLanguage", "c4f5e1e9-c385-0d44-696f-9843814e6b73", "Display language", "The parameter must be offline read only (Offline Writeability = false ) see GeniX Top domain changes in Wiki item 42"),
+                    new ConstantHelpAttribute("DeviceModelResources", "Language_TT", "5f82845f-7f57-2f53-5a83-7a5e7a5a6c45", "Set display language", "The parameter must be offline read only (Offline Writeability = false ) see GeniX Top domain changes in Wiki item 42"),
+                    new UserLevelAttribute(Level.L1)
                 };
         }
         /// <summary>
@@ -111,23 +111,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return new DataObjectDecoratorAttributeBase[]
                 {
                     new CommunicationConfigEthernetIPReadAttribute(
-                        ClassId: 14,
-                        InstanceAttribute: new global::CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP.CIPObjectId(ClassId: 106, InstanceId: 1, AttributeId: 17)),
+                        14,
+                        new global::CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP.CIPObjectId(106, 1, 17)),
                     new CommunicationConfigEthernetIPWriteAttribute(
-                        ClassId: 16,
-                        InstanceAttribute: new global::CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP.CIPObjectId(ClassId: 106, InstanceId: 1, AttributeId: 17)),
+                        16,
+                        new global::CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP.CIPObjectId(106, 1, 17)),
                     new NotVisibleAttribute(),
-                    new ConstantHelpLinkAttribute(__HelpLinkPath: "DISP_DampingTime_1_1.html"),
-                    new ConstantFloatDefaultAttribute(DefaultValue:0.0f),
-                    new ConstantRangeAttribute(MinValue:0.0f, MaxValue:999.9f),
+                    new ConstantHelpLinkAttribute("DISP_DampingTime_1_1.html"),
+                    new ConstantFloatDefaultAttribute(0.0f),
+                    new ConstantRangeAttribute(0.0f, 999.9f),
                     new ConstantEDDEditDisplayFormatAttribute("6.1f"),
-                    new ConstantUnitAttribute(ResourceName: "DeviceModelResources", ResourceKey: "Second_s", ResourceId: "6c7a8b9f-856a-fe44-660e-11f614040cfd", DefaultResource: "s", Description: "UNIT"),
-                    new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), Position: 0.00001f),
+                    new ConstantUnitAttribute("DeviceModelResources", "Second_s", "6c7a8b9f-856a-fe44-660e-11f614040cfd", "s", "UNIT"),
+                    new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
                     new DependencyAttribute(typeof(DISP_DampingTime_1_GlobalDep), new string[] { "MDI_ModuleAvailable_4", "STD_LockingState_1" }),
-                    new DatasetAffinityAttribute(TadObjectFlags: 3, ClassName: _String_UpDownloadDatasetParameter),
-                    new ConstantLabelAttribute(ResourceName: "DeviceModelResources", ResourceKey: "DampingDisplay", ResourceId: "aee9e2fc-07ec-a10c-5543-8d47786a8160", DefaultResource: "Display damping ", Description: "Damping setting per input on Display"),
-                    new ConstantHelpAttribute(ResourceName: "DeviceModelResources", ResourceKey: "DisplayDamping_TT", ResourceId: "c0defe05-f3d1-5e98-8b77-846780658542", DefaultResource: "Set display reaction time to fluctuations in the measured value ", Description: "Damping setting per input on Display"),
-                    new UserLevelAttribute(L1: Level.L1, L2: Level.L2)
+                    new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
+                    new ConstantLabelAttribute("DeviceModelResources", "DampingDisplay", "aee9e2fc-07ec-a10c-5543-8d47786a8160", "Display damping ", "Damping setting per input on Display"),
+                    new ConstantHelpAttribute("DeviceModelResources", "DisplayDamping_TT", "c0defe05-f3d1-5e98-8b77-846780658542", "Set display reaction time to fluctuations in the measured value ", "Damping setting per input on Display"),
+                    new UserLevelAttribute(Level.L1, Level.L2)
                 };
         }
         /// <summary>
@@ -143,23 +143,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return new DataObjectDecoratorAttributeBase[]
                 {
                     new CommunicationConfigEthernetIPReadAttribute(
-                        ClassId: 14,
-                        InstanceAttribute: new global::CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP.CIPObjectId(ClassId: 106, InstanceId: 1, AttributeId: 65)),
+                        14,
+                        new global::CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP.CIPObjectId(106, 1, 65)),
                     new CommunicationConfigEthernetIPWriteAttribute(
-                        ClassId: 16,
-                        InstanceAttribute: new global::CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP.CIPObjectId(ClassId: 106, InstanceId: 1, AttributeId: 65)),
+                        16,
+                        new global::CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP.CIPObjectId(106, 1, 65)),
                     new NotVisibleAttribute(),
-                    new ConstantHelpLinkAttribute(__HelpLinkPath: "DISP_Value01_0Percent_1_1.html"),
-                    new DynamicFloatDefaultAttribute(DefaultValue:0.0f),
-                    new DynamicRangeAttribute(MinValue:float.MinValue, MaxValue:float.MaxValue),
+                    new ConstantHelpLinkAttribute("DISP_Value01_0Percent_1_1.html"),
+                    new DynamicFloatDefaultAttribute(0.0f),
+                    new DynamicRangeAttribute(float.MinValue, float.MaxValue),
                     new ConstantEDDEditDisplayFormatAttribute("6.4f"),
-                    new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), Position: 0.00001f),
-                    new DynamicUnitAttribute(ResourceName:"DeviceModelResources", ResourceKey:"_unit", ResourceId:"97a9a7a0-947c-175d-8d82-663b26e31315", DefaultResource:"unit", Description:"UNIT"),
+                    new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
+                    new DynamicUnitAttribute("DeviceModelResources", "_unit", "97a9a7a0-947c-175d-8d82-663b26e31315", "unit", "UNIT"),
                     new DependencyAttribute(typeof(DISP_Value01_0Percent_1_GlobalDep), new string[] {"SU_Conductivity_1" , "SU_CorrVolumeFlow_1" , "DISP_InputSelector01_1" , "SU_MassFlow_1" , "MDI_ModuleAvailable_4" , "STD_LockingState_1" , "SU_Temperature_1" , "TIC_TotUnit_1" , "TIC_TotUnit_2" , "TIC_TotUnit_3" , "SU_VolumeFlow_1" }),
-                    new DatasetAffinityAttribute(TadObjectFlags: 3, ClassName: _String_UpDownloadDatasetParameter),
-                    new ConstantLabelAttribute(ResourceName: "DeviceModelResources", ResourceKey: "0PercentBargraphValueX_1", ResourceId: "fd324311-4b31-7d9f-cdd4-13aca9c79ea6", DefaultResource: "0% bargraph value 1", Description: "no description available"),
-                    new ConstantHelpAttribute(ResourceName: "DeviceModelResources", ResourceKey: "0PercentBargraphValue_TT", ResourceId: "11451a41-4ebf-92bc-c8f4-e398da8fb991", DefaultResource: "Enter 0% value for bar graph display", Description: "no description available"),
-                    new UserLevelAttribute(L1: Level.L1, L2: Level.L2)
+                    new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
+                    new ConstantLabelAttribute("DeviceModelResources", "0PercentBargraphValueX_1", "fd324311-4b31-7d9f-cdd4-13aca9c79ea6", "0% bargraph value 1", "no description available"),
+                    new ConstantHelpAttribute("DeviceModelResources", "0PercentBargraphValue_TT", "11451a41-4ebf-92bc-c8f4-e398da8fb991", "Enter 0% value for bar graph display", "no description available"),
+                    new UserLevelAttribute(Level.L1, Level.L2)
                 };
         }
         /// <summary>
@@ -175,22 +175,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return new DataObjectDecoratorAttributeBase[]
                 {
                     new CommunicationConfigEthernetIPReadAttribute(
-                        ClassId: 14,
-                        InstanceAttribute: new global::CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP.CIPObjectId(ClassId: 106, InstanceId: 1, AttributeId: 20)),
+                        14,
+                        new global::CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP.CIPObjectId(106, 1, 20)),
                     new CommunicationConfigEthernetIPWriteAttribute(
-                        ClassId: 16,
-                        InstanceAttribute: new global::CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP.CIPObjectId(ClassId: 106, InstanceId: 1, AttributeId: 20)),
+                        16,
+                        new global::CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP.CIPObjectId(106, 1, 20)),
                     new NotVisibleAttribute(),
-                    new ConstantHelpLinkAttribute(__HelpLinkPath: "DISP_FreeText_1_1.html"),
+                    new ConstantHelpLinkAttribute("DISP_FreeText_1_1.html"),
                     new ConstantStringDefaultAttribute("------------"),
                     new ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,12}$"),
                     new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
                     new EDDStringSizeAttribute(12),
                     new DependencyAttribute(typeof(DISP_FreeText_1_GlobalDep), new string[] { "DISP_MainMeasDesignation_1", "MDI_ModuleAvailable_4", "STD_LockingState_1" }),
-                    new DatasetAffinityAttribute(TadObjectFlags: 3, ClassName: _String_UpDownloadDatasetParameter),
-                    new ConstantLabelAttribute(ResourceName: "DeviceModelResources", ResourceKey: "HeaderText", ResourceId: "61918f82-5e85-1140-5763-914e6d5e8058", DefaultResource: "Header text", Description: "Optional Description (Freetext) located on the upper left corner of the page displaying the main measured value."),
-                    new ConstantHelpAttribute(ResourceName: "DeviceModelResources", ResourceKey: "HeaderText_TT", ResourceId: "c4e5845f-7f53-3346-5773-855c71716b54", DefaultResource: "Enter display header text", Description: "Optional Description (Freetext) located on the upper left corner of the page displaying the main measured value."),
-                    new UserLevelAttribute(L1: Level.L1, L2: Level.L2)
+                    new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
+                    new ConstantLabelAttribute("DeviceModelResources", "HeaderText", "61918f82-5e85-1140-5763-914e6d5e8058", "Header text", "Optional Description (Freetext) located on the upper left corner of the page displaying the main measured value."),
+                    new ConstantHelpAttribute("DeviceModelResources", "HeaderText_TT", "c4e5845f-7f53-3346-5773-855c71716b54", "Enter display header text", "Optional Description (Freetext) located on the upper left corner of the page displaying the main measured value."),
+                    new UserLevelAttribute(Level.L1, Level.L2)
                 };
         }
         /// <summary>
@@ -204,21 +204,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return new DataObjectDecoratorAttributeBase[]
                 {
                     new CommunicationConfigEthernetIPReadAttribute(
-                        ClassId: 14,
-                        InstanceAttribute: new global::CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP.CIPObjectId(ClassId: 106, InstanceId: 1, AttributeId: 27)),
+                        14,
+                        new global::CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP.CIPObjectId(106, 1, 27)),
                     new CommunicationConfigEthernetIPWriteAttribute(
-                        ClassId: 16,
-                        InstanceAttribute: new global::CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP.CIPObjectId(ClassId: 106, InstanceId: 1, AttributeId: 27)),
+                        16,
+                        new global::CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP.CIPObjectId(106, 1, 27)),
                     new NotVisibleAttribute(),
-                    new ConstantHelpLinkAttribute(__HelpLinkPath: "DISP_MainMeasFormat_1_1.html"),
+                    new ConstantHelpLinkAttribute("DISP_MainMeasFormat_1_1.html"),
                     new ConstantU16DefaultAttribute(32771),
                     new ConstantEDDEnumeratedListAttribute(typeof(MainMeasFormatSelection_ENUM16)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                     new DependencyAttribute(typeof(DISP_MainMeasFormat_1_GlobalDep), new string[] { "MDI_ModuleAvailable_4", "STD_LockingState_1" }),
-                    new DatasetAffinityAttribute(TadObjectFlags: 3, ClassName: _String_UpDownloadDatasetParameter),
-                    new ConstantLabelAttribute(ResourceName: "DeviceModelResources", ResourceKey: "FormatDisplay", ResourceId: "c2eed2d2-1009-a29d-e35e-5d424e6c834a", DefaultResource: "Format display", Description: "Selection of page Layout for main measured value."),
-                    new ConstantHelpAttribute(ResourceName: "DeviceModelResources", ResourceKey: "FormatDisplay_TT", ResourceId: "cdd4d411-03e4-90d2-b193-cd3d7f745d56", DefaultResource: "Select how measured values are shown on the display", Description: "Selection of page Layout for main measured value."),
-                    new UserLevelAttribute(L1: Level.L1)
+                    new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
+                    new ConstantLabelAttribute("DeviceModelResources", "FormatDisplay", "c2eed2d2-1009-a29d-e35e-5d424e6c834a", "Format display", "Selection of page Layout for main measured value."),
+                    new ConstantHelpAttribute("DeviceModelResources", "FormatDisplay_TT", "cdd4d411-03e4-90d2-b193-cd3d7f745d56", "Select how measured values are shown on the display", "Selection of page Layout for main measured value."),
+                    new UserLevelAttribute(Level.L1)
                 };
         }
         /// <summary>
@@ -233,22 +233,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return new DataObjectDecoratorAttributeBase[]
                 {
                     new CommunicationConfigEthernetIPReadAttribute(
-                        ClassId: 14,
-                        InstanceAttribute: new global::CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP.CIPObjectId(ClassId: 106, InstanceId: 1, AttributeId: 21)),
+                        14,
+                        new global::CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP.CIPObjectId(106, 1, 21)),
                     new CommunicationConfigEthernetIPWriteAttribute(
-                        ClassId: 16,
-                        InstanceAttribute: new global::CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP.CIPObjectId(ClassId: 106, InstanceId: 1, AttributeId: 21)),
+                        16,
+                        new global::CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP.CIPObjectId(106, 1, 21)),
                     new NotVisibleAttribute(),
-                    new ConstantHelpLinkAttribute(__HelpLinkPath: "DISP_InputSelector01_1_1.html"),
+                    new ConstantHelpLinkAttribute("DISP_InputSelector01_1_1.html"),
                     new ConstantU16DefaultAttribute(33122),
                     new DynamicEDDEnumeratedListAttribute(typeof(DisplayInputSelectorWithoutNone_ENUM16)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                     new DependencyAttribute(typeof(DISP_InputSelector01_1_GlobalDep), new string[] { "MID_CoatingMode_1", "MID_ConductivityEnable_1", "MDI_ModuleAvailable_4", "STD_LockingState_1", "STD_SWOptionActiveOverview_1", "STD_SWOptionEnabledOverview_1", "MID_TemperatureMode_1", "MID_TemperatureSensorType_1" }),
                     new RefreshParametersAttribute(new string[] {"DISP_Value01_0Percent_1" , "DISP_Value01_100Percent_1" }),
-                    new DatasetAffinityAttribute(TadObjectFlags: 3, ClassName: _String_UpDownloadDatasetParameter),
-                    new ConstantLabelAttribute(ResourceName: "DeviceModelResources", ResourceKey: "ValueXDisplay_1", ResourceId: "c4e3dfcc-f90e-a8b9-87a9-ea41745a7970", DefaultResource: "Value 1 display", Description: "Selects the block sending data to the display block"),
-                    new ConstantHelpAttribute(ResourceName: "DeviceModelResources", ResourceKey: "ValueDisplay_TT", ResourceId: "c2cdf305-05e6-a18e-83c1-9b636d6a8358", DefaultResource: "Select the measured value that is shown on the local display", Description: "Selects the block sending data to the display block"),
-                    new UserLevelAttribute(L1: Level.L1, L2: Level.L2)
+                    new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
+                    new ConstantLabelAttribute("DeviceModelResources", "ValueXDisplay_1", "c4e3dfcc-f90e-a8b9-87a9-ea41745a7970", "Value 1 display", "Selects the block sending data to the display block"),
+                    new ConstantHelpAttribute("DeviceModelResources", "ValueDisplay_TT", "c2cdf305-05e6-a18e-83c1-9b636d6a8358", "Select the measured value that is shown on the local display", "Selects the block sending data to the display block"),
+                    new UserLevelAttribute(Level.L1, Level.L2)
                 };
         }
         /// <summary>
@@ -262,23 +262,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return new DataObjectDecoratorAttributeBase[]
                 {
                     new CommunicationConfigEthernetIPReadAttribute(
-                        ClassId: 14,
-                        InstanceAttribute: new global::CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP.CIPObjectId(ClassId: 106, InstanceId: 1, AttributeId: 16)),
+                        14,
+                        new global::CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP.CIPObjectId(106, 1, 16)),
                     new CommunicationConfigEthernetIPWriteAttribute(
-                        ClassId: 16,
-                        InstanceAttribute: new global::CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP.CIPObjectId(ClassId: 106, InstanceId: 1, AttributeId: 16)),
+                        16,
+                        new global::CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP.CIPObjectId(106, 1, 16)),
                     new NotVisibleAttribute(),
-                    new ConstantHelpLinkAttribute(__HelpLinkPath: "DISP_Contrast_1_1.html"),
-                    new ConstantFloatDefaultAttribute(DefaultValue:50.0f),
-                    new ConstantRangeAttribute(MinValue:20.0f, MaxValue:80.0f),
+                    new ConstantHelpLinkAttribute("DISP_Contrast_1_1.html"),
+                    new ConstantFloatDefaultAttribute(50.0f),
+                    new ConstantRangeAttribute(20.0f, 80.0f),
                     new ConstantEDDEditDisplayFormatAttribute("6.0f"),
-                    new ConstantUnitAttribute(ResourceName: "DeviceModelResources", ResourceKey: "Percent_%", ResourceId: "789a8163-7f30-cde4-f20e-1005150815f0", DefaultResource: "%", Description:  "UNIT"),
-                    new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), Position: 0.00001f ),
+                    new ConstantUnitAttribute("DeviceModelResources", "Percent_%", "789a8163-7f30-cde4-f20e-1005150815f0", "%", "UNIT"),
+                    new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f ),
                     new DependencyAttribute(typeof(DISP_Contrast_1_GlobalDep), new string[] { "MDI_ModuleAvailable_4", "STD_LockingState_1" }),
-                    new DatasetAffinityAttribute(TadObjectFlags: 3, ClassName: _String_UpDownloadDatasetParameter),
-                    new ConstantLabelAttribute(ResourceName: "DeviceModelResources", ResourceKey: "ContrastDisplay", ResourceId: "d0fcfbe3-d785-0c4a-6473-9e3a89765b6b", DefaultResource: "Contrast display", Description: "no description available"),
-                    new ConstantHelpAttribute(ResourceName: "DeviceModelResources", ResourceKey: "ContrastDisplay_TT", ResourceId: "dbfde5d8-dea2-9153-6780-7178894c7e64", DefaultResource: "Adjust local display contrast setting to ambient conditions (e.g. lighting or reading angle)", Description: "no description available"),
-                    new UserLevelAttribute(L1: Level.L1)
+                    new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
+                    new ConstantLabelAttribute("DeviceModelResources", "ContrastDisplay", "d0fcfbe3-d785-0c4a-6473-9e3a89765b6b", "Contrast display", "no description available"),
+                    new ConstantHelpAttribute("DeviceModelResources", "ContrastDisplay_TT", "dbfde5d8-dea2-9153-6780-7178894c7e64", "Adjust local display contrast setting to ambient conditions (e.g. lighting or reading angle)", "no description available"),
+                    new UserLevelAttribute(Level.L1)
                 };
         }
         /// <summary>
@@ -291,21 +291,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return new DataObjectDecoratorAttributeBase[]
                 {
                     new CommunicationConfigEthernetIPReadAttribute(
-                        ClassId: 14,
-                        InstanceAttribute: new global::CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP.CIPObjectId(ClassId: 106, InstanceId: 1, AttributeId: 18)),
+                        14,
+                        new global::CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP.CIPObjectId(106, 1, 18)),
                     new CommunicationConfigEthernetIPWriteAttribute(
-                        ClassId: 16,
-                        InstanceAttribute: new global::CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP.CIPObjectId(ClassId: 106, InstanceId: 1, AttributeId: 18)),
+                        16,
+                        new global::CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP.CIPObjectId(106, 1, 18)),
                     new NotVisibleAttribute(),
-                    new ConstantHelpLinkAttribute(__HelpLinkPath: "DISP_DecimalPlaces01_1_1.html"),
+                    new ConstantHelpLinkAttribute("DISP_DecimalPlaces01_1_1.html"),
                     new ConstantU16DefaultAttribute(33134),
                     new ConstantEDDEnumeratedListAttribute(typeof(DecimalPlacesSelector_ENUM16)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                     new DependencyAttribute(typeof(DISP_DecimalPlaces01_1_GlobalDep), new string[] { "MDI_ModuleAvailable_4", "STD_LockingState_1" }),
-                    new DatasetAffinityAttribute(TadObjectFlags: 3, ClassName: _String_UpDownloadDatasetParameter),
-                    new ConstantLabelAttribute(ResourceName: "DeviceModelResources", ResourceKey: "DecimalPlacesX_1", ResourceId: "c6f2ccfb-def5-8fb1-8ba3-e36a9c3b7160", DefaultResource: "Decimal places 1", Description: "Free settable number of decimal after separator for each input on the main measured value page."),
-                    new ConstantHelpAttribute(ResourceName: "DeviceModelResources", ResourceKey: "DecimalPlaces_TT", ResourceId: "d1cefddf-efd1-a47a-97cc-96ae4e62735a", DefaultResource: "Select the number of decimal places for the display value", Description: "Free settable number of decimal after separator for each input on the main measured value page."),
-                    new UserLevelAttribute(L1: Level.L1, L2: Level.L2)
+                    new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
+                    new ConstantLabelAttribute("DeviceModelResources", "DecimalPlacesX_1", "c6f2ccfb-def5-8fb1-8ba3-e36a9c3b7160", "Decimal places 1", "Free settable number of decimal after separator for each input on the main measured value page."),
+                    new ConstantHelpAttribute("DeviceModelResources", "DecimalPlaces_TT", "d1cefddf-efd1-a47a-97cc-96ae4e62735a", "Select the number of decimal places for the display value", "Free settable number of decimal after separator for each input on the main measured value page."),
+                    new UserLevelAttribute(Level.L1, Level.L2)
                 };
         }
         /// <summary>
@@ -319,23 +319,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return new DataObjectDecoratorAttributeBase[]
                 {
                     new CommunicationConfigEthernetIPReadAttribute(
-                        ClassId: 14,
-                        InstanceAttribute: new global::CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP.CIPObjectId(ClassId: 106, InstanceId: 1, AttributeId: 10)),
+                        14,
+                        new global::CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP.CIPObjectId(106, 1, 10)),
                     new CommunicationConfigEthernetIPWriteAttribute(
-                        ClassId: 16,
-                        InstanceAttribute: new global::CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP.CIPObjectId(ClassId: 106, InstanceId: 1, AttributeId: 10)),
+                        16,
+                        new global::CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP.CIPObjectId(106, 1, 10)),
                     new NotVisibleAttribute(),
-                    new ConstantHelpLinkAttribute(__HelpLinkPath: "DISP_AlternatingTime_1_1.html"),
-                    new ConstantFloatDefaultAttribute(DefaultValue:5.0f),
-                    new ConstantRangeAttribute(MinValue:1.0f, MaxValue:10.0f),
+                    new ConstantHelpLinkAttribute("DISP_AlternatingTime_1_1.html"),
+                    new ConstantFloatDefaultAttribute(5.0f),
+                    new ConstantRangeAttribute(1.0f, 10.0f),
                     new ConstantEDDEditDisplayFormatAttribute("6.0f"),
-                    new ConstantUnitAttribute(ResourceName: "DeviceModelResources", ResourceKey: "Second_s", ResourceId: "669a8ba0-875f-3752-586d-3f618ef815fd", DefaultResource: "s", Description: "UNIT"),
-                    new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule),Position: 0.00001f),
+                    new ConstantUnitAttribute("DeviceModelResources", "Second_s", "669a8ba0-875f-3752-586d-3f618ef815fd", "s", "UNIT"),
+                    new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule),0.00001f),
                     new DependencyAttribute(typeof(DISP_AlternatingTime_1_GlobalDep), new string[]{"MDI_ModuleAvailable_4", "STD_LockingState_1"}),
-                    new DatasetAffinityAttribute(TadObjectFlags:3, ClassName:_String_UpDownloadDatasetParameter),
-                    new ConstantLabelAttribute(ResourceName:"DeviceModelResources",ResourceKey:"DisplayInterval",ResourceId:"dae6f006-e4fb-91a9-d5da-ec74724c7175",DefaultResource:"Display interval",Description:"Time interval value in seconds for alternating the display of different measured values."),
-                    new ConstantHelpAttribute(ResourceName:"DeviceModelResources",ResourceKey:"DisplayIntervall_TT", ResourceId:"c5f208e5-f5d3-9cc4-cece-abcdbeb6dc6e",DefaultResource:"Set time measured values are shown on display if display alternates between values",Description:"Time interval value in seconds for alternating the display of different measured values."),
-                    new UserLevelAttribute(L1: Level.L1)
+                    new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
+                    new ConstantLabelAttribute("DeviceModelResources","DisplayInterval","dae6f006-e4fb-91a9-d5da-ec74724c7175","Display interval","Time interval value in seconds for alternating the display of different measured values."),
+                    new ConstantHelpAttribute("DeviceModelResources","DisplayIntervall_TT", "c5f208e5-f5d3-9cc4-cece-abcdbeb6dc6e","Set time measured values are shown on display if display alternates between values","Time interval value in seconds for alternating the display of different measured values."),
+                    new UserLevelAttribute(Level.L1)
                 };
         }
     }

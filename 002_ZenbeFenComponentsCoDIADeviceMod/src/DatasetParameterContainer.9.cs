@@ -27,33 +27,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         public EDDEnumerated16DataObject DISP_InputSelector02_1;
         public EDDEnumerated16DataObject DISP_IsBacklightAvailable_1;
-        public EDDEnumerated16DataObject DISP_InputSelector03_1;
-        public EDDFloatDataObject DISP_Value03_0Percent_1;
-        public EDDFloatDataObject DISP_Value03_100Percent_1;
-        /// <summary>
-        /// The MID_, MDI_ and STD_ objects below are listed as dependencies of every display input
-        /// selector, so changing their values can affect which choices a selector offers.
-        /// </summary>
-        public EDDEnumerated16DataObject MID_TemperatureSensorType_1;
-        public EDDEnumerated16DataObject MID_TemperatureMode_1;
-        public EDDEnumerated16DataObject MID_CoatingMode_1;
-        public EDDEnumerated16DataObject MID_ConductivityEnable_1;
-        public EDDU8DataObject MDI_ModuleAvailable_4;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-        public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
         /// <summary>
         /// The SU_ and TIC_ unit selectors feed the bar-graph limits. Those limits list all of them
         /// as dependencies because the unit shown depends on which input the selector picked.
         /// </summary>
         public EDDEnumerated16DataObject SU_MassFlow_1;
         public EDDEnumerated16DataObject SU_CorrVolumeFlow_1;
-        public EDDEnumerated16DataObject SU_Conductivity_1;
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
-        public EDDEnumerated16DataObject TIC_TotUnit_1;
-        public EDDEnumerated16DataObject TIC_TotUnit_2;
-        public EDDEnumerated16DataObject TIC_TotUnit_3;
 
         #region DISP_InputSelector02_1
         /// <summary>

@@ -30,22 +30,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         
         
         // member variables for the member GlobalDataObjects (object of type CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject)
-        /// <summary>
-        /// Field identifier for GlobalDataObjects[MIDHBTR_ExternVerificationFlags_1] ('Extern verification flags')
-        /// </summary>
-        public EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_1;
         
         // member variables for the member GlobalDataObjects (object of type CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject)
-        /// <summary>
-        /// Field identifier for GlobalDataObjects[SU_VolumeFlow_1] ('Flow velocity unit object')
-        /// </summary>
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
         
         // member variables for the member GlobalDataObjects (object of type CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject)
-        /// <summary>
-        /// Field identifier for GlobalDataObjects[SU_Temperature_1] ('Primary variable unit object')
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
         #endregion
 
         #region IniAttributes ----------------------------------------------------------------

@@ -21,34 +21,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 
 
 		//Only contained variables
-		public EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1;
-		/// <summary>
-		/// The union is an Enumerated32 value, so every attribute set that describes it gives a U32
-		/// default and a 32-bit enum list. Changing this field's type means changing the default
-		/// attribute in every set below.
-		/// </summary>
-		public EDDEnumerated32DataObject SPV_DiagListItem1Union_1;
-		/// <summary>
-		/// The event category is an 8-bit enumeration. It is named as a dependency source by every
-		/// entry 1 attribute set.
-		/// </summary>
-		public EDDEnumerated8DataObject SPV_DiagItem1EventCategory_1;
 		/// <summary>
 		/// The timestamp is held as an ASCII string, not a numeric time. It is listed as a
 		/// dependency source by every entry 1 attribute set.
 		/// </summary>
 		public EDDStringASCIIDataObject SPV_DiagItem1Timestamp_1;
-		/// <summary>
-		/// This is the entry 2 counterpart of SPV_DiagListItem1Union_1. Its name appears as a
-		/// string in the dependency lists of the entry 2 sets.
-		/// </summary>
-		public EDDEnumerated32DataObject SPV_DiagListItem2Union_1;
-		/// <summary>
-		/// The 8-bit event category for entry 2 is referenced by name in every entry 2 dependency
-		/// list.
-		/// </summary>
-		public EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1;
-
 
 		#region Local Attributes
 

@@ -22,17 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         public EDDEnumerated16DataObject FLOW_SimulationSelector_1;
         public EDDFloatDataObject FLOW_SimulationValue_1;
-        public EDDEnumerated16DataObject FLOW_FlowMonitoringSelector_1;
-        public EDDEnumerated16DataObject MID_ConductivityAvailable_1;
-        public EDDEnumerated16DataObject MID_TemperatureSensorType_1;
-        public EDDEnumerated16DataObject MID_TemperatureMode_1;
-        public EDDEnumerated16DataObject MID_ConductivityEnable_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_MassFlow_1;
-        public EDDEnumerated16DataObject SU_CorrVolumeFlow_1;
-        public EDDEnumerated16DataObject SU_Conductivity_1;
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
         private static DataObjectDecoratorAttributeBase[] FLOW_Out4Value_1_Attrs()
         {

@@ -33,15 +33,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
   /// <seealso cref="global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase" />
   public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
   {
-    /// <summary>
-    /// MID_ConductivityAvailable_1
-    /// </summary>
-    public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_ConductivityAvailable_1;
-    /// <summary>
-    /// SU_Conductivity_1
-    /// </summary>
-    public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Conductivity_1;
-
     #region Attribute initialization
 
     /// <summary>

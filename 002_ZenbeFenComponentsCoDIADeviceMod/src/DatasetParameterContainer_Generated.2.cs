@@ -22,7 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_7;
         /// <summary>
         /// The dependency entry names the flags field declared above by its string name. Renaming
         /// that field without updating the string would silently cut the link. The "6.4f" format

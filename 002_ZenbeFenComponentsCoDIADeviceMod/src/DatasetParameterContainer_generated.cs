@@ -32,21 +32,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         /// <summary>
-        /// Referenced by name in the dependency list of MIDHBTR_ExternalReference1Actual_2, so
-        /// renaming this field also requires updating that string.
-        /// </summary>
-        public EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_2;
-        /// <summary>
-        /// Listed by name in the dependency of MIDHBTR_ConductivityActual_2. The string there must
-        /// keep matching this field name exactly.
-        /// </summary>
-        public EDDEnumerated16DataObject MID_ConductivityAvailable_1;
-        /// <summary>
-        /// Also named in MIDHBTR_ConductivityActual_2's dependency list, together with
-        /// MID_ConductivityAvailable_1. Keep both names in sync.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Conductivity_1;
-        /// <summary>
         /// Each *_Attrs method builds a fresh attribute array on every call, so the descriptions
         /// share no instances. This result parameter uses the same read and write object id (last
         /// part 0x7), as all parameters here do. It gets the default 0x8189 and the

@@ -4,7 +4,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CIP;
 
 
-    public class DatasetMasterOnlineMenuContainer: CIPOnlineMasterBase
+    public partial class DatasetMasterOnlineMenuContainer: CIPOnlineMasterBase
     {
         /// <summary>
         /// Dotted key path for the local user-level parameter under Parameters.

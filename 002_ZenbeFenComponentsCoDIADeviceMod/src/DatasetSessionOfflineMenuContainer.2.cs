@@ -24,14 +24,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     #region Constants
     
         
-        /// <summary>
-        /// Every UserLevelValidityAttribute in this class takes this same field as its second
-        /// argument, so changing it changes the user level source for every menu at once. The first
-        /// argument sets the level for each menu: 1 for most, and 2 only for Heartbeat base
-        /// settings, whose region note reads "&lt;=2".
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
-        
     #endregion
     
     #region Offline Session Properties 

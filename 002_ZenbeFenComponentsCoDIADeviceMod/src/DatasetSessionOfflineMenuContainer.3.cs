@@ -4,12 +4,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetSessionOfflineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CIP.CIPOfflineSessionBase
     {
         /// <summary>
-        /// The same field is passed as the second argument of every UserLevelValidityAttribute in
-        /// this class. Every menu therefore checks its user level against one shared source.
-        /// Renaming or reassigning it changes the level check for all menus at once.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
-        /// <summary>
         /// Display 1 uses style 2 with a fixed item list, so its entries never depend on device
         /// parameters. Each call builds a new attribute array, so a caller that changes the
         /// returned array affects no other caller and no later call.

@@ -21,13 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetSessionOfflineMenuContainer : CIPOfflineSessionBase
     {
-        /// <summary>
-        /// Passed as the second argument to every UserLevelValidityAttribute below, so all of these
-        /// menus check the required user level against the same source.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
-        
-
         #region Start: static methods
 
         /// <summary>

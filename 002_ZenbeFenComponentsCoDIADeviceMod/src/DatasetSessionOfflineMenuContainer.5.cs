@@ -21,12 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 		#pragma warning disable 219, 612, 618
 
 		/// <summary>
-		/// Shared by every UserLevelValidityAttribute in this class. Being static readonly, it can
-		/// only be assigned during type initialization, so every menu reads the same value.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
-
-		/// <summary>
 		/// Attribute set for the offline "Configuration" page. It is a fixed menu whose item list
 		/// comes from a nested type, and its visibility is tied to user level 1 through the shared
 		/// local-user-level field.

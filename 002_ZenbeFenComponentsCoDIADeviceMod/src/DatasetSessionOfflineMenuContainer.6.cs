@@ -28,12 +28,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetSessionOfflineMenuContainer : CIPOfflineSessionBase
     {
         /// <summary>
-        /// Read by PrintControl_HeartbeatPrintUtility_Attr as the parameter reference for the
-        /// user-level check; it has no initializer here, so any value it carries must be assigned
-        /// before that method builds its attributes.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
-        /// <summary>
         /// Every menu attribute set follows the same pattern: no constraints, GROUP style, READ
         /// access, and a value list type that names the items in display order. A new menu should
         /// copy this shape and point at its own MenuItemsList type.

@@ -12,7 +12,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
   /// Offline session container for device configuration; it only adds a parameter path constant to
   /// the CIP offline session base.
   /// </summary>
-  public class DatasetSessionOfflineMenuContainer : CIPOfflineSessionBase
+  public partial class DatasetSessionOfflineMenuContainer : CIPOfflineSessionBase
   {
     /// <summary>
     /// Dotted path naming the LocalUserLevel entry inside the Parameters container; lookups by this

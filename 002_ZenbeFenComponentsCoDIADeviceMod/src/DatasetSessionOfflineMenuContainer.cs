@@ -101,15 +101,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 		#endregion
 
-		#region " Static common Attributes required for this class "
-		/// <summary>
-		/// Every window and page group below passes this one field to its
-		/// UserLevelValidityAttribute, so changing how it is set changes the user-level check for
-		/// all of them at once.
-		/// </summary>
-		private static readonly String _String_Parameters_LocalUserLevel;
-				#endregion
-
 		#region " Static Attribute methods "
 
 		/// <summary>

@@ -35,8 +35,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// </summary>
     public partial class DatasetSessionOnlineMenuContainer : CIPOnlineSessionBase
     {
-		/// <summary>Contains the user level variable name identifier for the DataSetSession / SessionMode to retrieve UserLevel</summary>
-		private static readonly String _String_Parameters_LocalUserLevel;
 		#region 1. Online_CalibrationHistory_125366929_1121374773_1 
 		/// <summary>
 		/// Gets the variable decorator attributes for the menu: 125366929ccb7abd1-accc-c4c4-dad3-0bd09b7a3a31

@@ -6,13 +6,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	public partial class DatasetSessionOnlineMenuContainer : CIPOnlineSessionBase
 	{
-		/// <summary>
-		/// Every entry with a minimum user level is checked against the parameter named by this
-		/// field. It is shared by all menus in the class, so changing it moves every user level
-		/// check at once.
-		/// </summary>
-		private static readonly String _String_Parameters_LocalUserLevel;
-
 		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_Record_ENPDeviceOrderCodeAPS_762699930_333454958_1_Attrs()
 		{
 			return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {

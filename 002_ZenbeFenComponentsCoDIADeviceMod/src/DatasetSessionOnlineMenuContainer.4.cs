@@ -18,13 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     public partial class DatasetSessionOnlineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CIP.CIPOnlineSessionBase {
         
         /// <summary>
-        /// Every page passes this shared static field as the second argument of
-        /// UserLevelValidityAttribute, next to its own numeric level. This file never assigns it,
-        /// so its value comes from wherever the field is initialized.
-        /// </summary>
-        private static readonly System.String _String_Parameters_LocalUserLevel;
-        
-        /// <summary>
         /// Each *_Attrs method returns a new array on every call, holding the decorators for one
         /// online menu page. The order is always the same: menu constraint, style, access, entry
         /// list, any dependencies, label, and user level. The ConstantLabelAttribute arguments are

@@ -23,12 +23,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetSessionOnlineMenuContainer : CIPOnlineSessionBase
     {
         /// <summary>
-        /// Every menu in this container checks its minimum user level against this one parameter
-        /// path. Renaming the path here changes the check for all menus at once, so it must match
-        /// the parameter name the session really exposes.
-        /// </summary>
-        private static readonly String _String_Parameters_LocalUserLevel = "Parameters.LocalUserLevel";
-        /// <summary>
         /// Each *_Attrs method returns the full attribute set for one online menu: constraint
         /// marker, layout style, access, item list type, translated label and minimum user level.
         /// The item list type named in each set must match the menu it belongs to, because the list

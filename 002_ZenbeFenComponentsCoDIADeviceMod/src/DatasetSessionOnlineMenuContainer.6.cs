@@ -21,18 +21,11 @@ using CoDIA.Extension.EDDDataTypes;
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.Interfaces.ComponentConfigurationGOM;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ComplexDataTypes.SessionConfiguration;
-using ZenbeFen.DataTypesClasses;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetSessionOnlineMenuContainer : CIPOnlineSessionBase
     {
-        /// <summary>
-        /// Read by every UserLevelValidityAttribute in this part of the class as the parameter the
-        /// menu's user level is compared against. Its initializer is not here, so a menu's
-        /// visibility rests on whatever assigns it elsewhere in the class.
-        /// </summary>
-        private static readonly String _String_Parameters_LocalUserLevel;
         /// <summary>
         /// Builds the decorator set for the communication page. Every menu factory in this file
         /// follows the same pattern: a constraint marker, a style, read/write access, an item list

@@ -10,13 +10,6 @@ using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
     public partial class DatasetSessionOnlineMenuContainer : CIPOnlineSessionBase {
         /// <summary>
-        /// Every menu in this file checks its required user level against this one parameter name.
-        /// Renaming the parameter means changing only this string, but all menus must keep pointing
-        /// at the same parameter.
-        /// </summary>
-        private static readonly string
-            _String_Parameters_LocalUserLevel = "Parameters_LocalUserLevel";
-        /// <summary>
         /// Each of these methods builds a fresh attribute array that describes one online menu. The
         /// entries are, in order: the menu constraint, the style (Expert or Page), read and write
         /// access, the item-list type, the localized label and the minimum user level. The label's

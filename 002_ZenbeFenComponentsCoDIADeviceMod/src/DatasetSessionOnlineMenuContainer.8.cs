@@ -26,13 +26,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetSessionOnlineMenuContainer : CIPOnlineSessionBase
     {		
         /// <summary>
-        /// This is the argument path that every UserLevelValidityAttribute in this class compares
-        /// its required level against. Because all pages share this one field, changing it moves
-        /// the access check for every page at once.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel = "<arg>UserLevel</arg>";
-		
-        /// <summary>
         /// This builds the decorator set for the expert-side "Confirm access code" page. It shares
         /// its label key with the page built further down, but its resource GUID is different. Each
         /// label entry needs its own GUID, even when the visible text is identical.
@@ -227,10 +220,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute((EnumMenuStyle)(5)),
                 new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)(0)),
-                new DynamicEDDMenuValueListAttribute((Type[])null, new Type[] {
-typeof(bool), 
-typeof(bool), 
-typeof(bool)}, new object[] {
+                new DynamicEDDMenuValueListAttribute(typeof(Online_Management_1743233621_563159974_1_MenuItemsList), new bool[] {
+false, 
+false, 
+true}, new bool[] {
 false, 
 false, 
 true}),

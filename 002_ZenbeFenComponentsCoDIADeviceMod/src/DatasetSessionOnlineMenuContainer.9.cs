@@ -17,12 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetSessionOnlineMenuContainer : CIPOnlineSessionBase
     {
         /// <summary>
-        /// Used by every page's UserLevelValidityAttribute as the parameter that holds the current
-        /// user level. No initializer is shown here, so it is read as whatever the other parts of
-        /// this partial class assign, or null if nothing does.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
-        /// <summary>
         /// Each *_Attrs method returns a new array on every call, so callers never share or change
         /// a common instance. The order inside the array is kept the same on every page: the
         /// constraint first, then style, access, item list, label and user level.

@@ -19,7 +19,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetSessionOnlineMenuContainer : CIPOnlineSessionBase
     {
-        private static readonly string _String_Parameters_LocalUserLevel;
         /// <summary>
         /// Path of the local user-level parameter. Every submenu below hands it to
         /// UserLevelValidityAttribute, so it decides their visibility and is assigned nowhere in

@@ -32,15 +32,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		#region Private Fields......	
 
 	
-		/// <summary>
-		/// Every page in this file passes this one shared value to its user level check, so
-		/// changing it changes access for all of them at once. It is static readonly, so it can
-		/// only be set in a static initializer or static constructor.
-		/// </summary>
-		static readonly string _String_Parameters_LocalUserLevel;
-
-	
-		
 		#endregion
 		#region Move to instance methods, local constraint definitions.....	
 

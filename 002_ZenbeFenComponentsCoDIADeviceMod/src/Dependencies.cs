@@ -8,7 +8,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::CoDIA.Infrastructure.Logging;
     using ZenbeFen.Components.CoDIA.DeviceModel;
-    using ZenbeFen.Components.CoDIA.DeviceModel.ApplicationModuleParameters;
     using global::CoDIA.BasicDataTypes;
     using global::CoDIA.BasicDataTypes.Protocol;
     using global::CoDIA.Protocol;

@@ -64,13 +64,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetSessionOfflineMenuContainer : CIPOfflineSessionBase
     {
         /// <summary>
-        /// Every menu in this class passes this one static field as the second argument of its
-        /// UserLevelValidityAttribute. Changing how it is set affects the visibility of all these
-        /// menus at once.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
-
-        /// <summary>
         /// Uses the "DiagnosticHandling" label key, which the page menu at 271 also uses, but with
         /// a different GUID and Editdisplay style instead of Page.
         /// </summary>

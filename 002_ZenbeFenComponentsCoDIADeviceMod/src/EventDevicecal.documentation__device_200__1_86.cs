@@ -27,9 +27,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		#region Attribute implementation
 		//MIDHBTR_ExternVerificationFlags_4
-		public EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_4;
 	
-
 		//MIDHBTR_ShotTimeActual_4
 		private static DataObjectDecoratorAttributeBase[] MIDHBTR_ShotTimeActual_4_Attrs()
 		{

@@ -1,5 +1,4 @@
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using ZenbeFen.Tools.CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.EDDDataTypes.ContextVariable.Base;
 using CoDIA.Extension.EDDDataTypes.Identification;
 using CoDIA.Infrastructure.Localization;

@@ -282,9 +282,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				calcInfo.CheckAttribute(thisDDO, "Handling");
 				// dependency description: IsDynamicEnum Dependency
 				Log.Debug(this, "Parameter: WLAN_Mode_1 start IsDynamicEnum Dependency: ");
-				// The value tested below is eON0035, while the argument registered here is
-				// eO001F9.
-				calcInfo.CheckArgument(eO001F9);
+				calcInfo.CheckArgument(eON0035);
 				// Enumeration item 1 is offered only when eON0035 is 4 or more. For example, 3
 				// hides the item and 4 shows it. Other items keep whatever validity they already
 				// have.

@@ -24,9 +24,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			calcInfo.CheckArgument(parameter1);
 			calcInfo.CheckArgument(parameter2);
 			
-			// Visible and printable only when the first argument equals 0x81C2 and bit 9 (value
+			// Visible and printable only when the first argument equals 0x8172 and bit 9 (value
 			// 512) of the second argument is set; both flags always move together.
-			if ( parameter1.Value == 0x81C2 && (parameter2.Value & 512) == 512 )
+			if ( parameter1.Value == 0x8172 && (parameter2.Value & 512) == 512 )
 			{
 				// Set Target Paramameter 'IsVisible'
 				dataObject.IsVisible = true;

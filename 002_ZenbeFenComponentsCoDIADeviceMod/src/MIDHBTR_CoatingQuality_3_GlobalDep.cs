@@ -24,8 +24,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			calcInfo.CheckArgument(parameter1);
 			calcInfo.CheckArgument(parameter2);
 			
-			// Needs the first argument to equal 0x81C2 and bit 9 (512) of the second to be set.
-			if ( parameter1.Value == 0x81C2 && (parameter2.Value & 512) == 512 )
+			// Needs the first argument to equal 0x8172 and bit 9 (512) of the second to be set.
+			if ( parameter1.Value == 0x8172 && (parameter2.Value & 512) == 512 )
 			{
 				// Set Target Paramameter 'IsVisible'
 				dataObject.IsVisible = true;

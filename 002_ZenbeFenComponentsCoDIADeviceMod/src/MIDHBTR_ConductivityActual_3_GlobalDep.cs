@@ -47,8 +47,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		
 			calcInfo.CheckArgument(parameter1);
 			
-			// Visible and printable only for the single value 0x81C2.
-			if ( parameter1.Value == 0x81C2 )
+			// Visible and printable only for the single value 0x8172.
+			if ( parameter1.Value == 0x8172 )
 			{
 				// Set Target Paramameter 'IsVisible'
 				dataObject1.IsVisible = true;

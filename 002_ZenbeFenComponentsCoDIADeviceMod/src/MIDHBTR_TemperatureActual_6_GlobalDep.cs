@@ -1,19 +1,19 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     using System.Runtime.Serialization.Formatters.Binary;
-    using CoDIA.Frameworks.DataObjects;
-    using CoDIA.Extension.Interfaces;
-    using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Frameworks.DataObjects;
-    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using CoDIA.Extension.Interfaces.Frameworks.DataObjects.DataObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Extension.EDDDataTypes.ListItem;
-    using CoDIA.BasicDataTypes;
-    using CoDIA.Frameworks.EDD.DataTypes;
-    using CoDIA.Extension.Services;
-    using CoDIA.Extension.Services.RulesAndDependenciesServices;
-    using CoDIA.Infrastructure.Logging;
+    using global::CoDIA.Frameworks.DataObjects;
+    using global::CoDIA.Extension.Interfaces;
+    using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.DataObjects;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.DataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.BasicDataTypes;
+    using global::CoDIA.Frameworks.EDD.DataTypes;
+    using global::CoDIA.Extension.Services;
+    using global::CoDIA.Extension.Services.RulesAndDependenciesServices;
+    using global::CoDIA.Infrastructure.Logging;
 
     /// <summary>
     /// Combines two rules. The unit text comes from the first argument, and visibility comes from

@@ -1,7 +1,6 @@
 #pragma warning disable 0102
 namespace ZenbeFen.Components.CoDIA.DeviceModel 
 {
-    using ZenbeFen.Components.CoDIA.DeviceModel.FFBlocks;
     using Color = System.Drawing.Color;
     using global::CoDIA.Extension.EDDDataTypes;
     using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;

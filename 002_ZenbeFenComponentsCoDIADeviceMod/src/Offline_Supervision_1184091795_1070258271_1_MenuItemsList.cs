@@ -1,9 +1,9 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
     using System.Drawing;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Extension.EDDDataTypes.ListItem;
-    using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-    using CoDIA.Infrastructure.Localization;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+    using global::CoDIA.Infrastructure.Localization;
     
     internal class Offline_Supervision_1184091795_1070258271_1_MenuItemsList : IEDDMenuItemsListProvider {
         

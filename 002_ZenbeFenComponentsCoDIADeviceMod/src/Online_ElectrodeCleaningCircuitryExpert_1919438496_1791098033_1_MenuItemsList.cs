@@ -2,16 +2,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     #region Using directives
     using System.Drawing;
     
-    using CoDIA.BasicDataTypes;
-    using CoDIA.BasicDataTypes.DataTypes;
-    using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-    using CoDIA.Extension.EDDDataTypes.ListItem;
-    using CoDIA.Extension.Frameworks.DataObjects;
-    using CoDIA.Extension.Frameworks.DeviceFramework.DataObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Infrastructure.Localization;
-    using CoDIA.Extension.Frameworks.DeviceApplicationModules.DeviceFramework;
-    using CoDIA.Services.Extensions.ApplicationDataObjects;
+    using global::CoDIA.BasicDataTypes;
+    using global::CoDIA.BasicDataTypes.DataTypes;
+    using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.Frameworks.DataObjects;
+    using global::CoDIA.Extension.Frameworks.DeviceFramework.DataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Infrastructure.Localization;
+    using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.DeviceFramework;
+    using global::CoDIA.Services.Extensions.ApplicationDataObjects;
     
     #endregion
 

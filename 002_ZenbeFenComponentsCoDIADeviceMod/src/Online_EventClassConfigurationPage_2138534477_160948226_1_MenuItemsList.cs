@@ -1,9 +1,9 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using CoDIA.Extension.EDDDataTypes.ListItem;
-	using CoDIA.Infrastructure.Localization;
-	using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::CoDIA.Extension.EDDDataTypes.ListItem;
+	using global::CoDIA.Infrastructure.Localization;
+	using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 	using System.Drawing;
 	
 	

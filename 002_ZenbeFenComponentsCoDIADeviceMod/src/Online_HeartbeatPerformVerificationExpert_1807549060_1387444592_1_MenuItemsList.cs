@@ -8,8 +8,6 @@ using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Infrastructure.Pdm.Parameter;
 using CoDIA.Infrastructure.Pdm.Topology;
 using CoDIA.Infrastructure.Localization;
-using HART7ApplicationModuleBuilder.CustomExtensions;
-using ZenbeFen.Components.CoDIA.DeviceModel.Source;
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	internal class Online_HeartbeatPerformVerificationExpert_1807549060_1387444592_1_MenuItemsList : IEDDMenuItemsListProvider

@@ -6,8 +6,6 @@ using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Infrastructure.Pdm.Parameter;
 using CoDIA.Infrastructure.Pdm.Topology;
 using CoDIA.Infrastructure.Localization;
-using HART7ApplicationModuleBuilder.CustomExtensions;
-using ZenbeFen.Components.CoDIA.DeviceModel.Source;
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	/// <summary>

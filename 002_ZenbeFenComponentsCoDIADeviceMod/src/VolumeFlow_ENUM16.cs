@@ -1,30 +1,30 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     using System.Collections.Generic;
-    using CoDIA.Infrastructure.Core;
-    using CoDIA.Infrastructure.DataTypes;
-    using CoDIA.Infrastructure.Extension;
-    using CoDIA.Infrastructure.Localization;
-    using CoDIA.Infrastructure.Mvc;
-    using CoDIA.Infrastructure.Mvc.Controls;
-    using CoDIA.Infrastructure.Mvc.Controls.Services;
-    using CoDIA.Extension.Frameworks.DataObjects.EventAnnotations;
-    using CoDIA.Extension.Frameworks.DataObjects.MetaDataAnnotations;
-    using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DataObjects.DeviceObjectDescription;
-    using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DataObjects.Enumerations;
-    using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DataObjects.ValueAccess;
-    using CoDIA.Extension.Frameworks.DataObjects;
-    using CoDIA.Extension.Frameworks.DataObjects.Diagnostics;
-    using CoDIA.Extension.Frameworks.TransactionModel;
-    using CoDIA.Extension.Frameworks.TransactionModel.ArraySpecification;
-    using CoDIA.Extension.Frameworks.Comm;
-    using CoDIA.Extension.Frameworks.DTMExtension;
-    using CoDIA.Extension.Frameworks.DataObjects.Images;
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using CoDIA.Extension.EDDDataTypes.Enumeration;
-    using CoDIA.Extension.EDDDataTypes.List;
-    using CoDIA.Extension.EDDDataTypes.ListItem;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Infrastructure.Core;
+    using global::CoDIA.Infrastructure.DataTypes;
+    using global::CoDIA.Infrastructure.Extension;
+    using global::CoDIA.Infrastructure.Localization;
+    using global::CoDIA.Infrastructure.Mvc;
+    using global::CoDIA.Infrastructure.Mvc.Controls;
+    using global::CoDIA.Infrastructure.Mvc.Controls.Services;
+    using global::CoDIA.Extension.Frameworks.DataObjects.EventAnnotations;
+    using global::CoDIA.Extension.Frameworks.DataObjects.MetaDataAnnotations;
+    using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DataObjects.DeviceObjectDescription;
+    using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DataObjects.Enumerations;
+    using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DataObjects.ValueAccess;
+    using global::CoDIA.Extension.Frameworks.DataObjects;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Diagnostics;
+    using global::CoDIA.Extension.Frameworks.TransactionModel;
+    using global::CoDIA.Extension.Frameworks.TransactionModel.ArraySpecification;
+    using global::CoDIA.Extension.Frameworks.Comm;
+    using global::CoDIA.Extension.Frameworks.DTMExtension;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Images;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+    using global::CoDIA.Extension.EDDDataTypes.Enumeration;
+    using global::CoDIA.Extension.EDDDataTypes.List;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
     
     
     /// <summary>

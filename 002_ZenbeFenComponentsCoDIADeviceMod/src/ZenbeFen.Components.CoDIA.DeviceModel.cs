@@ -2,54 +2,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     public partial class DatasetParameterContainer: global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase {
         
         /// <summary>
-        /// public field for LocalUserLevel (EDDI32)
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject LocalUserLevel;
-        
-        /// <summary>
-        /// public field for MID_ConductivityAvailable_1 (EDDEnumerated16)
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_ConductivityAvailable_1;
-        
-        /// <summary>
-        /// public field for MID_TemperatureSensorType_1 (EDDEnumerated16)
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_TemperatureSensorType_1;
-        
-        /// <summary>
-        /// public field for MID_TemperatureMode_1 (EDDEnumerated16)
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_TemperatureMode_1;
-        
-        /// <summary>
-        /// public field for MID_CoatingMode_1 (EDDEnumerated16)
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_CoatingMode_1;
-        
-        /// <summary>
-        /// public field for MID_ConductivityEnable_1 (EDDEnumerated16)
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_ConductivityEnable_1;
-        
-        /// <summary>
-        /// public field for STD_LockingState_1 (EDDBitEnumerated16)
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
-        
-        /// <summary>
         /// public field for STD_ENPDeviceTag_1 (EDDStringASCII)
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject STD_ENPDeviceTag_1;
-        
-        /// <summary>
-        /// public field for STD_SWOptionActiveOverview_1 (EDDBitEnumerated32)
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-        
-        /// <summary>
-        /// public field for STD_SWOptionEnabledOverview_1 (EDDBitEnumerated32)
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
         
         /// <summary>
         ///  DecoratorAttributes for parameter EIP_LongTag_1

@@ -1,0 +1,11 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+	/// <summary>
+	/// Diagnosis dependency of the remedy information (_MI) entry beside the local Check entry of
+	/// diagnostic list item 3. It has the same arguments, and RemedyInformation_ENUM32 uses the
+	/// DeviceStates_ENUM32 codes, so it shows the same code with its remedy text.
+	/// </summary>
+	public class Check_DiagListItem3Union_Local_MI_DiagnosisDep : Check_DiagListItem3Union_Local_DiagnosisDep
+	{
+	}
+}

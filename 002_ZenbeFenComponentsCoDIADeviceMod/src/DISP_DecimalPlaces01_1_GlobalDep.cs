@@ -1,0 +1,10 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    /// <summary>
+    /// DISP_DecimalPlaces01_1: shown only while the display module is available, writable from the
+    /// locking state. Same argument list and logic as DISP_DampingTime_1.
+    /// </summary>
+    public class DISP_DecimalPlaces01_1_GlobalDep : DISP_DampingTime_1_GlobalDep
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    /// <summary>
+    /// Write access of Dev_NominalDiameter_1 from the locking state (STD_LockingState_1, bits
+    /// 0x0100 and 0x0200). Same argument list and logic as STD_ENPDeviceName_1.
+    /// </summary>
+    public class Dev_NominalDiameter_1_GlobalDep : STD_ENPDeviceName_1_GlobalDep
+    {
+    }
+}

@@ -1,0 +1,11 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    /// <summary>
+    /// Write access of FLOW_MeasVarMonitoringSelector_1 from the locking state (STD_LockingState_1,
+    /// bits 0x0100 and 0x0200). Same argument list and logic as FLOW_FlowMonitoringSelector_1, its
+    /// sibling.
+    /// </summary>
+    public class FLOW_MeasVarMonitoringSelector_1_GlobalDep : FLOW_FlowMonitoringSelector_1_GlobalDep
+    {
+    }
+}

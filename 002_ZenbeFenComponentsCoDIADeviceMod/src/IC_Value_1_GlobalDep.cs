@@ -1,0 +1,10 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    /// <summary>
+    /// IC_Value_1 takes the unit of its unit selector (argument 0), as MIDHBTR_VolumeFlowActual_2
+    /// does.
+    /// </summary>
+    public class IC_Value_1_GlobalDep : MIDHBTR_VolumeFlowActual_2_GlobalDep
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    /// <summary>
+    /// ModuleHardwareRevision of module 3: same argument list and logic as the module name of that
+    /// module.
+    /// </summary>
+    public class MDI_ModuleHardwareRevision_3_GlobalDep : MDI_ModuleName_3_GlobalDep
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    /// <summary>
+    /// Control of totalizer 1: shown only while TIC_Channel_1 is not Off, writable from the locking
+    /// state, as TIC_SumMode_1.
+    /// </summary>
+    public class TIC_Control_1_GlobalDep : TIC_SumMode_1_GlobalDep
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    /// <summary>
+    /// OverflowValue of totalizer 2: shown only while TIC_Channel_2 is not Off, writable from the
+    /// locking state, as TIC_SumMode_1.
+    /// </summary>
+    public class TIC_OverflowValue_2_GlobalDep : TIC_SumMode_1_GlobalDep
+    {
+    }
+}
