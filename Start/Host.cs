@@ -42,6 +42,7 @@ namespace Start
       this.StartPart001();
       this.AddPart001Commands();
       this.AddPart002Commands();
+      this.AddPart002OnlineCommands();
       this.AddPart003Commands();
     }
 
@@ -57,6 +58,8 @@ namespace Start
       new Dictionary<string, (string, Func<string[], string>)>();
 
     partial void AddPart002Commands();
+
+    partial void AddPart002OnlineCommands();
 
     partial void AddPart003Commands();
 
