@@ -53,6 +53,11 @@ namespace Start
     public CIP2FDTPort CipPort { get; private set; }
     public FdtCommunicationTranslationPort TranslationPort { get; private set; }
 
+    /// <summary>Part 002's offline dataset, made when first used.</summary>
+    public ZenbeFen.Components.CoDIA.DeviceModel.Dataset OfflineDataset => this.offlineDataset ??= new ZenbeFen.Components.CoDIA.DeviceModel.Dataset();
+
+    private ZenbeFen.Components.CoDIA.DeviceModel.Dataset offlineDataset;
+
     /// <summary>Commands by name; each takes the words after the name and returns what it prints.</summary>
     public Dictionary<string, (string Usage, Func<string[], string> Run)> Commands { get; } =
       new Dictionary<string, (string, Func<string[], string>)>();
