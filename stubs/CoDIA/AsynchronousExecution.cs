@@ -93,16 +93,20 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
       this.BreakAfterYield = false;
     }
 
-    /// <summary>True when the sequence must suspend: fewer than <paramref name="count"/> replies have arrived since the last wait.</summary>
-    public bool WaitForResponse(int count)
+    /// <summary>
+    /// True when the sequence must suspend: the reply to the request sent before it has not arrived yet.
+    /// The sequence resumes at <paramref name="position"/> when it arrives.
+    /// </summary>
+    public bool WaitForResponse(int position)
     {
-      if (this.received >= count)
+      if (this.received > 0)
       {
-        this.received -= count;
+        this.received--;
         return false;
       }
 
-      this.awaited = count;
+      this.ExecutionPosition = position;
+      this.awaited = 1;
       this.ExecutionState = SequenceExecutionState.Waiting;
       CoRoutine.Register(this);
       return true;

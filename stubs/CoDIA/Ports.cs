@@ -179,7 +179,7 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules
     protected void YIELD()
     {
       this.current.Yield();
-      this.suspended = this.current.WaitForResponse(1);
+      this.suspended = this.current.WaitForResponse(this.current.ExecutionPosition);
     }
 
     protected void SEQUENCE_FINISH()

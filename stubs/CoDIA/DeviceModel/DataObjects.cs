@@ -273,10 +273,16 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
     /// </summary>
     public void Write(object newValue) => this.Value = this.Check(newValue);
 
+    /// <summary>
+    /// Takes a value from a stored or uploaded dataset (as loading a dataset does): converted and checked by the constraint rules
+    /// like a write, but not refused for a parameter the user cannot write now.
+    /// </summary>
+    public void Load(object newValue) => this.Value = this.Check(newValue, false);
+
     /// <summary>The written value converted and checked (see <see cref="Write"/>), not stored.</summary>
-    internal T Check(object newValue)
+    internal T Check(object newValue, bool userWrite = true)
     {
-      if (!this.IsDeviceWritable)
+      if (userWrite && !this.IsDeviceWritable)
       {
         throw new ConstraintViolationException(this.Path + " is read-only");
       }

@@ -197,9 +197,10 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Protoc
     /// <summary>Position 0 sends the requests, position 1 takes the replies, position 2 takes the replies of the refresh reads.</summary>
     private void Sequence_Transfer(SequenceContext context)
     {
-      var parameters = (DataObjectBase[])context.SequenceParameters[0];
       object writeValue = context.SequenceParameters[1];
       bool write = writeValue != null;
+      var parameters = (DataObjectBase[])context.SequenceParameters[0];
+      parameters = write ? parameters : Addressed(parameters, false);
       while (true)
       {
         switch (context.ExecutionPosition)
@@ -234,7 +235,7 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Protoc
             break;
           case 1:
             CoDIAException error = Apply(context, parameters, write ? writeValue : null);
-            DataObjectBase[] refresh = error == null && write ? RefreshList(parameters[0]) : new DataObjectBase[0];
+            DataObjectBase[] refresh = error == null && write ? Addressed(RefreshList(parameters[0]), false) : new DataObjectBase[0];
             if (error != null || refresh.Length == 0)
             {
               this.Finish(context, error);
@@ -244,7 +245,7 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Protoc
             context.PushObject(refresh);
             this.Send(context, refresh, false, null);
             context.Yield();
-            if (context.WaitForResponse(1))
+            if (context.WaitForResponse(2))
             {
               return;
             }
@@ -278,19 +279,21 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Protoc
       var requests = new List<TransactionRequestBase>();
       foreach (DataObjectBase parameter in parameters)
       {
-        CommunicationConfigEthernetIPAttributeBase address = write
-          ? (CommunicationConfigEthernetIPAttributeBase)parameter.GetAttribute<CommunicationConfigEthernetIPWriteAttribute>()
-          : parameter.GetAttribute<CommunicationConfigEthernetIPReadAttribute>();
-        if (address == null)
-        {
-          continue;
-        }
-
+        CommunicationConfigEthernetIPAttributeBase address = Address(parameter, write);
         requests.Add(new DataExchangeRequest(null, parameter.Name, address.ServiceCode, address.ObjectId.ToAddress(), write ? new CommunicationData(data) : null));
       }
 
       server.ExecuteTransactionsRequest(context.RequestIdentifier, this.Connection, null, requests.ToArray());
     }
+
+    /// <summary>The CIP read or write address of a parameter (null when the device has none for it).</summary>
+    private static CommunicationConfigEthernetIPAttributeBase Address(DataObjectBase parameter, bool write) =>
+      write
+        ? (CommunicationConfigEthernetIPAttributeBase)parameter.GetAttribute<CommunicationConfigEthernetIPWriteAttribute>()
+        : parameter.GetAttribute<CommunicationConfigEthernetIPReadAttribute>();
+
+    /// <summary>The parameters that have the address, in order: the replies come back in the order of the requests.</summary>
+    private static DataObjectBase[] Addressed(DataObjectBase[] parameters, bool write) => parameters.Where(p => Address(p, write) != null).ToArray();
 
     private static byte[] Encode(DataObjectBase parameter, object value)
     {
@@ -321,12 +324,13 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Protoc
 
       var responses = (reply as TransactionManagementClientData.ExecuteTransactionsResponse)?.TransactionResponses ?? new TransactionResponseBase[0];
       CoDIAException first = null;
-      foreach (TransactionResponseBase response in responses)
+      for (int i = 0; i < responses.Length; i++)
       {
+        TransactionResponseBase response = responses[i];
         CoDIAException error = null;
         if (response is DataExchangeResponse exchange)
         {
-          DataObjectBase parameter = parameters.FirstOrDefault(p => p.Name == exchange.communicationReference);
+          DataObjectBase parameter = i < parameters.Length ? parameters[i] : null;
           byte status = exchange.ServiceResponse?.statusCode ?? 0;
           if (status != 0)
           {

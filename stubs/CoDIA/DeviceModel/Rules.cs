@@ -88,7 +88,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
   /// <summary>
   /// A dependency rule: made for one data object (<see cref="DataObject"/>) with the data objects its
   /// <see cref="DependencyAttribute"/> names (<see cref="_arguments"/>, in that order); <see cref="DoCalculate"/>
-  /// runs once when the dataset is made and again whenever an argument changes.
+  /// runs once when the dataset is made and again whenever an argument or the data object itself changes.
   /// </summary>
   public abstract class AttributeDependency
   {
@@ -241,7 +241,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
 
     /// <summary>
     /// Makes the rules of every data object below the container whose arguments can all be found from there;
-    /// with <paramref name="final"/>, also those with arguments that exist nowhere (they get null).
+    /// with <paramref name="final"/> (the dataset is complete), also those with arguments that exist nowhere (they get null),
+    /// and runs the rules made before once more, now that the whole tree (e.g. whether it is online) is known.
     /// </summary>
     internal static void WireSubtree(DataObjectContainerBase container, bool final = false)
     {
@@ -249,8 +250,18 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
       {
         foreach (DataObjectDecoratorAttributeBase attribute in dataObject.Attributes)
         {
-          if (attribute == null || Made.TryGetValue(attribute, out _))
+          if (attribute == null)
           {
+            continue;
+          }
+
+          if (Made.TryGetValue(attribute, out DependencyRuleHost made))
+          {
+            if (final)
+            {
+              made.Run(null);
+            }
+
             continue;
           }
 
@@ -306,7 +317,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
 
         wizard.Open();
       }
-      foreach (DataObjectBase argument in arguments.Where(a => a != null).Distinct())
+      // The rule also runs when its own data object changes (an offline unit rule converts the values on a unit change).
+      foreach (DataObjectBase argument in arguments.Where(a => a != null).Append(this.owner).Distinct())
       {
         argument.Listeners.Add(this);
       }
@@ -383,6 +395,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         throw new InvalidOperationException("button " + type + " is not available on page " + this.CurrentPage);
       }
 
+      int page = this.CurrentPage;
       button.Start = true;
       try
       {
@@ -392,6 +405,24 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
       {
         button.Start = false;
       }
+
+      // On a new page the rule runs once more, without a button, to set up that page's items and buttons.
+      if (this.CurrentPage != page)
+      {
+        this.Calculate(null);
+      }
+    }
+
+    /// <summary>
+    /// Writes a parameter of the wizard's page with the host's write (to the device online, in the dataset offline; it tells
+    /// whether the write went through) and then tells the rule how it went. A write that throws (a value the parameter's
+    /// checks refuse) was never made: the rule is not told.
+    /// </summary>
+    public bool WriteParameter(DataObjectBase parameter, EButtonType button, Func<bool> write)
+    {
+      bool success = write();
+      this.OnParameterWritten(parameter, button, success);
+      return success;
     }
 
     /// <summary>Opens the wizard on its first page.</summary>
@@ -609,7 +640,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
 
   /// <summary>
   /// The number of parameters a download of the selected dataset moves: those whose dataset affinity (a bit mask)
-  /// includes the dataset the first argument selects.
+  /// includes the dataset the first argument selects (its value v selects bit 1 &lt;&lt; v: restore 0 → 1, clone 1 → 2).
   /// </summary>
   public class CountDownloadParameterRule : AttributeDependency
   {
@@ -623,7 +654,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         return;
       }
 
-      long dataset = Convert.ToInt64(selector.ObjectValue, CultureInfo.InvariantCulture);
+      long dataset = 1L << (int)Convert.ToInt64(selector.ObjectValue, CultureInfo.InvariantCulture);
       int count = root.Descendants().Count(d => d.GetAttributes<DatasetAffinityAttribute>().Any(a => a.DatasetId < 0 || (a.DatasetId & dataset) != 0));
       if (this.DataObject is U16DataObject counter)
       {
