@@ -227,7 +227,8 @@ namespace Start
       var session = new UpDownloadOfflineDeviceModelDatasetSession();
       this.upDownload = new DataObjectContainerDatasetBase(session, 0);
       int copied = 0;
-      foreach (DataObjectBase source in this.OfflineDataset.ToplevelTreenode.Descendants().Where(BelongsToUpDownload))
+      // Unit selectors first: a unit copied after its values would have the session's unit rule convert them again.
+      foreach (DataObjectBase source in this.OfflineDataset.ToplevelTreenode.Descendants().Where(BelongsToUpDownload).OrderBy(d => !IsUnitSelector(d)))
       {
         if (session.FindDataObject("Parameters." + source.Name) is DataObjectBase copy && Copy(source, copy))
         {
@@ -300,6 +301,10 @@ namespace Start
     private static bool BelongsToUpDownload(DataObjectBase dataObject) =>
       dataObject.GetAttributes<DatasetAffinityAttribute>().Any(d => d.DatasetName == nameof(UpDownloadDatasetParameterContainer)
         || d.DatasetName == UpDownloadDatasetParameterContainer.DatasetParameterPath);
+
+    /// <summary>True for a unit selector: it owns an offline unit rule that converts its values when it changes.</summary>
+    private static bool IsUnitSelector(DataObjectBase dataObject) =>
+      dataObject.GetAttributes<DependencyAttribute>().Any(d => d.DependencyType.Name.EndsWith("OfflineUnitDep", StringComparison.Ordinal));
 
     /// <summary>Copies a value between two data objects of the same type (as a dataset copy does: no write checks).</summary>
     private static bool Copy(DataObjectBase source, DataObjectBase target)

@@ -180,6 +180,18 @@ namespace Tests
     }
 
     [Fact]
+    public void UploadKeepsValuesInTheUnitTheyWereSetIn()
+    {
+      this.Run("set SU_Density_1 2088");
+      string before = this.Run("param FLOW_ReferenceDensity_1");
+
+      this.Run("upload");
+      this.Run("download restore 0");
+
+      Assert.Equal(before, this.Run("param FLOW_ReferenceDensity_1"));
+    }
+
+    [Fact]
     public void DownloadMovesTheParametersOfTheSelectedDataset()
     {
       this.Run("upload");
