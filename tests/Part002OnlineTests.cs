@@ -40,6 +40,17 @@ namespace Tests
     }
 
     [Fact]
+    public void Job13_WizardWritesTheNewCodeToTheDevice()
+    {
+      this.GoOnline();
+
+      Assert.StartsWith("written Parameters.STD_ChangeLoginPasswordFirst_1 to the device", this.host.Execute("wizard write 1234"));
+      (byte status, byte[] data) = this.host.Device.Execute(Device.GetAttributeSingle, 0x64, 1, 0x12, null);
+      Assert.Equal(0, status);
+      Assert.StartsWith("1234", Encoding.ASCII.GetString(data));
+    }
+
+    [Fact]
     public void Job11_ReadingAnOnlineParameterReturnsWhatTheDeviceHolds()
     {
       this.GoOnline();
