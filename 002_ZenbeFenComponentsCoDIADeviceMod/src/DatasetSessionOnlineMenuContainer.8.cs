@@ -209,9 +209,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             };
         }
         /// <summary>
-        /// Unlike the other pages, this menu's item list is dynamic. It is rebuilt from the global
-        /// dependency class below rather than fixed to one item-list type, so items can appear or
-        /// disappear at runtime.
+        /// Unlike the other pages, this menu's item list is dynamic. The global dependency class
+        /// below sets which items of its list are valid, so items can appear or disappear at
+        /// runtime.
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Online_Management_1743233621_563159974_1_Attrs()
         {

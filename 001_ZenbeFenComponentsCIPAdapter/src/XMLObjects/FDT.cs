@@ -28,7 +28,7 @@ namespace ZenbeFen.Components.CIPAdapter.XMLObjects
 
 		#region Properties
 		/// <summary>
-		/// This namespace string contains a space, so it differs from the one used by SystemTag.
+		/// Uses the same namespace as SystemTag.
 		/// </summary>
 		[ XmlAttribute("nodeId", Namespace = "x-schema:FDTDataTypesSchema.xml") ]
 		public string NodeId

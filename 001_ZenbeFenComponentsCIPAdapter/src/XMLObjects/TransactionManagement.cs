@@ -105,7 +105,7 @@ namespace ZenbeFen.Components.CIPAdapter.XMLObjects
 		#region Properties
 
 		/// <summary>
-		/// This namespace string contains a space, like ConnectRequest.NodeId.
+		/// Uses the same namespace as ConnectRequest.NodeId.
 		/// </summary>
 		[ XmlAttribute("nodeId", Namespace = "x-schema:FDTDataTypesSchema.xml") ]
 		public string NodeId

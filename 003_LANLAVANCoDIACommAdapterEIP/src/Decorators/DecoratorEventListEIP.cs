@@ -312,7 +312,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.EIP.Decorators
                 return;
             }
             ProgressChange(17, "Prepare finished");
-            // A null reply without a transaction error is also handled by the error exit below.
+            // A null reply without a Failure result is also handled by the error exit below.
             if (responseData != null)
             {
                 // Reply layout: byte 3 is the package size, byte 4 the status, and bytes 5–6 the

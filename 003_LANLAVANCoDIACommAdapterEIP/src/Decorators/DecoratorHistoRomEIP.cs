@@ -342,7 +342,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.EIP.Decorators
             {
                 ProgressChange(17, "Prepare finished");
 
-                // A null response with a non-ParameterNotCorrect result is still treated as a
+                // A null response with a result other than Failure is still treated as a
                 // failure (see else branch).
                 if (responseData != null)
                 {
