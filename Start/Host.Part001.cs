@@ -53,16 +53,18 @@ namespace Start
 
       this.ClientHandle = reply.Handle;
       CIPDeviceIdentity id = ((CIPOpenResponseParameters)reply.Data).CIPDevice.CIPDeviceIdentity;
-      return string.Format(
-        "open: handle {0}; device vendor {1}, product '{2}', revision {3}.{4}, serial {5}",
-        reply.Handle, id.vendorID, id.productName, id.majorRevision, id.minorRevision, id.serialNumber);
+      return "open: handle " + reply.Handle + "; device " + DescribeIdentity(id) + ", serial " + id.serialNumber;
     }
+
+    /// <summary>Sends one data exchange on the host's connection through part 001.</summary>
+    private Reply Transact(DataExchangeRequest request) =>
+      this.Send(id => this.adapter.ExecuteTransactionsRequest(id, this.ClientHandle, null, new TransactionRequestBase[] { request }));
 
     private string Exchange(byte service, string[] a, byte[] data)
     {
       var address = new CIPObjectAddress(Number(a[0]), Number(a[1]), Number(a[2]));
       var request = new DataExchangeRequest(null, null, service, address, data == null ? null : new CommunicationData(data));
-      Reply reply = this.Send(id => this.adapter.ExecuteTransactionsRequest(id, this.ClientHandle, null, new TransactionRequestBase[] { request }));
+      Reply reply = this.Transact(request);
       string head = (service == Device.GetAttributeSingle ? "read " : "write ") + address + ": ";
       if (reply.Code != CoDIAException.Success)
       {

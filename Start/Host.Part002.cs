@@ -28,9 +28,6 @@ namespace Start
     /// <summary>The online dataset of part 002's port (made when first used), for its menus and wizards; offline its values are the defaults.</summary>
     public DataObjectContainerBase OnlineMenuDataset => this.OnlinePort.OnlineDeviceModel;
 
-    /// <summary>The up/download session of the last <c>upload</c> (null before).</summary>
-    public DataObjectContainerDatasetBase UpDownloadSession => this.upDownload;
-
     partial void AddPart002Commands()
     {
       this.Commands["menu"] = ("[online] [<menu name>]", this.Menu);
@@ -51,10 +48,17 @@ namespace Start
     /// <summary>Runs a command on a parameter of the offline dataset by name (or path below the dataset).</summary>
     private string WithParameter(string name, Func<DataObjectBase, string> run)
     {
-      DataObjectContainerBase top = this.OfflineDataset.ToplevelTreenode;
-      DataObjectBase found = top.FindDataObject("Parameters." + name) ?? top.FindDataObject(name);
+      DataObjectBase found = FindParameter(this.OfflineDataset.ToplevelTreenode, name);
       return found == null ? "no parameter '" + name + "'" : run(found);
     }
+
+    /// <summary>A parameter of a dataset by name (below "Parameters") or by path.</summary>
+    private static DataObjectBase FindParameter(DataObjectContainerBase top, string name) =>
+      top.FindDataObject("Parameters." + name) ?? top.FindDataObject(name);
+
+    /// <summary>Whether an item is the value (or, of a bit enumeration, one of the bits set in it).</summary>
+    private static bool IsCurrent(IEDDEnumeratedDataObject enumerated, IEnumListItem item, ulong value) =>
+      enumerated.IsBitEnumeration ? item.Value != 0 && (value & item.Value) == item.Value : item.Value == value;
 
     /// <summary>A data object as the user reads it: value, unit, range, item, access.</summary>
     public static string Describe(DataObjectBase dataObject)
@@ -68,9 +72,7 @@ namespace Start
       if (dataObject is IEDDEnumeratedDataObject enumerated && dataObject.ObjectValue != null)
       {
         ulong value = System.Convert.ToUInt64(dataObject.ObjectValue, CultureInfo.InvariantCulture);
-        IEnumerable<IEnumListItem> current = enumerated.IsBitEnumeration
-          ? enumerated.Items.Where(i => i.Value != 0 && (value & i.Value) == i.Value)
-          : enumerated.Items.Where(i => i.Value == value);
+        IEnumerable<IEnumListItem> current = enumerated.Items.Where(i => IsCurrent(enumerated, i, value));
         text.Append(" (").Append(string.Join(", ", current.Select(i => i.Description?.Text))).Append(')');
       }
 
@@ -137,8 +139,7 @@ namespace Start
       var text = new StringBuilder(Describe(parameter));
       foreach (IEnumListItem item in enumerated.Items)
       {
-        bool current = enumerated.IsBitEnumeration ? item.Value != 0 && (value & item.Value) == item.Value : item.Value == value;
-        text.AppendLine().Append(current ? " * " : "   ").Append(item.Value).Append(' ').Append(item.Description?.Text)
+        text.AppendLine().Append(IsCurrent(enumerated, item, value) ? " * " : "   ").Append(item.Value).Append(' ').Append(item.Description?.Text)
           .Append(enumerated.IsItemValid(item.Index) ? string.Empty : " (not valid)");
       }
 
@@ -331,7 +332,8 @@ namespace Start
         m => m is EDDMenuDataObject w && w.Wizard != null && w.Name.StartsWith("Online_ChangeLoginCode_", StringComparison.Ordinal));
       SequenceRule wizard = menu.Wizard;
       MenuListItem[] pages = menu.GetItems();
-      var page = wizard.CurrentPage < pages.Length ? menu.Parent.Resolve(pages[wizard.CurrentPage].Reference) as EDDMenuDataObject : null;
+      EDDMenuDataObject Page() => wizard.CurrentPage < pages.Length ? menu.Parent.Resolve(pages[wizard.CurrentPage].Reference) as EDDMenuDataObject : null;
+      EDDMenuDataObject page = Page();
       var text = new StringBuilder();
       if (a.Length > 1 && a[0] == "write")
       {
@@ -375,7 +377,7 @@ namespace Start
           text.Append("refused: ").Append(e.Message).Append("; ");
         }
 
-        page = wizard.CurrentPage < pages.Length ? menu.Parent.Resolve(pages[wizard.CurrentPage].Reference) as EDDMenuDataObject : null;
+        page = Page();
       }
 
       text.Append("wizard ").Append(menu.Name).Append(" page ").Append(wizard.CurrentPage).Append(" of ").Append(pages.Length).Append(": ");

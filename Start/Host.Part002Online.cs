@@ -46,8 +46,7 @@ namespace Start
       this.providers["PORT_BUSPARAMETER"] = client => busParameters;
 
       this.OnlinePort = new StaticMainPort();
-      this.OnlinePort.InitializePort();
-      this.JoinRequiredServices(this.OnlinePort);
+      this.StartPort(this.OnlinePort);
       this.onlinePortClient = this.OnlinePort.GetServiceClient("Communication", typeof(ITransactionManagementServer));
       // Joining made the port part 001's client; the host's own client has it back between the port's jobs.
       this.Provide("PORT_TOFDT", this.client);
@@ -55,7 +54,7 @@ namespace Start
       this.Commands["device-like-model"] = (string.Empty, a => this.DeviceLikeModel());
       this.Commands["online"] = (string.Empty, a => this.GoOnline());
       this.Commands["online-read"] = ("<name>", a => this.OnlineRead(a[0]));
-      this.Commands["online-write"] = ("<name> <value>", a => this.OnlineWrite(a[0], a.Length > 1 ? string.Join(" ", a.Skip(1)) : throw new FormatException()));
+      this.Commands["online-write"] = ("<name> <value>", a => this.OnlineWrite(a[0], Rest(a)));
       this.Commands["offline"] = (string.Empty, a => this.GoOffline());
     }
 
@@ -190,11 +189,7 @@ namespace Start
     }
 
     /// <summary>An online parameter by name (below "Parameters") or by path.</summary>
-    private DataObjectBase FindOnline(string name)
-    {
-      DataObjectContainerBase top = this.OnlinePort.OnlineDeviceModel;
-      return top.FindDataObject("Parameters." + name) ?? top.FindDataObject(name);
-    }
+    private DataObjectBase FindOnline(string name) => FindParameter(this.OnlinePort.OnlineDeviceModel, name);
 
     /// <summary>The result of a finished sequence; a sequence still waiting has none.</summary>
     private static CoDIAException Result(SequenceContext context) =>

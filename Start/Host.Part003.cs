@@ -68,9 +68,6 @@ namespace Start
     private ICaBinaryTransactionServer binaryTransactionServer;
     private IFunctionExecutionServer functionExecutionServer;
 
-    public CommAdapterPort CommAdapterPort { get; private set; }
-    public CommAdapterFunctionExecutionPort CommAdapterFunctionExecutionPort { get; private set; }
-
     /// <summary>The device's binary-transfer object (its <see cref="BinaryTransferObject.ErrorStatus"/> makes it answer an error).</summary>
     public BinaryTransferObject BinaryTransfer { get; private set; }
 
@@ -80,15 +77,8 @@ namespace Start
     partial void AddPart003Commands()
     {
       this.BinaryTransfer = BinaryTransferObject.Register(this.Device);
-      this.CommAdapterPort = new CommAdapterPort();
-      this.CommAdapterFunctionExecutionPort = new CommAdapterFunctionExecutionPort();
-      foreach (CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules.PortBase port in
-        new CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules.PortBase[] { this.CommAdapterPort, this.CommAdapterFunctionExecutionPort })
-      {
-        port.InitializePort();
-        this.JoinRequiredServices(port);
-        this.AddProvider(port);
-      }
+      this.StartPort(new CommAdapterPort());
+      this.StartPort(new CommAdapterFunctionExecutionPort());
 
       this.transferClient = new TransferClient();
       this.binaryTransactionServer = (ICaBinaryTransactionServer)this.Provide("PORT_COMMADAPTER", this.transferClient);
@@ -152,9 +142,7 @@ namespace Start
           this.binaryTransactionServer.BinaryTransferRequest(id, request);
         }
 
-        while (!this.transferClient.Results.ContainsKey(id) && this.Frame.RunPending() > 0)
-        {
-        }
+        this.Frame.RunPending();
       }
       finally
       {
@@ -173,8 +161,7 @@ namespace Start
     /// <summary>Reads one attribute through part 001; null when the device or the connection answers an error.</summary>
     private byte[] ReadAttribute(CIPObjectAddress address)
     {
-      var request = new DataExchangeRequest(null, null, Device.GetAttributeSingle, address, null);
-      Reply reply = this.Send(id => this.adapter.ExecuteTransactionsRequest(id, this.ClientHandle, null, new TransactionRequestBase[] { request }));
+      Reply reply = this.Transact(new DataExchangeRequest(null, null, Device.GetAttributeSingle, address, null));
       var response = reply.Code == CoDIAException.Success ? ((TransactionResponseBase[])reply.Data)?.FirstOrDefault() as DataExchangeResponse : null;
       return response != null && response.ServiceResponse.statusCode == 0 ? response.CommunicationData?.byteArray ?? new byte[0] : null;
     }

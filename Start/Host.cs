@@ -50,8 +50,6 @@ namespace Start
     public Device Device { get; }
     public FdtFrame Frame { get; }
     public CIPAdapterMainPort CipMainPort { get; private set; }
-    public CIP2FDTPort CipPort { get; private set; }
-    public FdtCommunicationTranslationPort TranslationPort { get; private set; }
 
     /// <summary>Part 002's offline dataset, made when first used.</summary>
     public ZenbeFen.Components.CoDIA.DeviceModel.Dataset OfflineDataset => this.offlineDataset ??= new ZenbeFen.Components.CoDIA.DeviceModel.Dataset();
@@ -97,19 +95,22 @@ namespace Start
     {
       this.CipMainPort = new CIPAdapterMainPort();
       this.CipMainPort.ConfigAttributes["FdtAnnexVersion"] = this.Settings["FdtAnnexVersion"];
-      this.CipPort = new CIP2FDTPort { MainPort = this.CipMainPort };
-      this.TranslationPort = new FdtCommunicationTranslationPort { MainPort = this.CipMainPort };
-      foreach (PortBase port in new PortBase[] { this.CipMainPort, this.CipPort, this.TranslationPort })
-      {
-        port.InitializePort();
-        this.JoinRequiredServices(port);
-        this.AddProvider(port);
-      }
+      this.StartPort(this.CipMainPort);
+      this.StartPort(new CIP2FDTPort { MainPort = this.CipMainPort });
+      this.StartPort(new FdtCommunicationTranslationPort { MainPort = this.CipMainPort });
 
       this.Frame.Translator = (CoDIA.Services.Extension.Fdt.Application.Communication.FdtCommunicationTranslationService.IFdtCommunicationTranslationServer)
         this.providers["PORT_TRANSLATION"](this.Frame);
       // Part 001 serves the communication of the device models above it.
       this.providers["PORT_COMMUNICATIONQUEUEMANAGER"] = this.providers["PORT_TOFDT"];
+    }
+
+    /// <summary>Starts a port as the host does: initializes it, joins its required services and registers the service it provides.</summary>
+    private void StartPort(PortBase port)
+    {
+      port.InitializePort();
+      this.JoinRequiredServices(port);
+      this.AddProvider(port);
     }
 
     /// <summary>Joins every required service of a port whose provider is known, then has the port take them.</summary>
