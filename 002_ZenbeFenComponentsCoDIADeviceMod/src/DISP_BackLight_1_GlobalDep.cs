@@ -8,7 +8,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// <summary>
     /// The backlight switch is shown only while the display has a backlight
     /// (DISP_IsBacklightAvailable_1 = 33138, Yes) and is writable only online while bits 0x0100 and
-    /// 0x0200 of the locking state are clear.
+    /// 0x0200 of the locking state are clear. MID_ConductivityEnable_1, shown while
+    /// MID_ConductivityAvailable_1 is Yes, derives from it.
     /// </summary>
     public class DISP_BackLight_1_GlobalDep : AttributeDependency
     {

@@ -2,8 +2,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     /// <summary>
     /// Offline change of the inventory counter unit: converts the values kept in that unit, as
-    /// SU_VolumeFlow_1_OfflineUnitDep does, with the arguments, selector codes and unit conversion
-    /// of the inventory counter.
+    /// SU_VolumeFlow_1_OfflineUnitDep does, with the arguments and unit conversion of the inventory
+    /// counter. Its only value is always converted, so no selector code is needed.
     /// </summary>
     public class IC_TotUnit_1_OfflineUnitDep : SU_VolumeFlow_1_OfflineUnitDep
     {
@@ -15,14 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         protected override int[] ValueSelectors
         {
             get { return new int[] { 0, -1 }; }
-        }
-
-        /// <summary>
-        /// The selector codes (display line, simulation, low flow cut off) that show this variable.
-        /// </summary>
-        protected override uint[] SelectorCodes
-        {
-            get { return new uint[] {  }; }
         }
 
         protected override float ToBase(ConvertUnits convert, float value, ushort unit)

@@ -1,33 +1,11 @@
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Infrastructure.Logging;
-
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     /// <summary>
     /// The conductivity measurement switch is shown only while the sensor can measure conductivity
     /// (MID_ConductivityAvailable_1 = 33138, Yes) and is writable only online while bits 0x0100 and
-    /// 0x0200 of the locking state are clear.
+    /// 0x0200 of the locking state are clear. Same argument list and logic as DISP_BackLight_1.
     /// </summary>
-    public class MID_ConductivityEnable_1_GlobalDep : AttributeDependency
+    public class MID_ConductivityEnable_1_GlobalDep : DISP_BackLight_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            DataObjectBase this_ = this.DataObject as DataObjectBase;
-            EDDEnumerated16DataObject conductivityAvailable = _arguments[0] as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject lockingState = _arguments[1] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "IsVisible Dependency: IsConductivityAvailable");
-            calcInfo.CheckArgument(conductivityAvailable);
-            bool visible = conductivityAvailable.Value == 33138;
-            this_.IsVisible = visible;
-            this_.IsPrintable = visible;
-            calcInfo.CheckAttribute(this_, "Validity");
-            Log.Debug(this, "Parameter: MID_ConductivityEnable_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(lockingState);
-            // Writable only online and while bits 0x0100 and 0x0200 of the locking state are both clear.
-            this_.IsDeviceWritable = calcInfo.IsParameterOnline(this_) && (lockingState.Value & 0x0100) != 0x0100 && (lockingState.Value & 0x0200) != 0x0200;
-            calcInfo.CheckAttribute(this_, "Handling");
-        }
     }
 }

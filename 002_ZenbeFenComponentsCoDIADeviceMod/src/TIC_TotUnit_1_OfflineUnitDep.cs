@@ -3,7 +3,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// <summary>
     /// Offline change of the totalizer 1 unit: converts the values kept in that unit, as
     /// SU_VolumeFlow_1_OfflineUnitDep does, with the arguments, selector codes and unit conversion
-    /// of the totalizer 1.
+    /// of the totalizer 1. The totalizers 2 and 3 derive from it with their own arguments and codes.
     /// </summary>
     public class TIC_TotUnit_1_OfflineUnitDep : SU_VolumeFlow_1_OfflineUnitDep
     {

@@ -1,11 +1,11 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     /// <summary>
-    /// Offline change of the totalizer 3 unit: converts the values kept in that unit, as
-    /// SU_VolumeFlow_1_OfflineUnitDep does, with the arguments, selector codes and unit conversion
-    /// of the totalizer 3.
+    /// Offline change of the totalizer 3 unit: converts the values kept in that unit with the
+    /// arguments and selector code of the totalizer 3. Same unit conversion (totalizer units) and
+    /// logic as TIC_TotUnit_1.
     /// </summary>
-    public class TIC_TotUnit_3_OfflineUnitDep : SU_VolumeFlow_1_OfflineUnitDep
+    public class TIC_TotUnit_3_OfflineUnitDep : TIC_TotUnit_1_OfflineUnitDep
     {
         /// <summary>
         /// How each argument is treated, by position: 0 = not converted (the local copy of the unit,
@@ -23,16 +23,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         protected override uint[] SelectorCodes
         {
             get { return new uint[] { 33434 }; }
-        }
-
-        protected override float ToBase(ConvertUnits convert, float value, ushort unit)
-        {
-            return convert.ConvertUnitsToBase_TotalizerUnits(value, unit);
-        }
-
-        protected override float ToActual(ConvertUnits convert, float value, ushort unit)
-        {
-            return convert.ConvertUnitsToActual_TotalizerUnits(value, unit);
         }
     }
 }
