@@ -21,6 +21,7 @@ namespace EHCoDIA.DataTypes.Implementations
   using EHCoDIA.DataTypes.PV.HistoRom;
   using LANLAVAN.CoDIA.CommAdapter.Base.Enumerations;
   using LANLAVAN.CoDIA.CommAdapter.Base.Environment;
+  using LANLAVAN.CoDIA.CommAdapter.Base.Helper;
 
   /// <summary>Properties of one binary transfer: its order in the job, the transfer version and the transaction id it uses.</summary>
   public class CaBinaryTransferPropertySet
@@ -81,6 +82,8 @@ namespace EHCoDIA.DataTypes.Implementations
   /// </summary>
   public class CaInternalDataEventList
   {
+    private static readonly BigEndianBitConverter BigEndian = new BigEndianBitConverter();
+
     public CaInternalDataEventList() : this(0, 0, 0) { }
 
     public CaInternalDataEventList(int count, int entrySize, int extensionLength)
@@ -101,12 +104,15 @@ namespace EHCoDIA.DataTypes.Implementations
     /// <summary>Status reply "ready": [1] status, [2..3] entry count, [4] entry size, [5..6] extension length (if sent).</summary>
     public static CaInternalDataEventList FromStatusResponse(byte[] status)
     {
-      int count = (status[2] << 8) | status[3];
-      int extension = status.Length >= 7 ? (status[5] << 8) | status[6] : 0;
+      int count = BigEndian.ToUInt16(status, 2);
+      int extension = status.Length >= 7 ? BigEndian.ToUInt16(status, 5) : 0;
       return new CaInternalDataEventList(count, status[4], extension);
     }
 
-    public void SetRawData(int offset, byte[] part) => Array.Copy(part, 0, this.RawData, offset, Math.Min(part.Length, this.RawData.Length - offset));
+    public void SetRawData(int offset, byte[] part) => CopyPart(this.RawData, offset, part);
+
+    /// <summary>Copies a frame into a stream at the offset, as much of it as fits.</summary>
+    internal static void CopyPart(byte[] stream, int offset, byte[] part) => Array.Copy(part, 0, stream, offset, Math.Min(part.Length, stream.Length - offset));
 
     /// <summary>Stores the first <paramref name="copyLength"/> bytes of a frame at the offset; returns the offset after them.</summary>
     public ushort SetRawDataWithExtension(ushort offset, byte[] frame, int copyLength)
@@ -125,8 +131,8 @@ namespace EHCoDIA.DataTypes.Implementations
         int at = i * data.EntrySize;
         var entry = new CaEventListEntry
         {
-          Number = (ushort)((data.RawData[at] << 8) | data.RawData[at + 1]),
-          OperatingTimeSeconds = ((uint)data.RawData[at + 2] << 24) | ((uint)data.RawData[at + 3] << 16) | ((uint)data.RawData[at + 4] << 8) | data.RawData[at + 5],
+          Number = BigEndian.ToUInt16(data.RawData, at),
+          OperatingTimeSeconds = BigEndian.ToUInt32(data.RawData, at + 2),
         };
         if (data.RawDataExtensionFinalLength > 0 && text < data.RawData.Length)
         {
@@ -193,15 +199,11 @@ namespace EHCoDIA.DataTypes.PV.HistoRom
       }
     }
 
-    /// <summary>Sizes the raw stream: active channels × block size × 4 bytes; returns its length.</summary>
+    /// <summary>Sizes the raw stream anew: active channels × block size × 4 bytes; returns its length.</summary>
     public int InitialRawDataStream(bool clear)
     {
       int length = this.ActiveChannels.Count * this.BlockSize_res * 4;
-      if (clear || this.RawDataStream.Length != length)
-      {
-        this.RawDataStream = new byte[length];
-      }
-
+      this.RawDataStream = new byte[length];
       return length;
     }
   }
@@ -213,12 +215,11 @@ namespace EHCoDIA.DataTypes.PV.HistoRom
     public List<float> Values { get; } = new List<float>();
   }
 
-  /// <summary>The HistoROM data logging as read: interval, operating and storage time, and the curves.</summary>
+  /// <summary>The HistoROM data logging as read: interval, operating time and the curves.</summary>
   public class CaHistoRomData
   {
     public float IntervalSeconds { get; set; }
     public uint OperatingTimeSeconds { get; set; }
-    public uint StorageTimeSeconds { get; set; }
     public List<CaHistoRomChannel> Channels { get; } = new List<CaHistoRomChannel>();
   }
 }

@@ -10,14 +10,12 @@ namespace LANLAVAN.CoDIA.CommAdapter.Base.Enumerations
     Error = 3,
     Break = 4,
     ParameterNotCorrect = 5,
-    CaFailure = 6,
   }
 
   /// <summary>Life state of a task; Done, Finished and <see cref="DecoratorIdlStatus.Finish"/> end it.</summary>
   public enum CaStatus
   {
     Ready = 0,
-    Running = 1,
     Done = 2,
     Finished = 3,
     Error = 4,

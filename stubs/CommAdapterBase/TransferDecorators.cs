@@ -103,8 +103,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.Base.Decorators
     }
 
     /// <summary>Stores a frame of the curve stream at its device offset.</summary>
-    protected void SetRawData(ushort offset, byte[] part) =>
-      Array.Copy(part, 0, this.internalCommData.RawDataStream, offset, Math.Min(part.Length, this.internalCommData.RawDataStream.Length - offset));
+    protected void SetRawData(ushort offset, byte[] part) => CaInternalDataEventList.CopyPart(this.internalCommData.RawDataStream, offset, part);
 
     protected bool IsDataReadComplete() => this.internalReadDataOffset >= this.internalCommData.RawDataStream.Length;
 
@@ -113,7 +112,6 @@ namespace LANLAVAN.CoDIA.CommAdapter.Base.Decorators
     {
       target.IntervalSeconds = data.TrendIntervall;
       target.OperatingTimeSeconds = data.operationHourInSeconds_res;
-      target.StorageTimeSeconds = data.trendStorageTimeInSeconds_res;
       target.Channels.Clear();
       List<ushort> channels = data.ActiveChannels;
       for (int c = 0; c < channels.Count; c++)

@@ -4,6 +4,7 @@ namespace Frame
 {
   using System;
   using System.Collections.Generic;
+  using System.Globalization;
   using System.IO;
   using System.Linq;
   using System.Text;
@@ -50,7 +51,7 @@ namespace Frame
       device.Identity.productName = id.GetProperty("productName").GetString();
       foreach (JsonElement a in device.Data.GetProperty("attributes").EnumerateArray())
       {
-        var key = (Number(a, "class"), Number(a, "instance"), Number(a, "attribute"));
+        var key = (Number(a.GetProperty("class")), Number(a.GetProperty("instance")), Number(a.GetProperty("attribute")));
         device.attributes[key] = Convert.FromHexString(a.GetProperty("hex").GetString());
         if (a.TryGetProperty("readOnly", out JsonElement ro) && ro.GetBoolean())
         {
@@ -61,10 +62,11 @@ namespace Frame
       return device;
     }
 
-    private static ushort Number(JsonElement e, string name)
+    /// <summary>A number of the data file: decimal, or hex with "0x".</summary>
+    internal static ushort Number(JsonElement e)
     {
-      string text = e.GetProperty(name).ToString();
-      return text.StartsWith("0x") ? Convert.ToUInt16(text.Substring(2), 16) : ushort.Parse(text);
+      string text = e.ToString();
+      return text.StartsWith("0x", StringComparison.OrdinalIgnoreCase) ? Convert.ToUInt16(text.Substring(2), 16) : ushort.Parse(text, CultureInfo.InvariantCulture);
     }
 
     /// <summary>Runs one CIP explicit message; answers the general status and the reply data.</summary>
@@ -76,18 +78,18 @@ namespace Frame
       }
 
       var key = (classId, instanceId, attributeId);
-      bool identity = classId == 0x01 && instanceId == 1 && this.IdentityAttribute(attributeId) != null;
+      byte[] identity = classId == 0x01 && instanceId == 1 ? this.IdentityAttribute(attributeId) : null;
       switch (service)
       {
         case GetAttributeSingle:
-          if (identity)
+          if (identity != null)
           {
-            return (StatusSuccess, this.IdentityAttribute(attributeId));
+            return (StatusSuccess, identity);
           }
 
           return this.attributes.TryGetValue(key, out byte[] value) ? (StatusSuccess, value) : (StatusAttributeNotSupported, null);
         case SetAttributeSingle:
-          if (identity || this.readOnly.Contains(key))
+          if (identity != null || this.readOnly.Contains(key))
           {
             return (StatusAttributeNotSettable, null);
           }

@@ -24,7 +24,7 @@ namespace Frame
 
     private readonly Dictionary<string, Device> devices = new Dictionary<string, Device>();
     private readonly Queue<Action> pending = new Queue<Action>();
-    private readonly Dictionary<int, Action<object>> translations = new Dictionary<int, Action<object>>();
+    private readonly Dictionary<int, Action<CoDIAException, object>> translations = new Dictionary<int, Action<CoDIAException, object>>();
     private int nextRequestId;
     private ITransactionManagementClient client;
     private IFdtCommunicationTranslationServer translator;
@@ -104,7 +104,7 @@ namespace Frame
       ConnectionHandle handle = this.Handle;
       this.Translate(
         r => this.translator.OnConnectResponseRequest(r, new OnConnectResponseRequestData(reply)),
-        answer =>
+        (_, answer) =>
         {
           var data = (OnConnectResponseResponseData)answer;
           this.client.OpenConnectionResponse(requestId, data.Error, data.Error == CoDIAException.Success ? handle : null, data.ResponseData);
@@ -116,17 +116,18 @@ namespace Frame
       string xml = ((FdtCloseRequestParameters)parameters).XmlDocument;
       this.ReceivedXml.Add(xml);
       string reference = XDocument.Parse(xml).Root.Element(Comm + "DisconnectRequest")?.Attribute("communicationReference")?.Value;
-      string reply = this.IsOpen(handle, reference)
+      bool open = this.IsOpen(handle, reference);
+      string reply = open
         ? Document(new XElement(Comm + "DisconnectResponse", new XAttribute("communicationReference", reference)))
         : Error(eCommunicationError.ABORT, "connection is not open");
-      if (this.IsOpen(handle, reference))
+      if (open)
       {
         this.Drop();
       }
 
       this.Translate(
         r => this.translator.OnDisconnectResponseRequest(r, new OnDisconnectResponseRequestData(reply)),
-        answer =>
+        (_, answer) =>
         {
           var data = (OnDisconnectResponseResponseData)answer;
           this.client.CloseConnectionResponse(requestId, data.Error, data.ResponseData);
@@ -172,7 +173,7 @@ namespace Frame
         string reply = this.Exchange(XDocument.Parse(xml).Root.Element(Comm + "DataExchangeRequest"));
         this.Translate(
           r => this.translator.OnTransactionResponseRequest(r, new OnTransactionResponseRequestData(reply)),
-          answer =>
+          (_, answer) =>
           {
             responses[index] = ((OnTransactionResponseResponseData)answer).Response;
             if (--open == 0)
@@ -233,16 +234,16 @@ namespace Frame
       switch (kind)
       {
         case "connect":
-          this.Translate(r => this.translator.ConnectRequestRequest(r, new ConnectRequestRequestData(xml)), null, answer);
+          this.Translate(r => this.translator.ConnectRequestRequest(r, new ConnectRequestRequestData(xml)), answer);
           break;
         case "disconnect":
-          this.Translate(r => this.translator.DisconnectRequestRequest(r, new DisconnectRequestRequestData(xml)), null, answer);
+          this.Translate(r => this.translator.DisconnectRequestRequest(r, new DisconnectRequestRequestData(xml)), answer);
           break;
         case "transaction":
-          this.Translate(r => this.translator.TransactionRequestRequest(r, new TransactionRequestRequestData(xml)), null, answer);
+          this.Translate(r => this.translator.TransactionRequestRequest(r, new TransactionRequestRequestData(xml)), answer);
           break;
         case "abort":
-          this.Translate(r => this.translator.AbortRequest(r, new AbortRequestData("channel", xml)), null, answer);
+          this.Translate(r => this.translator.AbortRequest(r, new AbortRequestData("channel", xml)), answer);
           break;
         default:
           throw new ArgumentException("unknown request kind " + kind);
@@ -269,33 +270,19 @@ namespace Frame
 
     #endregion
 
-    private readonly Dictionary<int, Action<CoDIAException, object>> rawAnswers = new Dictionary<int, Action<CoDIAException, object>>();
-
-    /// <summary>Queues a translation; its answer is handed to <paramref name="onAnswer"/> (data) or <paramref name="raw"/> (code and data).</summary>
-    private void Translate(Action<int> send, Action<object> onAnswer, Action<CoDIAException, object> raw = null)
+    /// <summary>Queues a translation; its answer (code and data) is handed to <paramref name="onAnswer"/>.</summary>
+    private void Translate(Action<int> send, Action<CoDIAException, object> onAnswer)
     {
       int id = ++this.nextRequestId;
-      if (onAnswer != null)
-      {
-        this.translations[id] = onAnswer;
-      }
-      else
-      {
-        this.rawAnswers[id] = raw;
-      }
-
+      this.translations[id] = onAnswer;
       this.pending.Enqueue(() => send(id));
     }
 
     private void Translated(int requestId, CoDIAException exception, object data)
     {
-      if (this.translations.Remove(requestId, out Action<object> onAnswer))
+      if (this.translations.Remove(requestId, out Action<CoDIAException, object> onAnswer))
       {
-        onAnswer(data);
-      }
-      else if (this.rawAnswers.Remove(requestId, out Action<CoDIAException, object> raw))
-      {
-        raw(exception, data);
+        onAnswer(exception, data);
       }
     }
 

@@ -18,9 +18,6 @@ namespace Frame
   /// </summary>
   public class HostMessaging : IMessagingServer
   {
-    /// <summary>Where the messages are printed (the console unless the host sets another).</summary>
-    public Action<string> Print { get; set; } = Console.WriteLine;
-
     /// <summary>Every message shown, as "title: text", in order.</summary>
     public List<string> Shown { get; } = new List<string>();
 
@@ -28,7 +25,7 @@ namespace Frame
     {
       string text = title?.Text + ": " + message?.Text;
       this.Shown.Add(text);
-      this.Print?.Invoke("message: " + text);
+      Console.WriteLine("message: " + text);
       CoRoutine.ResponseReceived(requestIdentifier, new ServiceClientData(CoDIAException.Success));
     }
   }
