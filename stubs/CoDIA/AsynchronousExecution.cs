@@ -60,7 +60,7 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
     private static int lastRequestIdentifier;
     private readonly Stack<object> stack = new Stack<object>();
     private int received;
-    private int awaited;
+    private bool awaited;
     private bool disposed;
 
     public SequenceContext()
@@ -78,9 +78,6 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
     public ContextInformation ContextInformation { get; }
     public ExecutionResult ExecutionResult { get; set; }
     public SequenceContext Parent { get; private set; }
-
-    /// <summary>True while the sequence is suspended, waiting for its reply.</summary>
-    public bool IsWaiting => this.awaited > 0;
 
     public void PushObject(object value) => this.stack.Push(value);
 
@@ -106,7 +103,7 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
       }
 
       this.ExecutionPosition = position;
-      this.awaited = 1;
+      this.awaited = true;
       this.ExecutionState = SequenceExecutionState.Waiting;
       CoRoutine.Register(this);
       return true;
@@ -129,14 +126,13 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
     internal bool Deliver(ExecutionResult result)
     {
       this.ExecutionResult = result;
-      this.received++;
-      if (this.awaited > 0 && this.received >= this.awaited)
+      if (this.awaited)
       {
-        this.received -= this.awaited;
-        this.awaited = 0;
+        this.awaited = false;
         return true;
       }
 
+      this.received++;
       return false;
     }
   }

@@ -100,11 +100,6 @@ namespace CoDIA.Extension.Services.Implementation.Application.Communication.Tran
     TIMEOUT,
     ModbusTCPGatewayConnectionNotEstablished,
   }
-
-  public enum CIPDataTypes
-  {
-    BOOL, SINT, INT, DINT, LINT, USINT, UINT, UDINT, ULINT, REAL, LREAL, STRING, SHORT_STRING, BYTE, WORD, DWORD,
-  }
 }
 
 namespace CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP.Transaction
@@ -242,11 +237,9 @@ namespace CoDIA.Extension.Services.Implementation.Application.Communication.Comm
 
     public CIPOpenResponseParameters(CoDIAException error)
     {
-      this.Error = error;
     }
 
     public CIPDevice CIPDevice { get; }
-    public CoDIAException Error { get; }
   }
 
   [Serializable]
@@ -259,17 +252,11 @@ namespace CoDIA.Extension.Services.Implementation.Application.Communication.Comm
 
     public CIPCloseResponseParameters(CoDIAException error)
     {
-      this.Error = error;
     }
 
     public CIPCloseResponseParameters(string communicationReference, CoDIAException error)
     {
-      this.CommunicationReference = communicationReference;
-      this.Error = error;
     }
-
-    public string CommunicationReference { get; }
-    public CoDIAException Error { get; }
   }
 }
 

@@ -144,10 +144,7 @@ namespace CoDIA.Infrastructure.Exceptions
   {
     protected CommunicationExceptionBase(string message, string description) : base(message)
     {
-      this.Description = description;
     }
-
-    public string Description { get; }
   }
 
   [Serializable]
@@ -267,11 +264,9 @@ namespace CoDIA.Services.Implementation.Clients.Application.Communication.Transa
     {
       public ExecuteTransactionsResponse(CoDIAException code, ConnectionHandle handle, TransactionResponseBase[] responses) : base(code, responses)
       {
-        this.Handle = handle;
         this.TransactionResponses = responses;
       }
 
-      public ConnectionHandle Handle { get; }
       public TransactionResponseBase[] TransactionResponses { get; }
     }
   }

@@ -28,14 +28,9 @@ namespace CoDIA.Services.Implementation.Clients.Extension.Fdt.Communication.Comm
   [Serializable]
   public class FdtOpenRequestParameters : OpenRequestParameters
   {
-    public FdtOpenRequestParameters(string xmlDocument, string nodeId)
-    {
-      this.XmlDocument = xmlDocument;
-      this.NodeId = nodeId;
-    }
+    public FdtOpenRequestParameters(string xmlDocument, string nodeId) => this.XmlDocument = xmlDocument;
 
     public string XmlDocument { get; }
-    public string NodeId { get; }
   }
 
   [Serializable]
@@ -66,12 +61,7 @@ namespace CoDIA.Services.Implementation.Clients.Extension.Fdt.Communication.Comm
   {
     public FdtCommAbortRequestParameters(string channel, string xmlDocument)
     {
-      this.Channel = channel;
-      this.XmlDocument = xmlDocument;
     }
-
-    public string Channel { get; }
-    public string XmlDocument { get; }
   }
 }
 
@@ -83,13 +73,8 @@ namespace CoDIA.Services.Implementation.Clients.Extension.Fdt.Communication.Tran
   [Serializable]
   public class FdtTransactionRequestParameters : TransactionRequestBase
   {
-    public FdtTransactionRequestParameters(string transactionId, string xmlDocument)
-    {
-      this.TransactionId = transactionId;
-      this.XmlDocument = xmlDocument;
-    }
+    public FdtTransactionRequestParameters(string transactionId, string xmlDocument) => this.XmlDocument = xmlDocument;
 
-    public string TransactionId { get; }
     public string XmlDocument { get; }
   }
 }
@@ -173,12 +158,10 @@ namespace CoDIA.Services.Extension.Fdt.Application.Communication.FdtCommunicatio
     {
       this.Error = CoDIAException.Success;
       this.ResponseData = responseData;
-      this.CommunicationReference = communicationReference;
     }
 
     public CoDIAException Error { get; }
     public OpenResponseParameters ResponseData { get; }
-    public string CommunicationReference { get; }
   }
 
   public class OnDisconnectResponseResponseData
@@ -197,22 +180,11 @@ namespace CoDIA.Services.Extension.Fdt.Application.Communication.FdtCommunicatio
 
   public class OnTransactionResponseResponseData
   {
-    public OnTransactionResponseResponseData(CoDIAException error, CommunicationError response)
-    {
-      this.Error = error;
-      this.Response = response;
-    }
+    public OnTransactionResponseResponseData(CoDIAException error, CommunicationError response) => this.Response = response;
 
-    public OnTransactionResponseResponseData(DataExchangeResponse response, string communicationReference)
-    {
-      this.Error = CoDIAException.Success;
-      this.Response = response;
-      this.CommunicationReference = communicationReference;
-    }
+    public OnTransactionResponseResponseData(DataExchangeResponse response, string communicationReference) => this.Response = response;
 
-    public CoDIAException Error { get; }
     public CIPTransactionResponseBase Response { get; }
-    public string CommunicationReference { get; }
   }
 
   /// <summary>A connect request of the frame, translated into open parameters.</summary>
@@ -228,14 +200,9 @@ namespace CoDIA.Services.Extension.Fdt.Application.Communication.FdtCommunicatio
 
   public class DisconnectRequestResponseData
   {
-    public DisconnectRequestResponseData(string communicationReference, CloseRequestParameters parameters)
-    {
-      this.CommunicationReference = communicationReference;
-      this.Parameters = parameters;
-    }
+    public DisconnectRequestResponseData(string communicationReference, CloseRequestParameters parameters) => this.CommunicationReference = communicationReference;
 
     public string CommunicationReference { get; }
-    public CloseRequestParameters Parameters { get; }
   }
 
   public class TransactionRequestResponseData
@@ -252,14 +219,9 @@ namespace CoDIA.Services.Extension.Fdt.Application.Communication.FdtCommunicatio
 
   public class AbortResponseData
   {
-    public AbortResponseData(string communicationReference, FdtCommAbortRequestParameters parameters)
-    {
-      this.CommunicationReference = communicationReference;
-      this.Parameters = parameters;
-    }
+    public AbortResponseData(string communicationReference, FdtCommAbortRequestParameters parameters) => this.CommunicationReference = communicationReference;
 
     public string CommunicationReference { get; }
-    public FdtCommAbortRequestParameters Parameters { get; }
   }
 
   public interface IFdtCommunicationTranslationServer : IAbstractServer

@@ -34,49 +34,28 @@ namespace CoDIA.Infrastructure.DesignByContract
 
     public static void Assert(object owner, bool condition, string message) => Require(owner, condition, message);
 
-    public static void Ensure(object owner, bool condition, string message) => Require(owner, condition, message);
-
     public static void RequireParameterNotNull(object owner, object value) => Require(owner, value != null, "parameter must not be null");
 
-    public static void RequireParameterNotNull(object owner, object value, string name) => Require(owner, value != null, name + " must not be null");
-
     public static void RequireMemberNotNull(object owner, object value) => Require(owner, value != null, "member must not be null");
-
-    public static void RequireMemberNotNull(object owner, object value, string name) => Require(owner, value != null, name + " must not be null");
   }
 }
 
 namespace CoDIA.Infrastructure.Logging
 {
   using System;
-  using System.Collections.Generic;
 
-  /// <summary>Log sink: messages at warning level and above are kept in memory; Console output when Echo is set.</summary>
+  /// <summary>Log sink; nothing is recorded.</summary>
   public static class Log
   {
-    public static readonly List<string> Messages = new List<string>();
-
-    public static bool Echo { get; set; }
-
     public static class IsEnabledFor
     {
       public static bool Error(object owner) => true;
-      public static bool Debug(object owner) => false;
-      public static bool Info(object owner) => false;
-      public static bool Warn(object owner) => true;
     }
 
-    private static void Write(string level, object owner, string message)
-    {
-      string line = level + " " + (owner is Type t ? t.Name : owner?.GetType().Name) + ": " + message;
-      lock (Messages) Messages.Add(line);
-      if (Echo) Console.Error.WriteLine(line);
-    }
-
-    public static void Critical(object owner, string message) => Write("CRITICAL", owner, message);
-    public static void Error(object owner, string message) => Write("ERROR", owner, message);
-    public static void Error(object owner, string message, Exception e) => Write("ERROR", owner, message + " " + e?.Message);
-    public static void Warn(object owner, string message) => Write("WARN", owner, message);
+    public static void Critical(object owner, string message) { }
+    public static void Error(object owner, string message) { }
+    public static void Error(object owner, string message, Exception e) { }
+    public static void Warn(object owner, string message) { }
     public static void Info(object owner, string message) { }
     public static void Debug(object owner, string message) { }
   }
@@ -85,7 +64,6 @@ namespace CoDIA.Infrastructure.Logging
   public class LogTrace
   {
     public static readonly LogTrace Communication = new LogTrace();
-    public static readonly LogTrace Default = new LogTrace();
 
     public void Enter(object owner, string method, params object[] args) { }
     public void Call(object owner, string method, params object[] args) { }

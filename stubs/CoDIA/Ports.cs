@@ -6,27 +6,17 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
   [AttributeUsage(AttributeTargets.Class)]
   public class PortDefinitionAttribute : Attribute
   {
-    public PortDefinitionAttribute(string portName, string aliasName)
-    {
-      this.PortName = portName;
-      this.AliasName = aliasName;
-    }
+    public PortDefinitionAttribute(string portName, string aliasName) => this.PortName = portName;
 
     public string PortName { get; }
-    public string AliasName { get; }
   }
 
   /// <summary>The service a port serves, as server and client interface.</summary>
   [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
   public class ProvidedServiceAttribute : Attribute
   {
-    public ProvidedServiceAttribute(Type serverType, Type clientType)
-    {
-      this.ServerType = serverType;
-      this.ClientType = clientType;
-    }
+    public ProvidedServiceAttribute(Type serverType, Type clientType) => this.ClientType = clientType;
 
-    public Type ServerType { get; }
     public Type ClientType { get; }
   }
 
@@ -39,17 +29,14 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
   {
     public RequiredServiceAttribute(string componentType, string portName, string aliasName, Type serverType)
     {
-      this.ComponentType = componentType;
       this.PortName = portName;
       this.AliasName = aliasName;
       this.ServerType = serverType;
     }
 
-    public string ComponentType { get; }
     public string PortName { get; }
     public string AliasName { get; }
     public Type ServerType { get; }
-    public virtual bool Optional => false;
   }
 
   [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
@@ -57,8 +44,6 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
   {
     public OptionallyRequiredServiceAttribute(string componentType, string portName, string aliasName, Type serverType)
       : base(componentType, portName, aliasName, serverType) { }
-
-    public override bool Optional => true;
   }
 
   /// <summary>A required service that is joined while the module runs (e.g. when going online).</summary>
@@ -67,8 +52,6 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
   {
     public DynamicRequiredServiceAttribute(string componentType, string portName, string aliasName, Type serverType)
       : base(componentType, portName, aliasName, serverType) { }
-
-    public override bool Optional => true;
   }
 }
 
@@ -84,20 +67,9 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 
     public void Add(string aliasName, Type serverType, object server) => this.services[(aliasName, serverType)] = server;
 
-    public object GetService(string aliasName, Type serverType, bool optional = false)
-    {
-      if (this.services.TryGetValue((aliasName, serverType), out object server))
-      {
-        return server;
-      }
-
-      if (!optional)
-      {
-        throw new InvalidOperationException("required service " + aliasName + " (" + serverType.Name + ") is not joined");
-      }
-
-      return null;
-    }
+    /// <summary>The server joined under the alias and server type; null when none is (every caller asks for an optional one).</summary>
+    public object GetService(string aliasName, Type serverType, bool optional) =>
+      this.services.TryGetValue((aliasName, serverType), out object server) ? server : null;
   }
 }
 
@@ -111,21 +83,15 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules
   using CoDIA.Services.AbstractService;
 
   /// <summary>
-  /// Base of every port. The host calls the public entry points (initialize, join services, deactivate);
+  /// Base of every port. The host calls the public entry points (initialize, join services);
   /// the port overrides the protected steps.
   /// </summary>
   public abstract class PortBase : IDisposable
   {
-    private SequenceContext current;
-    private bool suspended;
-
     /// <summary>Configuration attributes the host read for this component.</summary>
     public Dictionary<string, string> ConfigAttributes { get; } = new Dictionary<string, string>();
 
     public bool IsDisposed { get; private set; }
-
-    /// <summary>True once the port answered its service initialization.</summary>
-    public bool ServicesInitialized { get; private set; }
 
     public void InitializePort() => this.Initialize();
 
@@ -138,13 +104,14 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules
     /// <summary>The services the host joined to this port.</summary>
     protected RequiredServices RequiredServices { get; private set; }
 
-    public void DeactivatePort(SequenceContext context) => this.Sequence_DeactivatePort(context ?? new SequenceContext());
-
     protected abstract void Initialize();
 
     protected abstract void InitializeServicesRequest(RequiredServices requiredServices);
 
-    protected void InitializeServicesResponse() => this.ServicesInitialized = true;
+    /// <summary>The port's answer that it took its services; nothing here waits for it.</summary>
+    protected void InitializeServicesResponse()
+    {
+    }
 
     public virtual IAbstractClient GetServiceClient(string portAliasName, Type requestedService) => null;
 
@@ -154,41 +121,24 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules
       return double.Parse(text ?? string.Empty, CultureInfo.InvariantCulture);
     }
 
+    /// <summary>
+    /// The port's deactivation, which part 001 overrides with a hand-written sequence. The host here never deactivates a port,
+    /// so neither it nor the sequence steps below run.
+    /// </summary>
     protected virtual void Sequence_DeactivatePort(SequenceContext context)
     {
-      this.SEQUENCE_START(new object[0], context);
-      this.SEQUENCE_FINISH();
     }
 
-    /// <summary>Enters a hand-written sequence: a new context starts at position 0.</summary>
     protected void SEQUENCE_START(object[] parameters, SequenceContext context)
     {
-      if (context.ExecutionPosition < 0)
-      {
-        context.SequenceParameters = parameters;
-        context.ExecutionPosition = 0;
-      }
-
-      context.ContextInformation.SequenceFunction ??= this.Sequence_DeactivatePort;
-      context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
-      this.current = context;
-      this.suspended = false;
     }
 
-    /// <summary>Waits for the child sequence started before it; the sequence resumes at the next position.</summary>
     protected void YIELD()
     {
-      this.current.Yield();
-      this.suspended = this.current.WaitForResponse(this.current.ExecutionPosition);
     }
 
     protected void SEQUENCE_FINISH()
     {
-      if (!this.suspended)
-      {
-        this.current.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
-        CoRoutine.Finished(this.current);
-      }
     }
 
     public void Dispose()

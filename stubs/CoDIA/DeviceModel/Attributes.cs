@@ -23,22 +23,15 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
   {
     public ConstantHelpAttribute(string constantContextName, string constantIdentifierName, string constantGuidId, string constantDefaultText, string constantEditorRemarks)
     {
-      this.Help = new LocalizedString(constantContextName, constantIdentifierName, constantGuidId, constantDefaultText, constantEditorRemarks);
     }
-
-    public LocalizedString Help { get; }
-
-    internal override void Apply(DataObjectBase dataObject) => dataObject.Help = this.Help;
   }
 
   [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
   public class ConstantHelpLinkAttribute : DataObjectDecoratorAttributeBase
   {
-    public ConstantHelpLinkAttribute(string constantHelpLink) => this.HelpLink = constantHelpLink;
-
-    public string HelpLink { get; }
-
-    internal override void Apply(DataObjectBase dataObject) => dataObject.HelpLink = this.HelpLink;
+    public ConstantHelpLinkAttribute(string constantHelpLink)
+    {
+    }
   }
 
   /// <summary>The unit shown with a value.</summary>
@@ -140,11 +133,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
   [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
   public class ConstantFormatStringAttribute : DataObjectDecoratorAttributeBase
   {
-    public ConstantFormatStringAttribute(string format) => this.Format = format;
-
-    public string Format { get; }
-
-    internal override void Apply(DataObjectBase dataObject) => dataObject.DisplayFormat = this.Format;
+    public ConstantFormatStringAttribute(string format)
+    {
+    }
   }
 
   /// <summary>A data object without constraints: every value of its type is accepted.</summary>
@@ -163,12 +154,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
 
     public NotPersistentAttribute(string constantContextName, string constantIdentifierName, string constantGuidId, string constantDefaultText, string constantEditorRemarks)
     {
-      this.Reason = new LocalizedString(constantContextName, constantIdentifierName, constantGuidId, constantDefaultText, constantEditorRemarks);
     }
-
-    public LocalizedString Reason { get; }
-
-    internal override void Apply(DataObjectBase dataObject) => dataObject.IsPersistent = false;
   }
 }
 
@@ -214,21 +200,11 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects
   [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
   public class DeviceReadableWritableAttribute : DataObjectDecoratorAttributeBase
   {
-    public DeviceReadableWritableAttribute(bool deviceReadable, bool deviceWritable)
-    {
-      this.DeviceReadable = deviceReadable;
-      this.DeviceWritable = deviceWritable;
-    }
-
-    public bool DeviceReadable { get; }
+    public DeviceReadableWritableAttribute(bool deviceReadable, bool deviceWritable) => this.DeviceWritable = deviceWritable;
 
     public bool DeviceWritable { get; }
 
-    internal override void Apply(DataObjectBase dataObject)
-    {
-      dataObject.IsDeviceReadable = this.DeviceReadable;
-      dataObject.IsDeviceWritable = this.DeviceWritable;
-    }
+    internal override void Apply(DataObjectBase dataObject) => dataObject.IsDeviceWritable = this.DeviceWritable;
   }
 }
 
@@ -303,11 +279,9 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
   [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
   public class ConstantEDDEditDisplayFormatAttribute : DataObjectDecoratorAttributeBase
   {
-    public ConstantEDDEditDisplayFormatAttribute(string eDDLongFormat) => this.Format = eDDLongFormat;
-
-    public string Format { get; }
-
-    internal override void Apply(DataObjectBase dataObject) => dataObject.DisplayFormat = this.Format;
+    public ConstantEDDEditDisplayFormatAttribute(string eDDLongFormat)
+    {
+    }
   }
 
   [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
@@ -325,9 +299,9 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
   [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
   public class ConstantEDDVariableStyleAttribute : DataObjectDecoratorAttributeBase
   {
-    public ConstantEDDVariableStyleAttribute(string style) => this.Style = style;
-
-    public string Style { get; }
+    public ConstantEDDVariableStyleAttribute(string style)
+    {
+    }
   }
 
   /// <summary>An image, by resource and file name.</summary>
@@ -487,15 +461,9 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
     {
     }
 
-    public UserLevelAttribute(int minimumLevel, int defaultLevel)
-    {
-      this.MinimumLevel = minimumLevel;
-      this.DefaultLevel = defaultLevel;
-    }
+    public UserLevelAttribute(int minimumLevel, int defaultLevel) => this.MinimumLevel = minimumLevel;
 
     public int MinimumLevel { get; }
-
-    public int DefaultLevel { get; }
 
     internal override void Apply(DataObjectBase dataObject)
     {
@@ -531,47 +499,24 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
   [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
   public class ConstantEDDMenuStyleAttribute : DataObjectDecoratorAttributeBase, IMenuAttribute
   {
-    public ConstantEDDMenuStyleAttribute(EnumMenuStyle style) => this.Style = style;
+    public ConstantEDDMenuStyleAttribute(EnumMenuStyle style)
+    {
+    }
 
     public ConstantEDDMenuStyleAttribute(string styleName)
     {
-      this.StyleName = styleName;
     }
 
     public ConstantEDDMenuStyleAttribute(EDDMenuStyle plugin)
     {
-      this.Plugin = plugin;
-    }
-
-    public EnumMenuStyle Style { get; }
-
-    public string StyleName { get; }
-
-    public EDDMenuStyle Plugin { get; }
-
-    internal override void Apply(DataObjectBase dataObject)
-    {
-      if (dataObject is EDDMenuDataObject menu)
-      {
-        menu.Style = this.Style;
-        menu.StyleName = this.StyleName ?? this.Plugin?.ToString() ?? this.Style.ToString();
-      }
     }
   }
 
   [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
   public class ConstantEDDMenuAccessAttribute : DataObjectDecoratorAttributeBase, IMenuAttribute
   {
-    public ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess access) => this.Access = access;
-
-    public EnumMenuMethodAccess Access { get; }
-
-    internal override void Apply(DataObjectBase dataObject)
+    public ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess access)
     {
-      if (dataObject is EDDMenuDataObject menu)
-      {
-        menu.Access = this.Access;
-      }
     }
   }
 
@@ -593,12 +538,12 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
     {
       if (dataObject is EDDMenuDataObject menu)
       {
-        menu.SetItemsProvider(this.ProviderType, null, null);
+        menu.SetItemsProvider(this.ProviderType, null);
       }
     }
   }
 
-  /// <summary>A menu whose items' validity and printability rules set; the arrays give their first state, by item.</summary>
+  /// <summary>A menu whose items' validity and printability rules set; the first array gives the items' first validity, by item (printability is not kept).</summary>
   [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
   public class DynamicEDDMenuValueListAttribute : DataObjectDecoratorAttributeBase, IMenuAttribute
   {
@@ -606,7 +551,6 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
     {
       this.ProviderType = providerType;
       this.Validity = validity;
-      this.Printability = printability;
     }
 
     public DynamicEDDMenuValueListAttribute(Type providerType, params bool[] validity)
@@ -614,26 +558,21 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
     {
     }
 
-    /// <summary>A wizard menu: its items are the pages of the named wizard container.</summary>
+    /// <summary>A wizard menu: its items are the wizard's pages (the name of its wizard container is not kept).</summary>
     public DynamicEDDMenuValueListAttribute(string containerName, Type providerType)
       : this(providerType, null, null)
     {
-      this.ContainerName = containerName;
     }
 
     public Type ProviderType { get; }
 
     public bool[] Validity { get; }
 
-    public bool[] Printability { get; }
-
-    public string ContainerName { get; }
-
     internal override void Apply(DataObjectBase dataObject)
     {
       if (dataObject is EDDMenuDataObject menu)
       {
-        menu.SetItemsProvider(this.ProviderType, this.Validity, this.Printability);
+        menu.SetItemsProvider(this.ProviderType, this.Validity);
       }
     }
   }
@@ -689,17 +628,11 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CIP.Attributes
     {
       this.ServiceCode = serviceCode;
       this.ObjectId = classIdInstanceIdAttributeIdTuple;
-      this.CheckDateCode = checkDateCode;
     }
 
     public byte ServiceCode { get; }
 
     public CIPObjectId ObjectId { get; }
-
-    public bool CheckDateCode { get; }
-
-    /// <summary>Largest reply in bytes, where the parameter names one (0: any).</summary>
-    public uint MaxLength { get; protected set; }
   }
 
   [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
@@ -718,7 +651,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CIP.Attributes
     public CommunicationConfigEthernetIPReadAttribute(byte serviceCode, CIPObjectId classIdInstanceIdAttributeIdTuple, uint maxLength)
       : base(serviceCode, classIdInstanceIdAttributeIdTuple, false)
     {
-      this.MaxLength = maxLength;
     }
   }
 
@@ -738,7 +670,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CIP.Attributes
     public CommunicationConfigEthernetIPWriteAttribute(byte serviceCode, CIPObjectId classIdInstanceIdAttributeIdTuple, uint maxLength)
       : base(serviceCode, classIdInstanceIdAttributeIdTuple, false)
     {
-      this.MaxLength = maxLength;
     }
   }
 }
@@ -758,13 +689,7 @@ namespace CoDIA.Extension.Services.Implementation.Application.Communication.Tran
     public CIPObjectId(ushort classId, ushort instanceId, ushort attributeId, string nodeId, bool isMember)
       : this(nodeId, classId, instanceId, attributeId)
     {
-      this.IsMember = isMember;
     }
-
-    /// <summary>True when the id addresses a member of the attribute.</summary>
-    public bool IsMember { get; }
-
-    public CIPObjectAddress ToAddress() => new CIPObjectAddress(this.ClassId, this.InstanceId, this.AttributeId);
   }
 }
 
@@ -778,16 +703,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes
   {
     public CoreObjectAttribute(string name, int version, Type interfaceType)
     {
-      this.Name = name;
-      this.Version = version;
-      this.InterfaceType = interfaceType;
     }
-
-    public string Name { get; }
-
-    public int Version { get; }
-
-    public Type InterfaceType { get; }
   }
 }
 

@@ -19,7 +19,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework
   }
 
   /// <summary>
-  /// A dataset: the top container of a tree of data objects under an id. Making it completes the tree's rules
+  /// A dataset: the top container of a tree of data objects (its id is not kept). Making it completes the tree's rules
   /// (those whose arguments exist nowhere get null for them).
   /// </summary>
   public class DataObjectContainerDatasetBase : DataObjectBase
@@ -30,14 +30,11 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework
       : base(null)
     {
       this.toplevel = toplevelTreenode;
-      this.DatasetId = datasetId;
       if (toplevelTreenode != null)
       {
         DependencyRuleHost.WireSubtree(toplevelTreenode, true);
       }
     }
-
-    public int DatasetId { get; }
 
     public override DataObjectContainerBase ToplevelTreenode => this.toplevel;
 

@@ -68,18 +68,13 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
     {
       this.IsVisible = true;
       this.IsPrintable = true;
-      this.IsDeviceReadable = true;
       this.IsDeviceWritable = true;
-      this.IsPersistent = true;
       this.attributes = attributesProvider?.Invoke() ?? new DataObjectDecoratorAttributeBase[0];
       foreach (DataObjectDecoratorAttributeBase attribute in this.attributes)
       {
         attribute?.Apply(this);
       }
     }
-
-    /// <summary>Raised after the value (or an item validity) changed.</summary>
-    public event EventHandler Changed;
 
     public string Name { get; internal set; }
 
@@ -110,27 +105,16 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 
     public LocalizedString Label { get; set; }
 
-    public LocalizedString Help { get; set; }
-
-    public string HelpLink { get; set; }
-
     public LocalizedString Unit { get; set; }
-
-    public string DisplayFormat { get; set; }
 
     public bool IsVisible { get; set; }
 
     public bool IsPrintable { get; set; }
 
-    public bool IsDeviceReadable { get; set; }
-
     public bool IsDeviceWritable { get; set; }
 
-    public bool IsPersistent { get; set; }
-
     /// <summary>True for a parameter the device holds (it has a CIP read or write address).</summary>
-    public bool IsDeviceParameter => this.GetAttribute<ProtocolSpecific.CIP.Attributes.CommunicationConfigEthernetIPReadAttribute>() != null
-                                     || this.GetAttribute<ProtocolSpecific.CIP.Attributes.CommunicationConfigEthernetIPWriteAttribute>() != null;
+    public bool IsDeviceParameter => this.GetAttribute<ProtocolSpecific.CIP.Attributes.CommunicationConfigEthernetIPAttributeBase>() != null;
 
     /// <summary>The lowest user level that may see this object (0: everybody).</summary>
     public int MinimumUserLevel { get; internal set; }
@@ -170,10 +154,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 
     protected void OnChanged()
     {
-      this.Changed?.Invoke(this, EventArgs.Empty);
       foreach (DependencyRuleHost listener in this.Listeners.ToArray())
       {
-        listener.Run(this);
+        listener.Run();
       }
     }
 
@@ -442,8 +425,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
       DependencyRuleHost.WireSubtree(this);
     }
 
-    public IReadOnlyList<DataObjectBase> Children => this.children;
-
     /// <summary>
     /// Finds a data object by path: "X" or "A.B.X" below this container, "$." from the top of the tree,
     /// "^." from the parent container. Null when there is none.
@@ -608,9 +589,16 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
           {
             try
             {
-              child = field != null && !field.FieldType.IsAbstract
-                ? Create(field.FieldType, provider)
-                : Create(DataObjectTypes.FromAttributes(provider()), provider);
+              if (field != null && !field.FieldType.IsAbstract)
+              {
+                child = Create(field.FieldType, provider);
+              }
+              else
+              {
+                var attrs = provider();
+                child = Create(DataObjectTypes.FromAttributes(attrs), () => attrs);
+              }
+
               field?.SetValue(this, child);
             }
             catch (Exception e)
@@ -667,7 +655,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         return typeof(EDDDataObjects.DataObjects.EDDMenuDataObject);
       }
 
-      if (Has<EDDDataObjects.Attributes.ConstantEDDImagePathAttribute>() || Has<EDDDataObjects.Attributes.DynamicEDDImagePathAttribute>())
+      if (Has<EDDDataObjects.Attributes.ConstantEDDImagePathAttribute>())
       {
         return typeof(EDDDataObjects.DataObjects.EDDImageDataObject);
       }

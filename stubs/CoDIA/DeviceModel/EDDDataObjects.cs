@@ -2,6 +2,7 @@
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 {
   using System;
+  using System.Collections.Concurrent;
   using System.Collections.Generic;
   using System.Linq;
   using CoDIA.Extension.EDDDataTypes.List;
@@ -22,17 +23,17 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 
     void SetItemValidity(int index, bool valid);
 
-    void SetItemPrintability(int index, bool printable);
-
     void SetListProvider(Type providerType);
   }
 
-  /// <summary>The items of one enumerated data object and their validity and printability, by item index.</summary>
+  /// <summary>The items of one enumerated data object and their validity and replaced descriptions, by item index.</summary>
   internal sealed class Enumeration
   {
+    /// <summary>The items each list provider type gave: a provider gives the same read-only items every time, so it is asked once.</summary>
+    private static readonly ConcurrentDictionary<Type, IReadOnlyList<IEnumListItem>> ItemsByProvider = new ConcurrentDictionary<Type, IReadOnlyList<IEnumListItem>>();
+
     private readonly DataObjectBase owner;
     private readonly Dictionary<int, bool> validity = new Dictionary<int, bool>();
-    private readonly Dictionary<int, bool> printability = new Dictionary<int, bool>();
     private readonly Dictionary<int, CoDIA.Infrastructure.Localization.LocalizedString> descriptions = new Dictionary<int, CoDIA.Infrastructure.Localization.LocalizedString>();
     private IReadOnlyList<IEnumListItem> items = new IEnumListItem[0];
 
@@ -47,16 +48,30 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         return;
       }
 
+      if (ItemsByProvider.TryGetValue(providerType, out IReadOnlyList<IEnumListItem> known))
+      {
+        this.items = known;
+        return;
+      }
+
       try
       {
         object provider = Activator.CreateInstance(providerType);
+        IReadOnlyList<IEnumListItem> list = null;
         if (provider is IEDDEnumerationListProvider enumProvider)
         {
-          this.items = enumProvider.GetList()?.Items ?? new IEnumListItem[0];
+          list = enumProvider.GetList()?.Items;
+          this.items = list ?? new IEnumListItem[0];
         }
         else if (provider is IEDDBitEnumerationListProvider bitProvider)
         {
-          this.items = bitProvider.GetList()?.Items.Cast<IEnumListItem>().ToArray() ?? new IEnumListItem[0];
+          list = bitProvider.GetList()?.Items.Cast<IEnumListItem>().ToArray();
+          this.items = list ?? new IEnumListItem[0];
+        }
+
+        if (list != null)
+        {
+          ItemsByProvider.TryAdd(providerType, list);
         }
       }
       catch (Exception e)
@@ -67,16 +82,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 
     internal bool IsValid(int index) => !this.validity.TryGetValue(index, out bool v) || v;
 
-    internal bool IsPrintable(int index) => !this.printability.TryGetValue(index, out bool v) || v;
-
-    internal bool SetValidity(int index, bool valid)
-    {
-      bool changed = this.IsValid(index) != valid;
-      this.validity[index] = valid;
-      return changed;
-    }
-
-    internal void SetPrintability(int index, bool printable) => this.printability[index] = printable;
+    internal void SetValidity(int index, bool valid) => this.validity[index] = valid;
 
     internal CoDIA.Infrastructure.Localization.LocalizedString DescriptionOf(int index) =>
       this.descriptions.TryGetValue(index, out var d) ? d : this.items.FirstOrDefault(i => i.Index == index)?.Description;
@@ -174,8 +180,6 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 
     public void SetItemValidity(int index, bool valid) => this.Enumeration.SetValidity(index, valid);
 
-    public void SetItemPrintability(int index, bool printable) => this.Enumeration.SetPrintability(index, printable);
-
     public void SetListProvider(Type providerType) => this.Enumeration.SetProvider(providerType);
 
     public EnumListItem GetCurrentItem() => this.Enumeration.ItemOf(this.Value) as EnumListItem;
@@ -199,8 +203,6 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
     public bool IsItemValid(int index) => this.Enumeration.IsValid(index);
 
     public void SetItemValidity(int index, bool valid) => this.Enumeration.SetValidity(index, valid);
-
-    public void SetItemPrintability(int index, bool printable) => this.Enumeration.SetPrintability(index, printable);
 
     public void SetListProvider(Type providerType) => this.Enumeration.SetProvider(providerType);
 
@@ -231,8 +233,6 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 
     public void SetItemValidity(int index, bool valid) => this.Enumeration.SetValidity(index, valid);
 
-    public void SetItemPrintability(int index, bool printable) => this.Enumeration.SetPrintability(index, printable);
-
     public void SetListProvider(Type providerType) => this.Enumeration.SetProvider(providerType);
 
     public EnumListItem GetCurrentItem() => this.Enumeration.ItemOf(this.Value) as EnumListItem;
@@ -257,12 +257,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 
     public void SetItemValidity(int index, bool valid) => this.Enumeration.SetValidity(index, valid);
 
-    public void SetItemPrintability(int index, bool printable) => this.Enumeration.SetPrintability(index, printable);
-
     public void SetListProvider(Type providerType) => this.Enumeration.SetProvider(providerType);
-
-    /// <summary>The items whose bits are set in the value.</summary>
-    public IEnumerable<IEnumListItem> GetSetItems() => this.Items.Where(i => i.Value != 0 && (this.Value & i.Value) == i.Value);
   }
 
   public class EDDBitEnumerated32DataObject : U32DataObject, IEDDEnumeratedDataObject
@@ -284,11 +279,6 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 
     public void SetItemValidity(int index, bool valid) => this.Enumeration.SetValidity(index, valid);
 
-    public void SetItemPrintability(int index, bool printable) => this.Enumeration.SetPrintability(index, printable);
-
     public void SetListProvider(Type providerType) => this.Enumeration.SetProvider(providerType);
-
-    /// <summary>The items whose bits are set in the value.</summary>
-    public IEnumerable<IEnumListItem> GetSetItems() => this.Items.Where(i => i.Value != 0 && (this.Value & i.Value) == i.Value);
   }
 }

@@ -94,22 +94,11 @@ namespace CoDIA.Extension.EDDDataTypes
   /// <summary>A menu style given by a plug-in that shows the menu.</summary>
   public class EDDMenuStyle
   {
-    private EDDMenuStyle(string kind, string assembly, string typeName, string configuration)
+    private EDDMenuStyle()
     {
-      this.Kind = kind;
-      this.Assembly = assembly;
-      this.TypeName = typeName;
-      this.Configuration = configuration;
     }
 
-    public string Kind { get; }
-    public string Assembly { get; }
-    public string TypeName { get; }
-    public string Configuration { get; }
-
-    public static EDDMenuStyle PLUGIN(string kind, string assembly, string typeName, string configuration) => new EDDMenuStyle(kind, assembly, typeName, configuration);
-
-    public override string ToString() => this.Kind + " " + this.TypeName;
+    public static EDDMenuStyle PLUGIN(string kind, string assembly, string typeName, string configuration) => new EDDMenuStyle();
   }
 
   /// <summary>The buttons of a wizard.</summary>
@@ -139,16 +128,14 @@ namespace CoDIA.Extension.EDDDataTypes
     public bool IsEnabled { get; private set; }
     public bool IsVisible { get; private set; }
     public CoDIA.Infrastructure.Localization.LocalizedString Label { get; private set; }
-    public CoDIA.Infrastructure.Localization.LocalizedString HelpText { get; private set; }
-    public CoDIA.Infrastructure.Localization.LocalizedImage Icon { get; private set; }
 
     public void Enable() => this.IsEnabled = true;
     public void Disable() => this.IsEnabled = false;
     public void Show() => this.IsVisible = true;
     public void Hide() => this.IsVisible = false;
     public void SetLabel(CoDIA.Infrastructure.Localization.LocalizedString label) => this.Label = label;
-    public void SetHelp(CoDIA.Infrastructure.Localization.LocalizedString help) => this.HelpText = help;
-    public void SetIcon(CoDIA.Infrastructure.Localization.LocalizedImage icon) => this.Icon = icon;
+    public void SetHelp(CoDIA.Infrastructure.Localization.LocalizedString help) { }
+    public void SetIcon(CoDIA.Infrastructure.Localization.LocalizedImage icon) { }
 
     public override string ToString() => (this.Label?.Text ?? this.Type.ToString()) + (this.IsVisible ? string.Empty : " (hidden)") + (this.IsEnabled ? string.Empty : " (disabled)");
   }
@@ -158,25 +145,12 @@ namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes
 {
   using System.Drawing;
 
-  /// <summary>How a menu text is written.</summary>
+  /// <summary>How a menu text is written (nothing here draws it, so nothing of it is kept).</summary>
   public class Font
   {
     public Font(bool bold, bool italic, bool underline, double size = 100, Color color = default(Color), Color background = default(Color))
     {
-      this.Bold = bold;
-      this.Italic = italic;
-      this.Underline = underline;
-      this.Size = size;
-      this.Color = color;
-      this.Background = background;
     }
-
-    public bool Bold { get; }
-    public bool Italic { get; }
-    public bool Underline { get; }
-    public double Size { get; }
-    public Color Color { get; }
-    public Color Background { get; }
   }
 }
 
@@ -186,7 +160,7 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
   using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
   using CoDIA.Infrastructure.Localization;
 
-  /// <summary>One item of an enumeration: its index in the list, its value and its texts.</summary>
+  /// <summary>One item of an enumeration: its index in the list, its value and its text.</summary>
   public interface IEnumListItem
   {
     int Index { get; }
@@ -194,8 +168,6 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
     uint Value { get; }
 
     LocalizedString Description { get; }
-
-    LocalizedString Help { get; }
   }
 
   public interface IBitEnumListItem : IEnumListItem
@@ -219,15 +191,11 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
       this.Index = index;
       this.Value = value;
       this.Description = description;
-      this.Help = help;
-      this.Image = image;
     }
 
     public int Index { get; }
     public uint Value { get; }
     public LocalizedString Description { get; }
-    public LocalizedString Help { get; }
-    public LocalizedImage Image { get; }
 
     public override string ToString() => this.Value + " " + this.Description?.Text;
   }
@@ -305,14 +273,9 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
   /// <summary>A parameter shown in a menu, by its name.</summary>
   public class ParameterMenuListItem : MenuListItem
   {
-    public ParameterMenuListItem(string parameterName, MenuListItemAttribute options = MenuListItemAttribute.None)
-    {
-      this.ParameterName = parameterName;
-      this.Options = options;
-    }
+    public ParameterMenuListItem(string parameterName, MenuListItemAttribute options = MenuListItemAttribute.None) => this.ParameterName = parameterName;
 
     public string ParameterName { get; }
-    public MenuListItemAttribute Options { get; }
     public override string Reference => this.ParameterName;
 
     public override string ToString() => "parameter " + this.ParameterName;
@@ -347,18 +310,22 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
     {
     }
 
-    public ColumnbreakMenuListItem(int offset) => this.Offset = offset;
+    public ColumnbreakMenuListItem(int offset)
+    {
+    }
 
-    public ColumnbreakMenuListItem(short offset) => this.Offset = offset;
+    public ColumnbreakMenuListItem(short offset)
+    {
+    }
 
-    public ColumnbreakMenuListItem(ColumnbreakOptions option) => this.Offset = (int)option;
-
-    public int Offset { get; }
+    public ColumnbreakMenuListItem(ColumnbreakOptions option)
+    {
+    }
 
     public override string ToString() => "column break";
   }
 
-  /// <summary>A text shown in a menu, with the parameters it tells of.</summary>
+  /// <summary>A text shown in a menu.</summary>
   public class StringMenuListItem : MenuListItem
   {
     /// <summary>Where the text comes from.</summary>
@@ -398,20 +365,9 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
     {
     }
 
-    public StringMenuListItem(int offset, LocalizedString text, Font font, bool isLabel, params string[] parameterPaths)
-    {
-      this.Offset = offset;
-      this.Text = text;
-      this.Font = font;
-      this.IsLabel = isLabel;
-      this.ParameterPaths = parameterPaths ?? new string[0];
-    }
+    public StringMenuListItem(int offset, LocalizedString text, Font font, bool isLabel, params string[] parameterPaths) => this.Text = text;
 
-    public int Offset { get; }
     public LocalizedString Text { get; }
-    public Font Font { get; }
-    public bool IsLabel { get; }
-    public string[] ParameterPaths { get; }
 
     public override string ToString() => "text \"" + this.Text?.Text + "\"";
   }

@@ -10,19 +10,13 @@ namespace CoDIA.Infrastructure.Localization
   {
     public LocalizedString(string resourceName, string identifier, string guid, string defaultText, string description, params object[] arguments)
     {
-      this.ResourceName = resourceName;
       this.Identifier = identifier;
-      this.Guid = guid;
       this.DefaultText = defaultText;
-      this.Description = description;
       this.Arguments = arguments ?? new object[0];
     }
 
-    public string ResourceName { get; }
     public string Identifier { get; }
-    public string Guid { get; }
     public string DefaultText { get; }
-    public string Description { get; }
     public object[] Arguments { get; }
 
     public string Text => this.Arguments.Length == 0 ? this.DefaultText : string.Format(CultureInfo.InvariantCulture, this.DefaultText ?? string.Empty, this.Arguments);
@@ -30,17 +24,12 @@ namespace CoDIA.Infrastructure.Localization
     public override string ToString() => this.Text;
   }
 
-  /// <summary>An image kept in a resource, by resource and file name.</summary>
+  /// <summary>An image kept in a resource, known here by its file name.</summary>
   [Serializable]
   public class LocalizedImage
   {
-    public LocalizedImage(string resourceName, string imageName)
-    {
-      this.ResourceName = resourceName;
-      this.ImageName = imageName;
-    }
+    public LocalizedImage(string resourceName, string imageName) => this.ImageName = imageName;
 
-    public string ResourceName { get; }
     public string ImageName { get; }
 
     public override string ToString() => this.ImageName;

@@ -75,7 +75,6 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Protoc
   using System.Collections.Generic;
   using System.Linq;
   using CoDIA.Extension.Frameworks.DataObjects;
-  using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework;
   using CoDIA.Extension.Frameworks.DataObjects.Framework;
   using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CIP.Attributes;
   using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
@@ -94,7 +93,7 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Protoc
 
   /// <summary>
   /// The main port of an EtherNet/IP device model: holds the offline dataset and the online model (made from the type
-  /// it is given), runs the model's sequences when the module starts and stops and when the user goes online and offline,
+  /// it is given), runs the model's sequences when the user goes online and offline,
   /// and reads and writes online parameters as CIP requests through the transaction management service ("Communication").
   /// </summary>
   public abstract class EthernetIPDeviceModelStaticMainPortBase : MainPortBase, IConnectionManager, IDeviceIdentificationManager
@@ -120,7 +119,7 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Protoc
         if (this.onlineModel == null && this.onlineModelType != null)
         {
           this.onlineModel = (DataObjectContainerBase)Activator.CreateInstance(this.onlineModelType);
-          new DataObjectContainerDatasetBase(this.onlineModel, 0);
+          DependencyRuleHost.WireSubtree(this.onlineModel, true);
         }
 
         return this.onlineModel;
@@ -150,14 +149,6 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Protoc
     {
     }
 
-    public void ActivateModule(SequenceContext context) => this.Sequence_ActivateModule(context);
-
-    public void DeactivateModule(SequenceContext context) => this.Sequence_DeactivateModule(context);
-
-    public void ActivateOfflineServices(SequenceContext context) => this.Sequence_ActivateOfflineServices(context);
-
-    public void DeactivateOfflineServices(SequenceContext context) => this.Sequence_DeactivateOfflineServices(context);
-
     public void ActivateOnlineServices(SequenceContext context) => this.Sequence_ActivateOnlineServices(context);
 
     public void DeactivateOnlineServices(SequenceContext context) => this.Sequence_DeactivateOnlineServices(context);
@@ -169,8 +160,6 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Protoc
       this.Sequence_DeviceIdentification(context, handle, device);
     }
 
-    public void IsDeviceDataChanged(SequenceContext context) => this.Sequence_IsDeviceDataChanged(context);
-
     /// <summary>
     /// Reads online parameters from the device: one CIP request each, with the service and address of its
     /// read attribute; each reply's bytes become the parameter's value. The context's result is the first error.
@@ -179,7 +168,7 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Protoc
     {
       context = context ?? new SequenceContext();
       context.ContextInformation.SequenceFunction = this.Sequence_Transfer;
-      CoRoutine.ExecuteSequence(context, new object[] { parameters, null });
+      CoRoutine.ExecuteSequence(context, new object[] { Addressed(parameters, false), null });
     }
 
     /// <summary>
@@ -200,7 +189,6 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Protoc
       object writeValue = context.SequenceParameters[1];
       bool write = writeValue != null;
       var parameters = (DataObjectBase[])context.SequenceParameters[0];
-      parameters = write ? parameters : Addressed(parameters, false);
       while (true)
       {
         switch (context.ExecutionPosition)
@@ -234,7 +222,7 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Protoc
 
             break;
           case 1:
-            CoDIAException error = Apply(context, parameters, write ? writeValue : null);
+            CoDIAException error = Apply(context, parameters, writeValue);
             DataObjectBase[] refresh = error == null && write ? Addressed(RefreshList(parameters[0]), false) : new DataObjectBase[0];
             if (error != null || refresh.Length == 0)
             {
@@ -263,7 +251,7 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Protoc
 
     private void Finish(SequenceContext context, CoDIAException error)
     {
-      context.SetSequenceResult(error ?? CoDIAException.Success);
+      context.SetSequenceResult(error);
       context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
     }
 
@@ -280,7 +268,7 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Protoc
       foreach (DataObjectBase parameter in parameters)
       {
         CommunicationConfigEthernetIPAttributeBase address = Address(parameter, write);
-        requests.Add(new DataExchangeRequest(null, parameter.Name, address.ServiceCode, address.ObjectId.ToAddress(), write ? new CommunicationData(data) : null));
+        requests.Add(new DataExchangeRequest(null, parameter.Name, address.ServiceCode, new CIPObjectAddress(null, address.ObjectId), write ? new CommunicationData(data) : null));
       }
 
       server.ExecuteTransactionsRequest(context.RequestIdentifier, this.Connection, null, requests.ToArray());
@@ -297,7 +285,7 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Protoc
 
     private static byte[] Encode(DataObjectBase parameter, object value)
     {
-      if (parameter.GetAttribute<CommunicationConfigEthernetIPWriteAttribute>() == null)
+      if (Address(parameter, true) == null)
       {
         throw new ConstraintViolationException(parameter.Path + " cannot be written to the device");
       }
@@ -412,15 +400,6 @@ namespace CoDIA.Extension.Services.Attributes
   {
     public ComponentClassMarkerClassAttribute(ComponentType componentType, string name, ReleaseStatus releaseStatus, string version, DevelopmentStatus developmentStatus, string description, string path, string releaseText, string team)
     {
-      this.ComponentType = componentType;
-      this.Name = name;
-      this.Version = version;
     }
-
-    public ComponentType ComponentType { get; }
-
-    public string Name { get; }
-
-    public string Version { get; }
   }
 }

@@ -3,31 +3,20 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 {
   using System;
   using System.Collections.Generic;
-  using System.Linq;
-  using CoDIA.Extension.EDDDataTypes;
   using CoDIA.Extension.EDDDataTypes.ListItem;
   using CoDIA.Extension.Frameworks.DataObjects.Framework;
   using CoDIA.Infrastructure.Logging;
 
-  /// <summary>A menu: style, access, and the items its provider lists; rules switch single items on and off.</summary>
+  /// <summary>A menu: the items its provider lists; rules switch single items on and off.</summary>
   public class EDDMenuDataObject : DataObjectBase
   {
     private readonly Dictionary<int, bool> validity = new Dictionary<int, bool>();
-    private readonly Dictionary<int, bool> printability = new Dictionary<int, bool>();
     private Type providerType;
 
     public EDDMenuDataObject(AttributesProvider attributesProvider)
       : base(attributesProvider)
     {
     }
-
-    public EnumMenuStyle Style { get; internal set; }
-
-    public string StyleName { get; internal set; }
-
-    public EnumMenuMethodAccess Access { get; internal set; }
-
-    public Type ItemsProviderType => this.providerType;
 
     /// <summary>The rule of a wizard menu (its pages are the menu's items), where the menu is a wizard.</summary>
     public CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.SequenceRule Wizard { get; internal set; }
@@ -81,23 +70,19 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 
     public bool IsItemValid(int index) => !this.validity.TryGetValue(index, out bool valid) || valid;
 
-    public bool IsItemPrintable(int index) => !this.printability.TryGetValue(index, out bool printable) || printable;
-
     public void SetItemValidity(int index, bool valid) => this.validity[index] = valid;
 
-    public void SetItemPrintability(int index, bool printable) => this.printability[index] = printable;
+    /// <summary>Rules say which items are printed; nothing here prints, so it is not kept.</summary>
+    public void SetItemPrintability(int index, bool printable)
+    {
+    }
 
-    internal void SetItemsProvider(Type provider, bool[] validityFlags, bool[] printabilityFlags)
+    internal void SetItemsProvider(Type provider, bool[] validityFlags)
     {
       this.providerType = provider;
       for (int i = 0; validityFlags != null && i < validityFlags.Length; i++)
       {
         this.validity[i] = validityFlags[i];
-      }
-
-      for (int i = 0; printabilityFlags != null && i < printabilityFlags.Length; i++)
-      {
-        this.printability[i] = printabilityFlags[i];
       }
     }
   }

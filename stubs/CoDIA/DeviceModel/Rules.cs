@@ -2,7 +2,6 @@
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
 {
   using System;
-  using System.Collections.Generic;
   using System.Linq;
   using CoDIA.Extension.EDDDataTypes;
   using CoDIA.Extension.Frameworks.DataObjects.Framework;
@@ -18,11 +17,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
     public ConstraintViolationException(string message, Exception inner) : base(message, inner) { }
   }
 
-  /// <summary>What one calculation of a rule saw: whether its arguments are available, and which attributes it set.</summary>
+  /// <summary>What one calculation of a rule saw: whether its arguments are available.</summary>
   public class CalcInfo
   {
-    private readonly List<string> checkedAttributes = new List<string>();
-
     public CalcInfo()
     {
       this.available = true;
@@ -30,8 +27,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
 
     /// <summary>False once an argument the rule checked is missing.</summary>
     public bool available;
-
-    public IReadOnlyList<string> CheckedAttributes => this.checkedAttributes;
 
     /// <summary>Notes an argument the rule reads; a missing one makes the calculation unavailable.</summary>
     public void CheckArgument(IDataObjectBase argument)
@@ -42,10 +37,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
       }
     }
 
-    /// <summary>Notes an attribute the rule set on a data object ("Validity", "Handling", "Unit", "MenuItems", ...).</summary>
+    /// <summary>An attribute the rule set on a data object ("Validity", "Handling", "Unit", "MenuItems", ...); nothing here asks which.</summary>
     public void CheckAttribute(IDataObjectBase dataObject, string attributeName)
     {
-      this.checkedAttributes.Add((dataObject?.Name ?? "?") + "." + attributeName);
     }
 
     /// <summary>Sets an attribute the rule calculated.</summary>
@@ -75,10 +69,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
           break;
         default:
           Log.Warn(target, "attribute " + attributeName + " is not known");
-          return;
+          break;
       }
-
-      this.CheckAttribute(dataObject, attributeName);
     }
 
     /// <summary>True when the parameter belongs to an online dataset.</summary>
@@ -130,35 +122,29 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
     public DependencyAttribute(Type dependencyType, string description, string[] observedParameterNames)
       : this(dependencyType, observedParameterNames)
     {
-      this.Description = description;
     }
 
     public Type DependencyType { get; }
 
     public string[] ObservedParameterNames { get; }
-
-    public string Description { get; }
   }
 
-  /// <summary>Makes a wizard rule of the given type for the decorated menu, with its wizard container and the named data objects.</summary>
+  /// <summary>Makes a wizard rule of the given type for the decorated menu, with the named data objects as its arguments.</summary>
   [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
   public class SequenceDependencyAttribute : DataObjectDecoratorAttributeBase
   {
     public SequenceDependencyAttribute(string containerName, Type sequenceRuleType, params string[] observedParameterNames)
     {
-      this.ContainerName = containerName;
       this.SequenceRuleType = sequenceRuleType;
       this.ObservedParameterNames = observedParameterNames ?? new string[0];
     }
-
-    public string ContainerName { get; }
 
     public Type SequenceRuleType { get; }
 
     public string[] ObservedParameterNames { get; }
   }
 
-  /// <summary>Parameters to read again after the decorated parameter was written (after a wait in milliseconds).</summary>
+  /// <summary>Parameters to read again after the decorated parameter was written (at once: the wait it names is not kept).</summary>
   [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
   public class RefreshParametersAttribute : DataObjectDecoratorAttributeBase
   {
@@ -167,13 +153,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
     {
     }
 
-    public RefreshParametersAttribute(uint delay, params string[] refreshParameterNames)
-    {
-      this.Delay = delay;
-      this.RefreshParameterNames = refreshParameterNames ?? new string[0];
-    }
-
-    public uint Delay { get; }
+    public RefreshParametersAttribute(uint delay, params string[] refreshParameterNames) => this.RefreshParameterNames = refreshParameterNames ?? new string[0];
 
     public string[] RefreshParameterNames { get; }
   }
@@ -259,7 +239,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
           {
             if (final)
             {
-              made.Run(null);
+              made.Run();
             }
 
             continue;
@@ -323,12 +303,12 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         argument.Listeners.Add(this);
       }
 
-      this.Run(null);
+      this.Run();
       return true;
     }
 
     /// <summary>Runs the rule; a rule that changes one of its own arguments is not run again from inside.</summary>
-    internal void Run(DataObjectBase changed)
+    internal void Run()
     {
       if (this.running || this.rule == null)
       {
@@ -338,14 +318,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
       this.running = true;
       try
       {
-        if (this.rule is SequenceRule sequence)
-        {
-          sequence.Calculate(null);
-        }
-        else
-        {
-          this.rule.DoCalculate(new CalcInfo());
-        }
+        this.rule.DoCalculate(new CalcInfo());
       }
       catch (Exception e)
       {
