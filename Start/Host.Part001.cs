@@ -14,7 +14,7 @@ namespace Start
   using CoDIA.Services.Extension.Fdt.Application.Communication.FdtCommunicationTranslationService;
   using Frame;
 
-  /// <summary>Jobs 1-5: the upper component's use of part 001 (open, transactions, close/abort, relayed requests, notifications).</summary>
+  /// <summary>Jobs 1-5: the upper component's use of part 001 (open, transactions, close/abort, relayed requests, notifications, port deactivation).</summary>
   public partial class Host
   {
     private ClientEnd client;
@@ -40,6 +40,11 @@ namespace Start
       this.Commands["frame-request"] = ("connect|disconnect|transaction <class> <instance> <attribute>|abort", this.FrameRequest);
       this.Commands["frame-close"] = ("", a => this.Notify(this.Frame.NotifyConnectionClosing));
       this.Commands["frame-abort"] = ("", a => this.Notify(this.Frame.NotifyConnectionAborted));
+      this.Commands["deactivate"] = ("", a =>
+      {
+        this.CipToFdtPort.DeactivatePort(null);
+        return "deactivate: port PORT_TOFDT deactivated";
+      });
     }
 
     private string Open()

@@ -50,6 +50,7 @@ namespace Start
     public Device Device { get; }
     public FdtFrame Frame { get; }
     public CIPAdapterMainPort CipMainPort { get; private set; }
+    public CIP2FDTPort CipToFdtPort { get; private set; }
 
     /// <summary>Part 002's offline dataset, made when first used.</summary>
     public ZenbeFen.Components.CoDIA.DeviceModel.Dataset OfflineDataset => this.offlineDataset ??= new ZenbeFen.Components.CoDIA.DeviceModel.Dataset();
@@ -96,7 +97,8 @@ namespace Start
       this.CipMainPort = new CIPAdapterMainPort();
       this.CipMainPort.ConfigAttributes["FdtAnnexVersion"] = this.Settings["FdtAnnexVersion"];
       this.StartPort(this.CipMainPort);
-      this.StartPort(new CIP2FDTPort { MainPort = this.CipMainPort });
+      this.CipToFdtPort = new CIP2FDTPort { MainPort = this.CipMainPort };
+      this.StartPort(this.CipToFdtPort);
       this.StartPort(new FdtCommunicationTranslationPort { MainPort = this.CipMainPort });
 
       this.Frame.Translator = (CoDIA.Services.Extension.Fdt.Application.Communication.FdtCommunicationTranslationService.IFdtCommunicationTranslationServer)

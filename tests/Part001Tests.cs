@@ -83,6 +83,15 @@ namespace Tests
     }
 
     [Fact]
+    public void AfterTheHostDeactivatesThePortNotificationsNoLongerReachTheClient()
+    {
+      this.host.Execute("open");
+
+      Assert.Equal("deactivate: port PORT_TOFDT deactivated", this.host.Execute("deactivate"));
+      Assert.Equal("no notification reached the client", this.host.Execute("frame-close"));
+    }
+
+    [Fact]
     public void NotificationOfAnUnknownHandleIsNotForwarded()
     {
       Assert.Equal("no notification reached the client", this.host.Execute("frame-close"));

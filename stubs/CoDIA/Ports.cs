@@ -83,11 +83,14 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules
   using CoDIA.Services.AbstractService;
 
   /// <summary>
-  /// Base of every port. The host calls the public entry points (initialize, join services);
+  /// Base of every port. The host calls the public entry points (initialize, join services, deactivate);
   /// the port overrides the protected steps.
   /// </summary>
   public abstract class PortBase : IDisposable
   {
+    /// <summary>The hand-written sequence the port runs.</summary>
+    private SequenceContext sequence;
+
     /// <summary>Configuration attributes the host read for this component.</summary>
     public Dictionary<string, string> ConfigAttributes { get; } = new Dictionary<string, string>();
 
@@ -121,25 +124,29 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules
       return double.Parse(text ?? string.Empty, CultureInfo.InvariantCulture);
     }
 
-    /// <summary>
-    /// The port's deactivation, which part 001 overrides with a hand-written sequence. The host here never deactivates a port,
-    /// so neither it nor the sequence steps below run.
-    /// </summary>
-    protected virtual void Sequence_DeactivatePort(SequenceContext context)
-    {
-    }
+    /// <summary>The host's deactivation of the port: runs the port's deactivation sequence (in a new context when none is given).</summary>
+    public void DeactivatePort(SequenceContext context) => this.Sequence_DeactivatePort(context ?? new SequenceContext());
 
+    /// <summary>The port's deactivation, which part 001 overrides with a hand-written sequence; the base has nothing to release.</summary>
+    protected virtual void Sequence_DeactivatePort(SequenceContext context) => context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+
+    /// <summary>Enters a hand-written sequence: a new context starts at position 0.</summary>
     protected void SEQUENCE_START(object[] parameters, SequenceContext context)
     {
+      if (context.ExecutionPosition < 0)
+      {
+        context.SequenceParameters = parameters;
+        context.ExecutionPosition = 0;
+      }
+
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+      this.sequence = context;
     }
 
-    protected void YIELD()
-    {
-    }
+    /// <summary>Moves past the step before it; the child sequence that step started has already run to its end here.</summary>
+    protected void YIELD() => this.sequence.Yield();
 
-    protected void SEQUENCE_FINISH()
-    {
-    }
+    protected void SEQUENCE_FINISH() => this.sequence.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 
     public void Dispose()
     {
