@@ -206,7 +206,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.EIP.Decorators
 
                             default:
                                 state = SMCurveState.CompleteErrorCancel;
-                                Execute(SMCurveStateResult.OK);
+                                Execute(Result == (CaResult)DecoratorIdlResult.ErrorTransaction ? SMCurveStateResult.Error : SMCurveStateResult.OK);
                                 break;
                         }
                     }
