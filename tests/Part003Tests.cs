@@ -34,7 +34,7 @@ namespace Tests
     {
       string output = this.host.Execute("historom");
 
-      Assert.StartsWith("historom via port: failed (Error); error: Software option Extended Historom is not active.", output);
+      Assert.StartsWith("historom via port: failed (ParameterNotCorrect); error: Software option Extended Historom is not active.", output);
       Assert.Empty(this.host.LastTransferResult.HistoRomData.Channels);
       Assert.EndsWith("DecoratorHistoRomEndOfTransferEIP: Success", output);
     }

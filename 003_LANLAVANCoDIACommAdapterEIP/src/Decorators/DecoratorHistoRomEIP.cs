@@ -702,9 +702,9 @@ namespace LANLAVAN.CoDIA.CommAdapter.EIP.Decorators
                     // begin execution: 1 case
                     if (status == LANLAVAN.CoDIA.CommAdapter.Base.Enumerations.CaDeviceStatusCode.Success)
                     {
-                        // A successful status with an empty payload stops the read. The progress
+                        // A successful status without payload stops the read. The progress
                         // bar is set to the end of the read range before stopping.
-                        if (respondedData.Length < 1)
+                        if (respondedData.Length < 2)
                         {
                             Execute(LANLAVAN.CoDIA.CommAdapter.Base.Enumerations.SMCurveStateResult.ParametersNotCorrect);
                             this.ProgressChange(87, "ReadData");
@@ -872,8 +872,10 @@ namespace LANLAVAN.CoDIA.CommAdapter.EIP.Decorators
                     this.ProgressChange(99, "EndOfTransfer HR2");
                     // The state is set before the call, so Execute lands in EndOfTransfer. That
                     // branch decides the final Result from Status and the result passed in.
+                    SMCurveStateResult endResult = state == SMCurveState.Stop ? SMCurveStateResult.ParametersNotCorrect
+                        : (Result == CaResult.Error ? SMCurveStateResult.Error : SMCurveStateResult.Success);
                     state = SMCurveState.EndOfTransfer;
-                    Execute(LANLAVAN.CoDIA.CommAdapter.Base.Enumerations.SMCurveStateResult.Success);
+                    Execute(endResult);
                     context.ExecutionState = global::CoDIA.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
                     return; // sequence end
 
