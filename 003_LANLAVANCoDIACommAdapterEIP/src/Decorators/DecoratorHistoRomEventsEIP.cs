@@ -539,8 +539,8 @@ namespace LANLAVAN.CoDIA.CommAdapter.EIP.Decorators
                 case CaDeviceStatusCode.DoneOK:
 
                     // Byte 0 of the response is the status, so the payload starts at index 1 and
-                    // at least one byte is required.
-                    if (responseData.Length < 1)
+                    // at least one payload byte is required.
+                    if (responseData.Length < 2)
                     {
                         Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, "DecoratorHistoRomEventsMR4 ReadEventDataExtension no data recieved!");
                         ProgressChange(87, "ReadData");
