@@ -80,8 +80,8 @@ namespace ZenbeFen.Components.CIPAdapter.Ports
 
             // Each call replaces the adapter's client, so the adapter serves only the most recent
             // requester.
-            mainPort.ModbusAdapterMain.Client = client;
-            return mainPort.ModbusAdapterMain;
+            mainPort.CIPAdapterMain.Client = client;
+            return mainPort.CIPAdapterMain;
         }
 
 
@@ -155,7 +155,7 @@ namespace ZenbeFen.Components.CIPAdapter.Ports
                 // Notifications are unregistered before the base deactivation runs, so the adapter
                 // gets no callbacks during or after it. This relies on mainPort having been cached
                 // during initialization.
-                mainPort.ModbusAdapterMain.UnregisterNotifications();
+                mainPort.CIPAdapterMain.UnregisterNotifications();
                 base.Sequence_DeactivatePort(context.NewChild());
                 YIELD();
             }

@@ -59,7 +59,7 @@ namespace ZenbeFen.Components.CIPAdapter.Ports
         /// Returns cip2FDTAdapter
         /// </summary>
         /// <value>cip2FDTAdapter</value>
-        internal CIP2FDTAdapter ModbusAdapterMain
+        internal CIP2FDTAdapter CIPAdapterMain
         {
             get { return cip2FDTAdapter; }
         }
