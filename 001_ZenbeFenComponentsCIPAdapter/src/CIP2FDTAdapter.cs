@@ -174,9 +174,8 @@ namespace ZenbeFen.Components.CIPAdapter
       // used for close.
       if (cipOpenRequestParameters != null)
       {
-        bool addSystemTag = this.AddSystemTagToOpenConnectionRequest;
         FdtOpenRequestParameters fdtOpenRequestParameters =
-          CIPXMLTransformer.BuildOpenConnectionRequest(cipOpenRequestParameters, addSystemTag);
+          CIPXMLTransformer.BuildOpenConnectionRequest(cipOpenRequestParameters, this.AddSystemTagToOpenConnectionRequest);
         DbC.RequireParameterNotNull(this, fdtOpenRequestParameters);
 
         // A null context makes the helper create a new one.
@@ -184,22 +183,22 @@ namespace ZenbeFen.Components.CIPAdapter
       }
 
       // variant for commDTM
-      InternalSignalHardwareConnectedOpenRequestParameter internalSgnalHardwareOpenRequestParameters =
+      InternalSignalHardwareConnectedOpenRequestParameter internalSignalHardwareOpenRequestParameters =
         parameters as InternalSignalHardwareConnectedOpenRequestParameter;
-      if (internalSgnalHardwareOpenRequestParameters != null)
+      if (internalSignalHardwareOpenRequestParameters != null)
       {
         this.Sequence_OpenConnectionRequest(
           null,
           requestId,
           clientReference,
           connectionName,
-          internalSgnalHardwareOpenRequestParameters);
+          internalSignalHardwareOpenRequestParameters);
       }
 
       // at least one successful variant has to be performed
       DbC.Assert(
         this,
-        cipOpenRequestParameters != null || internalSgnalHardwareOpenRequestParameters != null,
+        cipOpenRequestParameters != null || internalSignalHardwareOpenRequestParameters != null,
         "outgoing OpenConnectionRequest has to be performed using either ModbusOpenRequestParameters for a Gateway setup or using InternalSignalHardwareConnectedOpenRequestParameter for a commDTM setup.");
 
       LogTrace.Communication.TerminateNormally(this, "OpenConnectionRequest");
