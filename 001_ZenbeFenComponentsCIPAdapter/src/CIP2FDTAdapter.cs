@@ -552,7 +552,7 @@ namespace ZenbeFen.Components.CIPAdapter
           throw new ExecutionFinishedException();
         }
 
-        LogTrace.Communication.Call(this, "Server.OpenConnectionRequest", 1, ConnectionName, parameters);
+        LogTrace.Communication.Call(this, "Server.OpenConnectionRequest", ConnectionClientId, ConnectionName, parameters);
 
         // The host connection is always opened under the fixed adapter name and client id,
         // whatever name and reference the client passed. Those are kept only to build the adapter
@@ -693,7 +693,7 @@ namespace ZenbeFen.Components.CIPAdapter
           throw new ExecutionFinishedException();
         }
 
-        LogTrace.Communication.Call(this, "Server.OpenConnectionRequest", 1, ConnectionName, parameters);
+        LogTrace.Communication.Call(this, "Server.OpenConnectionRequest", ConnectionClientId, ConnectionName, parameters);
 
         this.server.OpenConnectionRequest(context.RequestIdentifier, ConnectionClientId, ConnectionName, parameters);
         context.Yield();
