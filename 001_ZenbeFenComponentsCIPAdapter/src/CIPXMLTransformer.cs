@@ -292,8 +292,8 @@ namespace ZenbeFen.Components.CIPAdapter
 		}
 
 		/// <summary>
-		/// Logs the error, then maps its code to a typed exception; UNKNOWN is grouped with ABORT,
-		/// and codes not listed become CommunicationUnknownException.
+		/// Reads a ConnectRequest document into CIP open request parameters, system tag
+		/// included.
 		/// </summary>
 		public static ConnectRequestResponseData ParseOpenConnectionRequest(ConnectRequestRequestData param)
 		{
@@ -391,6 +391,10 @@ namespace ZenbeFen.Components.CIPAdapter
 			return data;
 		}
 
+		/// <summary>
+		/// Logs the error, then maps its code to a typed exception; UNKNOWN is grouped with ABORT,
+		/// and codes not listed become CommunicationUnknownException.
+		/// </summary>
 		public static CommunicationExceptionBase ParseCommunicationError(CommunicationError comError)
 		{
 			DbC.RequireParameterNotNull(ThisType, comError);
