@@ -40,7 +40,7 @@ namespace ZenbeFen.Components.CIPAdapter.Ports
     /// 
     /// This port communicates with the CIP Port and provides the task for connection informations of the gateway.
     /// the Connection handling is located in the CIP2FDTAdapter. Note that this port recalls 
-    /// the IConnectionInformationServer Implementation of the CIP2FDTAdapter.
+    /// the ITransactionManagementServer Implementation of the CIP2FDTAdapter.
     /// </summary>
     [PortDefinition("PORT_TOFDT", "CIP2FDTPort")] // matching port name in GSDC
     [ProvidedService(typeof(ITransactionManagementServer), typeof(ITransactionManagementClient))]
@@ -64,7 +64,7 @@ namespace ZenbeFen.Components.CIPAdapter.Ports
         }
 
         /// <summary>
-        /// Requests the connection information server of the CIP2FDTAdapter.
+        /// Requests the transaction management server of the CIP2FDTAdapter.
         /// </summary>
         /// <param name="client">the client</param>
         /// <returns>The server</returns> 

@@ -126,7 +126,7 @@ namespace ZenbeFen.Components.CIPAdapter.Ports
             // the response is still sent.
             if (server != null)
             {
-                // now link from Adapter to Client
+                // now link from Adapter to Server
                 cip2FDTAdapter.Server = server;
             }
            
