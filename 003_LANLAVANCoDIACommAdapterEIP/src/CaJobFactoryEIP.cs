@@ -28,7 +28,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.EIP
 
             // All three reads use order key 40; the same value goes to AddTask as the queue
             // position, so these tasks share one slot in the job's ordering.
-            propSet.ReadOrderKey = (uint)40;
+            propSet.ReadOrderKey = 40;
             // The version comes straight from the "versionParameterRead" request argument, with no
             // fallback when it is absent.
             propSet.Version = CaArguments.GetCommand(null, toJob.RequestData.RequestData.Arguments, "versionParameterRead");
@@ -55,7 +55,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.EIP
         {
             Base.Helper.Logger.MethodEnter(this, MethodInfo.GetCurrentMethod().Name);
 
-            propSet.ReadOrderKey = (uint)40;            
+            propSet.ReadOrderKey = 40;            
             // The HistoRom curve version is read from "versionTrendDataCurve" with no default,
             // unlike the events read below.
             propSet.Version = CaArguments.GetCommand(null, toJob.RequestData.RequestData.Arguments, "versionTrendDataCurve");
@@ -80,7 +80,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.EIP
         {
             Base.Helper.Logger.MethodEnter(this, MethodInfo.GetCurrentMethod().Name);
 
-            propSet.ReadOrderKey = (uint)40;
+            propSet.ReadOrderKey = 40;
 
             // Unlike the other two reads, a missing version argument is allowed here and falls
             // back to version 1 instead of being read unconditionally.

@@ -273,7 +273,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.EIP.Decorators
             byte packageSize = ResponseData.GetCommand(Arguments, "maxFrameSize");
             Logger.WriteInfo(this, "set PackageSize ( maxFrameSize):   " + packageSize);
             // The frame size sent in prepare is the configured maxFrameSize.
-            data[2] = (byte)(packageSize);
+            data[2] = packageSize;
 
             busTask.Prepare(ResponseData.GetTransactionIDValue(Arguments, ((CaBinaryTransferPropertySet)RequestData).TransactionIdTag), data);
         }
@@ -661,7 +661,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.EIP.Decorators
                     }
                     else
                     {
-                        readLength = (int)(ResponseData.GetCommand(BinaryTransferRequestDataRead.Arguments, "defaultFrameSize"));
+                        readLength = ResponseData.GetCommand(BinaryTransferRequestDataRead.Arguments, "defaultFrameSize");
 
                         // Calculate the number of bytes that is ready for transmission
                         availableData = EventListData.RawDataLength - _readDataDeviceOffset;

@@ -535,7 +535,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.EIP.Decorators
                     Logger.MethodEnterSeqRequest(this, System.Reflection.MethodBase.GetCurrentMethod().Name);
 
                     // Memory allocation for the request data
-                    configWriteRequestData = new byte[((ushort)(CaArguments.GetCommand(this.ResponseData, this.Arguments, "cfgReadWriteLength")))];
+                    configWriteRequestData = new byte[CaArguments.GetCommand(this.ResponseData, this.Arguments, "cfgReadWriteLength")];
 
                     // Transaction Id: 
                     configWriteRequestData[0] = CaArguments.GetTransactionIDValue(this.ResponseData, this.Arguments, RequestData.TransactionIdTag);
@@ -827,7 +827,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.EIP.Decorators
                     this.ProgressChange(95, "EndOfTransfer HR1");
                     // The close request carries the read-request transaction ID at byte 0 and the
                     // close function code at byte 1. Its length comes from configuration.
-                    request = new byte[((ushort)(CaArguments.GetCommand(this.ResponseData, this.Arguments, "dataTransferredLength")))];
+                    request = new byte[CaArguments.GetCommand(this.ResponseData, this.Arguments, "dataTransferredLength")];
                     request[0] = CaArguments.GetTransactionIDValue(this.ResponseData, this.Arguments, EHCoDIA.DataTypes.Enumerations.CaTransactionIdTag.ReadRequest);
                     request[1] = CaArguments.GetCommand(this.ResponseData, this.Arguments, "closeFunctionCodeRequest");
 

@@ -59,7 +59,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.EIP.Decorators
 
             ProgressChange(20, "GetStatus");
 
-            busTask.GetStatus((byte)0, (byte)0, (byte)0);
+            busTask.GetStatus(0, 0, 0);
         }
 
         /// <summary>
