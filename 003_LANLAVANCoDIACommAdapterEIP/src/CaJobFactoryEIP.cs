@@ -116,8 +116,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.EIP
             // The bus decorator wraps a task built without a property set (null), since it only
             // carries the job to the end-of-transfer step; the overload below does the type
             // dispatch.
-            ICaTaskBus tempBusDecorator = new BusDecoratorEIP(new CaTask(job, (CaBinaryTransferPropertySet)null));
-            SetReleatedEndOfTransferTask(tempBusDecorator, endOfTransferType, ref job);               
+            SetReleatedEndOfTransferTask(new BusDecoratorEIP(new CaTask(job, (CaBinaryTransferPropertySet)null)), endOfTransferType, ref job);               
         }
 
         /// <summary>
@@ -131,17 +130,15 @@ namespace LANLAVAN.CoDIA.CommAdapter.EIP
         {
             Base.Helper.Logger.MethodEnter(this, MethodInfo.GetCurrentMethod().Name);
 
-            ICaTaskBus tempBusDecorator = busDecorator;
-
             // Matching is on the exact type, so a subclass of either property set type falls
             // through to the exception rather than reusing its parent's end step.
             if (endOfTransferType == typeof(CaBinaryTransferPropertySetEventList))
             {
-                job.SetEndTask(new DecoratorEventListEndOfTransferEIP(tempBusDecorator));
+                job.SetEndTask(new DecoratorEventListEndOfTransferEIP(busDecorator));
             }
             else if (endOfTransferType == typeof(CaBinaryTransferPropertySetHistoRom))
             {
-                job.SetEndTask(new DecoratorHistoRomEndOfTransferEIP(tempBusDecorator));
+                job.SetEndTask(new DecoratorHistoRomEndOfTransferEIP(busDecorator));
             }                       
             else
             {

@@ -767,8 +767,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.EIP.Decorators
         private CIPObjectAddress CreateCIPObjectAddress(byte commandValue)
         {
             CIPObjectId id = new CIPObjectId(cipNodeId, cipClassId, cipInstanceId, commandValue);
-            CIPObjectAddress destinationObjAddr = new CIPObjectAddress(cipNodeId, id);
-            return destinationObjAddr;
+            return new CIPObjectAddress(cipNodeId, id);
         }
         #endregion
     }

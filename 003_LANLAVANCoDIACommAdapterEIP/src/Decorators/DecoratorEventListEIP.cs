@@ -257,8 +257,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.EIP.Decorators
             Logger.WriteInfo(this, "Prepare");
             // The buffer is one byte shorter than the configured command length. The three bytes
             // written below need that length minus one to be at least 3.
-            int length = ResponseData.GetCommand(Arguments, "prepareCommandLength") - 1;
-            byte[] data = new byte[length];
+            byte[] data = new byte[ResponseData.GetCommand(Arguments, "prepareCommandLength") - 1];
 
             // transfer version
             Logger.WriteInfo(this, "set VersionInfo:    " + ((CaBinaryTransferPropertySet)RequestData).Version);
