@@ -564,7 +564,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.EIP.Decorators
 
             context.ExecutionState = SequenceContext.SequenceExecutionState.ImplementationCall;
 
-            byte[] tmp = default(byte[]);
+            byte[] statusRequestData = default(byte[]);
             byte[] responseData = default(byte[]);
             CaDeviceStatusCode transactionStatusCode = default(CaDeviceStatusCode);
 
@@ -572,7 +572,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.EIP.Decorators
             {
                 transactionStatusCode = (CaDeviceStatusCode)context.PopObject();
                 responseData = (byte[])context.PopObject();
-                tmp = (byte[])context.PopObject();
+                statusRequestData = (byte[])context.PopObject();
             }
 
             if (context.ExecutionPosition != 1)
@@ -585,15 +585,15 @@ namespace LANLAVAN.CoDIA.CommAdapter.EIP.Decorators
                 Logger.MethodEnterSeqRequest(this, MethodBase.GetCurrentMethod().Name);
                 // The status request carries a single byte: the transaction id taken from the
                 // request arguments.
-                tmp = new byte[1] { CaArguments.GetTransactionIDValue(ResponseData, Arguments, RequestData.TransactionIdTag) };
-                ExecuteTransactionsRequest(context, tmp, "statusCommand");
+                statusRequestData = new byte[1] { CaArguments.GetTransactionIDValue(ResponseData, Arguments, RequestData.TransactionIdTag) };
+                ExecuteTransactionsRequest(context, statusRequestData, "statusCommand");
                 context.Yield();
 
-                // tmp is pushed first so it is popped last, matching the pop order above.
+                // The request data is pushed first so it is popped last, matching the pop order above.
                 if (context.WaitForResponse(1))
                 {
                     // Store return value onto context stack
-                    context.PushObject(tmp);
+                    context.PushObject(statusRequestData);
                     context.PushObject(responseData);
                     context.PushObject(transactionStatusCode);
                     return;

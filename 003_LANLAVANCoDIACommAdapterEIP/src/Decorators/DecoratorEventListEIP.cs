@@ -438,7 +438,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.EIP.Decorators
         [global::CoDIA.Infrastructure.AsynchronousExecution.SynchronousExecutionAllowed]
         private void Sequence_CfgReadData_Impl_225d5dec(global::CoDIA.Infrastructure.AsynchronousExecution.SequenceContext sequenceContext, UInt16 readDataDeviceOffset)
         {
-            byte[] configReadDataResult = null;
+            byte[] configReadDataRequest = null;
             byte[] readDataResponseData = null;
             byte status = 0;
 
@@ -458,7 +458,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.EIP.Decorators
                 // order changes, this order must change with it, or the casts fail.
                 status = (byte)sequenceContext.PopObject();
                 readDataResponseData = (byte[])sequenceContext.PopObject();
-                configReadDataResult = (byte[])sequenceContext.PopObject();
+                configReadDataRequest = (byte[])sequenceContext.PopObject();
             }
 
             if (sequenceContext.ExecutionPosition != 1)
@@ -471,17 +471,17 @@ namespace LANLAVAN.CoDIA.CommAdapter.EIP.Decorators
                 Logger.MethodEnterSeqRequest(this, System.Reflection.MethodInfo.GetCurrentMethod().Name);
 
                 // Build payload data
-                configReadDataResult = new byte[ResponseData.GetCommand(Arguments, "cfgReadWriteLength")];
+                configReadDataRequest = new byte[ResponseData.GetCommand(Arguments, "cfgReadWriteLength")];
 
                 // transaction id
-                configReadDataResult[0] = ResponseData.GetTransactionIDValue(Arguments, ((CaBinaryTransferPropertySet)RequestData).TransactionIdTag);
+                configReadDataRequest[0] = ResponseData.GetTransactionIDValue(Arguments, ((CaBinaryTransferPropertySet)RequestData).TransactionIdTag);
 
                 // set read offset
-                BigBitConverter.GetBytes(readDataDeviceOffset).CopyTo(configReadDataResult, 1);
+                BigBitConverter.GetBytes(readDataDeviceOffset).CopyTo(configReadDataRequest, 1);
 
                 // The request carries the transaction id in byte 0 and the offset big-endian in
                 // bytes 1–2, so cfgReadWriteLength must be at least 3.
-                ExecuteTransactionsRequest(sequenceContext, configReadDataResult, "cfgReadWrite");
+                ExecuteTransactionsRequest(sequenceContext, configReadDataRequest, "cfgReadWrite");
 
                 sequenceContext.Yield();
 
@@ -490,7 +490,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.EIP.Decorators
                 // comes back through SequenceParameters[0] in the proxy.
                 if (sequenceContext.WaitForResponse(1))
                 {
-                    sequenceContext.PushObject(configReadDataResult);
+                    sequenceContext.PushObject(configReadDataRequest);
                     sequenceContext.PushObject(readDataResponseData);
                     sequenceContext.PushObject(status);
                     // The proxy reads the offset from this slot on resume, so the value written
@@ -743,7 +743,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.EIP.Decorators
         [global::CoDIA.Infrastructure.AsynchronousExecution.SynchronousExecutionAllowed]
         private void Sequence_EndOfTransfer_Impl_158c5786(global::CoDIA.Infrastructure.AsynchronousExecution.SequenceContext sequenceContext)
         {
-            byte[] dataTransferredResult = null;
+            byte[] dataTransferredRequest = null;
             byte[] dataTransferredResponseData = null;
             CaDeviceStatusCode status = default(CaDeviceStatusCode);
 
@@ -758,7 +758,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.EIP.Decorators
             {
                 status = (CaDeviceStatusCode)sequenceContext.PopObject();
                 dataTransferredResponseData = (byte[])sequenceContext.PopObject();
-                dataTransferredResult = (byte[])sequenceContext.PopObject();
+                dataTransferredRequest = (byte[])sequenceContext.PopObject();
             }
 
             if (sequenceContext.ExecutionPosition != 1)
@@ -770,21 +770,21 @@ namespace LANLAVAN.CoDIA.CommAdapter.EIP.Decorators
 
                 Logger.MethodEnterSeqRequest(this, System.Reflection.MethodInfo.GetCurrentMethod().Name);
 
-                dataTransferredResult = new byte[ResponseData.GetCommand(Arguments, "dataTransferredLength")];
+                dataTransferredRequest = new byte[ResponseData.GetCommand(Arguments, "dataTransferredLength")];
 
                 // transaction id
-                dataTransferredResult[0] = ResponseData.GetTransactionIDValue(Arguments, ((CaBinaryTransferPropertySet)RequestData).TransactionIdTag);
+                dataTransferredRequest[0] = ResponseData.GetTransactionIDValue(Arguments, ((CaBinaryTransferPropertySet)RequestData).TransactionIdTag);
 
                 // transaction id of data
-                dataTransferredResult[1] = ResponseData.GetTransactionIDValue(Arguments, CaTransactionIdTag.Reserved);
+                dataTransferredRequest[1] = ResponseData.GetTransactionIDValue(Arguments, CaTransactionIdTag.Reserved);
 
-                ExecuteTransactionsRequest(sequenceContext, dataTransferredResult, "dataTransferred");
+                ExecuteTransactionsRequest(sequenceContext, dataTransferredRequest, "dataTransferred");
 
                 sequenceContext.Yield();
 
                 if (sequenceContext.WaitForResponse(1))
                 {
-                    sequenceContext.PushObject(dataTransferredResult);
+                    sequenceContext.PushObject(dataTransferredRequest);
                     sequenceContext.PushObject(dataTransferredResponseData);
                     sequenceContext.PushObject(status);
                     return;

@@ -654,17 +654,17 @@ namespace LANLAVAN.CoDIA.CommAdapter.EIP.Decorators
             // be read/written from/to context object in every call.
             byte[] respondedData = default(byte[]);
             LANLAVAN.CoDIA.CommAdapter.Base.Enumerations.CaDeviceStatusCode status = default(LANLAVAN.CoDIA.CommAdapter.Base.Enumerations.CaDeviceStatusCode);
-            int offset = default(int);
+            int frameSize = default(int);
             int remainingBytes = default(int);
             int actualCount = default(int);
-            byte[] dBtype = default(byte[]);
+            byte[] rawPart = default(byte[]);
             if (context.ExecutionPosition != 0)
             {
                 // Read 'global dataset'
-                dBtype = ((byte[])(context.PopObject()));
+                rawPart = ((byte[])(context.PopObject()));
                 actualCount = ((int)(context.PopObject()));
                 remainingBytes = ((int)(context.PopObject()));
-                offset = ((int)(context.PopObject()));
+                frameSize = ((int)(context.PopObject()));
                 status = ((LANLAVAN.CoDIA.CommAdapter.Base.Enumerations.CaDeviceStatusCode)(context.PopObject()));
                 respondedData = ((byte[])(context.PopObject()));
             }
@@ -714,21 +714,21 @@ namespace LANLAVAN.CoDIA.CommAdapter.EIP.Decorators
                             // The configured frame size caps one transfer. For example, with a
                             // 200-byte frame and a 450-byte stream, the reads are 200, 200 and 50
                             // bytes.
-                            offset = CaArguments.GetCommand(this.ResponseData, BinaryTransferRequestDataRead.Arguments, "defaultFrameSize");
+                            frameSize = CaArguments.GetCommand(this.ResponseData, BinaryTransferRequestDataRead.Arguments, "defaultFrameSize");
                             // The remaining size is taken from internalReadDataOffset, not from
                             // the parameter. Both must stay equal for the last frame to be cut
                             // correctly.
                             remainingBytes = (internalCommData.RawDataStream.Length - internalReadDataOffset);
-                            actualCount = (offset > remainingBytes ? remainingBytes : offset);
+                            actualCount = (frameSize > remainingBytes ? remainingBytes : frameSize);
 
-                            dBtype = new byte[actualCount];
+                            rawPart = new byte[actualCount];
                             // Byte 0 of the frame is skipped, so the payload starts at index 1.
                             // The response must hold actualCount + 1 bytes, or Array.Copy throws.
-                            Array.Copy(respondedData, 1, dBtype, 0, actualCount);
+                            Array.Copy(respondedData, 1, rawPart, 0, actualCount);
 
-                            WriteDataLogFromReadData(dBtype, actualCount, internalReadDataOffset);
+                            WriteDataLogFromReadData(rawPart, actualCount, internalReadDataOffset);
                             // The frame is stored at the device offset it was requested for.
-                            this.SetRawData(readDataDeviceOffset, dBtype);
+                            this.SetRawData(readDataDeviceOffset, rawPart);
 
                             // The stored offset is a ushort, so the raw stream must fit within
                             // 65535 bytes for the offset to advance correctly.
@@ -763,10 +763,10 @@ namespace LANLAVAN.CoDIA.CommAdapter.EIP.Decorators
                 // Write 'global dataset'
                 context.PushObject(respondedData);
                 context.PushObject(status);
-                context.PushObject(offset);
+                context.PushObject(frameSize);
                 context.PushObject(remainingBytes);
                 context.PushObject(actualCount);
-                context.PushObject(dBtype);
+                context.PushObject(rawPart);
                 ((object[])(context.SequenceParameters))[0] = readDataDeviceOffset;
             }
         }

@@ -548,13 +548,13 @@ namespace LANLAVAN.CoDIA.CommAdapter.EIP.Decorators
                         return;
                     }
 
-                    int deviceConfigModeDataLength = CaArguments.GetCommand(ResponseData, BinaryTransferRequestDataRead.Arguments, "defaultFrameSize");
+                    int frameSize = CaArguments.GetCommand(ResponseData, BinaryTransferRequestDataRead.Arguments, "defaultFrameSize");
 
                     // Clamps the copy to what is still missing from the raw block. Example: 300
                     // raw bytes, offset 256, frame 64 gives a copy of 44.
                     int remainingReadLength = EventListData.RawDataLength + EventListData.RawDataExtensionFinalLength - _readDataDeviceOffsetRaw;
 
-                    int copyLength = (deviceConfigModeDataLength > remainingReadLength) ? remainingReadLength : deviceConfigModeDataLength;
+                    int copyLength = (frameSize > remainingReadLength) ? remainingReadLength : frameSize;
 
                     var tempRaw = new Byte[copyLength];
 
@@ -565,12 +565,12 @@ namespace LANLAVAN.CoDIA.CommAdapter.EIP.Decorators
                     WriteDataLogFromReadData(tempRaw, copyLength, _readDataDeviceOffsetRaw);
 
                     // Resize and Copy Array just once
-                    var tempTCP = new Byte[responseData.Length - 1];                        
+                    var framePayload = new Byte[responseData.Length - 1];                        
                     // The whole frame without its status byte goes to the event list, which splits
                     // it into raw and extension parts.
-                    Array.Copy(responseData, 1, tempTCP, 0, responseData.Length - 1);
+                    Array.Copy(responseData, 1, framePayload, 0, responseData.Length - 1);
 
-                    readDataDeviceOffset = EventListData.SetRawDataWithExtension(readDataDeviceOffset, tempTCP, copyLength );
+                    readDataDeviceOffset = EventListData.SetRawDataWithExtension(readDataDeviceOffset, framePayload, copyLength );
 
                     // Detect correct offset to fill raw and ext
                     if (readDataDeviceOffset > EventListData.RawData.Length)
