@@ -678,7 +678,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.EIP.Decorators
                             Logger.WriteError(null, null, "response datalength is shorter than contracted! Contract PackageSize:" + readLength + " - dataLength: " + readSize);
                         }
 
-                        // Copy part of the EventList to the EventList
+                        // Copy the data bytes of the frame into the EventList
                         rawPart = new byte[readSize];
                         Array.Copy(transferResult, 1, rawPart, 0, readSize);
                         WriteDataLogFromReadData(rawPart, readSize, _readDataDeviceOffset);

@@ -234,8 +234,9 @@ namespace LANLAVAN.CoDIA.CommAdapter.EIP.Decorators
 
                 case SMCurveState.DataTransferred:
                 case SMCurveState.Stop:
-                    // Both states send the close request. Its sequence sets state to EndOfTransfer
-                    // and calls Execute(Success) itself.
+                    // Both states send the close request. Its sequence sets state to EndOfTransfer and
+                    // calls Execute itself: ParametersNotCorrect after Stop, Error when the close
+                    // failed, otherwise Success.
                     Sequence_EndOfTransfer(null);
                     break;
 
