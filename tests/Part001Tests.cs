@@ -12,13 +12,13 @@ namespace Tests
   using ZenbeFen.Components.CIPAdapter;
   using ZenbeFen.Components.CIPAdapter.XMLObjects;
 
-  /// <summary>Jobs 1-5 (part 001 between the client and the frame), then the translation rules they rest on.</summary>
+  /// <summary>Part 001 between the client and the frame (open, transactions, close/abort, relayed and frame-initiated requests, notifications), then the translation rules they rest on.</summary>
   public class Part001Tests
   {
     private readonly Host host = new Host();
 
     [Fact]
-    public void Job1_OpenReturnsHandleAndDeviceIdentity()
+    public void OpenReturnsHandleAndDeviceIdentity()
     {
       string output = this.host.Execute("open");
 
@@ -30,7 +30,7 @@ namespace Tests
     }
 
     [Fact]
-    public void Job2_ReadWriteAndDeviceErrors()
+    public void ReadWriteAndDeviceErrors()
     {
       this.host.Execute("open");
 
@@ -42,7 +42,7 @@ namespace Tests
     }
 
     [Fact]
-    public void Job3_CloseAbortAndRelayedRequests()
+    public void CloseAbortAndRelayedRequests()
     {
       this.host.Execute("open");
       Assert.Equal("protect: ok (frame protected=True)", this.host.Execute("protect"));
@@ -59,7 +59,7 @@ namespace Tests
     }
 
     [Fact]
-    public void Job4_FrameInitiatedRequestsAreTranslated()
+    public void FrameInitiatedRequestsAreTranslated()
     {
       this.host.Execute("open");
       string reference = this.host.Frame.CommunicationReference;
@@ -71,7 +71,7 @@ namespace Tests
     }
 
     [Fact]
-    public void Job5_ClosingAndAbortNotificationsReachTheClient()
+    public void ClosingAndAbortNotificationsReachTheClient()
     {
       this.host.Execute("open");
       string handle = this.host.ClientHandle.ToString();

@@ -4,7 +4,7 @@ namespace Tests
   using Start;
   using Xunit;
 
-  /// <summary>Jobs 6-9 and 12-14 of part 002 offline, through the start's commands; then the refusal paths and the rules they rest on.</summary>
+  /// <summary>Part 002 offline, through the start's commands (parameters, rules, enumerations, menus, user level, upload and download, the change-login-code wizard, unit conversion); then the refusal paths and the rules they rest on.</summary>
   public class Part002OfflineTests
   {
     private readonly Host host = new Host();
@@ -12,7 +12,7 @@ namespace Tests
     private string Run(string line) => this.host.Execute(line);
 
     [Fact]
-    public void Job6_ParameterShowsDefaultAndKeepsAValidWrite()
+    public void ParameterShowsDefaultAndKeepsAValidWrite()
     {
       Assert.StartsWith("Parameters.DISP_InputSelector02_1 = 32989 (None)", this.Run("param DISP_InputSelector02_1"));
 
@@ -22,7 +22,7 @@ namespace Tests
     }
 
     [Fact]
-    public void Job7_LockingStateMakesDependentsReadOnlyAndClearingUndoesIt()
+    public void LockingStateMakesDependentsReadOnlyAndClearingUndoesIt()
     {
       Assert.EndsWith("writable", this.Run("param DISP_InputSelector02_1"));
 
@@ -35,7 +35,7 @@ namespace Tests
     }
 
     [Fact]
-    public void Job7_UnitSelectorChangesDependentUnitAndRange()
+    public void UnitSelectorChangesDependentUnitAndRange()
     {
       Assert.Contains("= 1 g/cm³; range 0 .. 1.4E+18", this.Run("param FLOW_ReferenceDensity_1"));
 
@@ -45,7 +45,7 @@ namespace Tests
     }
 
     [Fact]
-    public void Job7_SoftwareOptionBitShowsOrHidesItsMenuItem()
+    public void SoftwareOptionBitShowsOrHidesItsMenuItem()
     {
       const string Trend = "menu Offline_Trend_49123337_1145588057_1";
       Assert.DoesNotContain(Trend, this.Run("menu Offline_Diagnostics_1145588057_0_1"));
@@ -58,7 +58,7 @@ namespace Tests
     }
 
     [Fact]
-    public void Job8_EnumParameterListsLabelledItemsAndCurrentItem()
+    public void EnumParameterListsLabelledItemsAndCurrentItem()
     {
       string output = this.Run("enum DISP_InputSelector02_1");
 
@@ -68,7 +68,7 @@ namespace Tests
     }
 
     [Fact]
-    public void Job9_RootMenusAndSubmenusListTheirItems()
+    public void RootMenusAndSubmenusListTheirItems()
     {
       string offline = this.Run("menu");
       Assert.StartsWith("menu OfflineDeviceMenu", offline);
@@ -81,7 +81,7 @@ namespace Tests
     }
 
     [Fact]
-    public void Job9_UserLevelGatesMenuItems()
+    public void UserLevelGatesMenuItems()
     {
       const string Properties = "menu Offline_SensProperties_959692394_2146542198_1";
 
@@ -93,7 +93,7 @@ namespace Tests
     }
 
     [Fact]
-    public void Job12_UploadThenDownloadCloneOrRestoreToTheSameOrAnotherDevice()
+    public void UploadThenDownloadCloneOrRestoreToTheSameOrAnotherDevice()
     {
       string serial = ((EDDStringASCIIDataObject)this.host.OfflineDataset.FindDataObject("Parameters.STD_ENPDeviceSerialNumber_1")).Value;
       this.Run("set DISP_InputSelector02_1 33122");
@@ -110,7 +110,7 @@ namespace Tests
     }
 
     [Fact]
-    public void Job13_ChangeLoginCodeWizardMovesThroughItsPagesAndWrites()
+    public void ChangeLoginCodeWizardMovesThroughItsPagesAndWrites()
     {
       Assert.Contains("page 0 of 2: Online_LoginPasswordNewFirst", this.Run("wizard"));
       Assert.StartsWith("refused: button Previous is not available on page 0", this.Run("wizard previous"));
@@ -138,7 +138,7 @@ namespace Tests
     }
 
     [Fact]
-    public void Job14_ConvertUnitsConvertsAndConvertsBack()
+    public void ConvertUnitsConvertsAndConvertsBack()
     {
       Assert.Equal("VolumeFlow 1 in unit 2085 = 0.00027777778 in the base unit = 1000 in unit 5140", this.Run("convert VolumeFlow 1 2085 5140"));
       Assert.EndsWith("= 20 in unit 4609", this.Run("convert Temperature 20 4609"));

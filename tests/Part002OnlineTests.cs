@@ -8,13 +8,13 @@ namespace Tests
   using Start;
   using Xunit;
 
-  /// <summary>Jobs 10-11 (part 002 online through part 001: identification, online parameters, going offline), then the identification rules.</summary>
+  /// <summary>Part 002 online through part 001 (identification, online parameters, the wizard's write to the device, going offline), then the identification rules.</summary>
   public class Part002OnlineTests
   {
     private readonly Host host = new Host();
 
     [Fact]
-    public void Job10_GoingOnlinePassesIdentificationOnTheModelsDevice()
+    public void GoingOnlinePassesIdentificationOnTheModelsDevice()
     {
       this.host.Execute("device-like-model");
 
@@ -27,7 +27,7 @@ namespace Tests
     }
 
     [Fact]
-    public void Job10_GoingOnlineOnAnotherDeviceFailsAndShowsTheMessageOnce()
+    public void GoingOnlineOnAnotherDeviceFailsAndShowsTheMessageOnce()
     {
       string first = this.host.Execute("online");
       string second = this.host.Execute("online");
@@ -40,7 +40,7 @@ namespace Tests
     }
 
     [Fact]
-    public void Job13_WizardWritesTheNewCodeToTheDevice()
+    public void WizardWritesTheNewCodeToTheDevice()
     {
       this.GoOnline();
 
@@ -51,7 +51,7 @@ namespace Tests
     }
 
     [Fact]
-    public void Job11_ReadingAnOnlineParameterReturnsWhatTheDeviceHolds()
+    public void ReadingAnOnlineParameterReturnsWhatTheDeviceHolds()
     {
       this.GoOnline();
       this.SetOnDevice(0x69, 1, 153, "Line 4 tag");
@@ -62,7 +62,7 @@ namespace Tests
     }
 
     [Fact]
-    public void Job11_WritingAnOnlineParameterChangesTheDeviceAndReadsItsRefreshParameterAgain()
+    public void WritingAnOnlineParameterChangesTheDeviceAndReadsItsRefreshParameterAgain()
     {
       this.GoOnline();
       this.SetOnDevice(0x64, 1, 0x5F, "Tag the device holds");
@@ -75,7 +75,7 @@ namespace Tests
     }
 
     [Fact]
-    public void Job11_AWriteTheDeviceRefusesReportsTheCipErrorAndKeepsTheValue()
+    public void AWriteTheDeviceRefusesReportsTheCipErrorAndKeepsTheValue()
     {
       this.GoOnline();
       this.host.Execute("online-read EIP_InputAssemblyConfigPos4_1");
@@ -87,7 +87,7 @@ namespace Tests
     }
 
     [Fact]
-    public void Job10_GoingOfflineRunsTheModelsStepsAndClosesTheConnection()
+    public void GoingOfflineRunsTheModelsStepsAndClosesTheConnection()
     {
       this.GoOnline();
 

@@ -8,7 +8,7 @@ namespace Tests
   using ZenbeFen.Components.CoDIA.DeviceModel;
 
   /// <summary>
-  /// Job 7, part 002's dependency rules: one test for each kind of rule (write access, visibility, unit and range,
+  /// Part 002's dependency rules: one test for each kind of rule (write access, visibility, unit and range,
   /// item validity, diagnosis) on the program's offline dataset, then the branches of the rules.
   /// A value the user sets is written (<c>Write</c>, refused when read-only); a value only the device reports is
   /// taken from its bytes (<c>SetBytes</c>), as a read from the device would.

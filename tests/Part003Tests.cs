@@ -7,7 +7,7 @@ namespace Tests
   using Start;
   using Xunit;
 
-  /// <summary>Jobs 15-17 (part 003 reads event list, HistoROM data logging and HistoROM events), then its error paths and rules.</summary>
+  /// <summary>Part 003 reads event list, HistoROM data logging and HistoROM events (through its binary transaction port or its function execution port), then its error paths and rules.</summary>
   public class Part003Tests
   {
     private const byte ObjectStateConflict = 0x0C;
@@ -16,7 +16,7 @@ namespace Tests
     private readonly Host host = new Host();
 
     [Fact]
-    public void Job15_EventListReturnsTheDeviceEntries()
+    public void EventListReturnsTheDeviceEntries()
     {
       string output = this.host.Execute("eventlist");
 
@@ -30,7 +30,7 @@ namespace Tests
 
     /// <summary>The data logging read stays behind its software option check: the device has the option off, and nothing here turns it on.</summary>
     [Fact]
-    public void Job16_HistoRomDataLoggingNeedsTheSoftwareOption()
+    public void HistoRomDataLoggingNeedsTheSoftwareOption()
     {
       string output = this.host.Execute("historom");
 
@@ -40,7 +40,7 @@ namespace Tests
     }
 
     [Fact]
-    public void Job16_HistoRomEventsReturnTheEventsWithTheirTexts()
+    public void HistoRomEventsReturnTheEventsWithTheirTexts()
     {
       string output = this.host.Execute("historom-events");
 
@@ -55,7 +55,7 @@ namespace Tests
     [Theory]
     [InlineData("eventlist", "3 events: #431 at 3600 s")]
     [InlineData("historom-events", "#1092 at 8000 s 'Empty pipe'")]
-    public void Job17_FunctionExecutionPortReadsTheSame(string command, string expected)
+    public void FunctionExecutionPortReadsTheSame(string command, string expected)
     {
       string output = this.host.Execute(command + " via function");
 
