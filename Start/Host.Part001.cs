@@ -14,7 +14,7 @@ namespace Start
   using CoDIA.Services.Extension.Fdt.Application.Communication.FdtCommunicationTranslationService;
   using Frame;
 
-  /// <summary>Jobs 1-5: the upper component's use of part 001 (open, transactions, close/abort, relayed requests, notifications, port deactivation).</summary>
+  /// <summary>The upper component's use of part 001 (open, transactions, close/abort, relayed requests, notifications, port deactivation).</summary>
   public partial class Host
   {
     private ClientEnd client;

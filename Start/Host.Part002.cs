@@ -18,7 +18,7 @@ namespace Start
   using ZenbeFen.Components.CoDIA.DeviceModel;
 
   /// <summary>
-  /// Jobs 6-9 and 12-14, offline: part 002's offline dataset (parameters, their rules, enumerations, menus, user level),
+  /// Offline: part 002's offline dataset (parameters, their rules, enumerations, menus, user level),
   /// upload and download of a dataset through its up/download menus, the change-login-code wizard and the unit conversion.
   /// </summary>
   public partial class Host

@@ -18,7 +18,7 @@ namespace Start
   using ZenbeFen.Components.CoDIA.DeviceModel;
 
   /// <summary>
-  /// Jobs 10-11, online: part 002's <see cref="StaticMainPort"/> goes online (part 001 opens the connection, the model identifies
+  /// Online: part 002's <see cref="StaticMainPort"/> goes online (part 001 opens the connection, the model identifies
   /// the device and runs its after-online steps), reads and writes online parameters on the device through part 001, and goes
   /// offline (the model's before-offline steps, then part 001 closes the connection).
   /// </summary>

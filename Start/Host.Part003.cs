@@ -17,7 +17,7 @@ namespace Start
   using LANLAVAN.CoDIA.CommAdapter.EIP.Ports;
 
   /// <summary>
-  /// Jobs 15-17: part 003 reads the event list, the HistoROM data logging and the HistoROM events, through its binary transaction port
+  /// Part 003 reads the event list, the HistoROM data logging and the HistoROM events, through its binary transaction port
   /// or its function execution port. Its bus sends the CIP messages through part 001's adapter on the connection of <c>open</c>.
   /// </summary>
   public partial class Host

@@ -15,7 +15,7 @@ namespace Start
 
   /// <summary>
   /// Does the host's part and no more: creates the ports of the parts, joins each required service to the port that provides it
-  /// (by the port attributes), and runs the typed commands of the jobs.
+  /// (by the port attributes), and runs the typed commands.
   /// </summary>
   public partial class Host
   {
