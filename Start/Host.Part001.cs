@@ -85,7 +85,7 @@ namespace Start
       if (response is DataExchangeResponse r)
       {
         byte status = r.ServiceResponse.statusCode;
-        return status == 0
+        return status == Device.StatusSuccess
           ? "ok" + (r.CommunicationData?.byteArray == null ? string.Empty : " " + Convert.ToHexString(r.CommunicationData.byteArray))
           : string.Format("CIP error 0x{0:X2} ({1})", status, ServiceResponse.GetStatusCodeMeaning(status));
       }

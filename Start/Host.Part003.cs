@@ -83,9 +83,8 @@ namespace Start
       this.transferClient = new TransferClient();
       this.binaryTransactionServer = (ICaBinaryTransactionServer)this.Provide("PORT_COMMADAPTER", this.transferClient);
       this.functionExecutionServer = (IFunctionExecutionServer)this.Provide("PORT_FUNCTIONEXECUTION", this.transferClient);
-      foreach (string name in Transfers.Keys)
+      foreach (string kind in Transfers.Keys)
       {
-        string kind = name;
         this.Commands[kind] = ("[via port|function]", a => this.ReadTransfer(kind, a));
       }
     }
@@ -163,7 +162,7 @@ namespace Start
     {
       Reply reply = this.Transact(new DataExchangeRequest(null, null, Device.GetAttributeSingle, address, null));
       var response = reply.Code == CoDIAException.Success ? ((TransactionResponseBase[])reply.Data)?.FirstOrDefault() as DataExchangeResponse : null;
-      return response != null && response.ServiceResponse.statusCode == 0 ? response.CommunicationData?.byteArray ?? new byte[0] : null;
+      return response != null && response.ServiceResponse.statusCode == Device.StatusSuccess ? response.CommunicationData?.byteArray ?? new byte[0] : null;
     }
 
     private static string DescribeTransfer(CoDIAException error, CaBinaryTransferResultData result)
