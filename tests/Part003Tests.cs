@@ -10,7 +10,7 @@ namespace Tests
   /// <summary>Part 003 reads event list, HistoROM data logging and HistoROM events (through its binary transaction port or its function execution port), then its error paths and rules.</summary>
   public class Part003Tests
   {
-    private const byte ObjectStateConflict = 0x0C;
+    private const byte ObjectStateConflict = Frame.BinaryTransferObject.StatusObjectStateConflict;
     private const ushort StatusAttribute = 2;
 
     private readonly Host host = new Host();
