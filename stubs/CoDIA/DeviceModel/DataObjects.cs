@@ -142,8 +142,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         return true;
       }
 
-      DataObjectContainerBase root = this.ToplevelTreenode;
-      DataObjectBase level = root?.FindDataObject(this.UserLevelParameter ?? "Parameters.LocalUserLevel");
+      DataObjectBase level = this.ToplevelTreenode?.FindDataObject(this.UserLevelParameter ?? "Parameters.LocalUserLevel");
       if (level?.ObjectValue == null)
       {
         return true;
@@ -300,8 +299,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 
     private static byte[] BytesOf(T value)
     {
-      object v = value;
-      switch (v)
+      switch (value)
       {
         case byte b: return new[] { b };
         case ushort u16: return BitConverter.GetBytes(u16);

@@ -277,7 +277,7 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Protoc
     /// <summary>The CIP read or write address of a parameter (null when the device has none for it).</summary>
     private static CommunicationConfigEthernetIPAttributeBase Address(DataObjectBase parameter, bool write) =>
       write
-        ? (CommunicationConfigEthernetIPAttributeBase)parameter.GetAttribute<CommunicationConfigEthernetIPWriteAttribute>()
+        ? parameter.GetAttribute<CommunicationConfigEthernetIPWriteAttribute>()
         : parameter.GetAttribute<CommunicationConfigEthernetIPReadAttribute>();
 
     /// <summary>The parameters that have the address, in order: the replies come back in the order of the requests.</summary>
