@@ -2,7 +2,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     /// <summary>
     /// Default texts of the "DeviceModelResources" strings that the diagnosis parameters
-    /// (DatasetParameterContainer.69.cs) name; where another file gives the same key a text, it is that text.
+    /// (DatasetParameterContainer.SPV.OperationHours-SimulateDiagCode.cs) name; where another file gives the same key a text, it is that text.
     /// </summary>
     internal static class Resources
     {
