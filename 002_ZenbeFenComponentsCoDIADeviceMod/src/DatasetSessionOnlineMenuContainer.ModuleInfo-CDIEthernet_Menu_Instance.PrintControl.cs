@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	/// <summary>
 	/// The module wrapper menus and the heartbeat print control of the online session container,
-	/// built as their twins in the master container (DatasetMasterOnlineMenuContainer.9.cs).
+	/// built as their twins in the master container (DatasetMasterOnlineMenuContainer.ModuleInfo-CDIEthernet_Menu_Instance.PrintControl.cs).
 	/// </summary>
 	public partial class DatasetSessionOnlineMenuContainer
 	{
