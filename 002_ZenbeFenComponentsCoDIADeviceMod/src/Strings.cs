@@ -3,7 +3,7 @@ using CoDIA.Infrastructure.Localization;
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     /// <summary>
-    /// Labels of the webserver and WLAN enumerations (Enums.2.cs). Each call gives a new string
+    /// Labels of the webserver and WLAN enumerations (Enums.WebserverLoginPage-WLANSecurityMode.cs). Each call gives a new string
     /// of DeviceModelResources, as the lists build their items anew on every GetList.
     /// </summary>
     internal static class Strings
