@@ -1,4 +1,4 @@
-/****** File: EventDevicecal.documentation__device_200__1_86.cs *********************************/
+/****** File: DatasetParameterContainer.MIDHBTR.ShotTimeActual_4-CableDefectEPDActual_4.cs *********************************/
 
 
 using System;
