@@ -15,15 +15,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             EDDEnumerated16DataObject dataObject_WLAN_BroadcastSSID_1 = DataObject as EDDEnumerated16DataObject;
 
-            EDDBitEnumerated16DataObject dataObject_WLAN_Write_Mode_1 = _arguments[0] as EDDBitEnumerated16DataObject;
+            EDDBitEnumerated16DataObject dataObject_STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
 
 
             Log.Debug(this, "Parameter: WLAN_EnableBroadcastSSID_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(dataObject_WLAN_Write_Mode_1);
+            calcInfo.CheckArgument(dataObject_STD_LockingState_1);
 
             // Dependency for WriteProtection
-            if ((dataObject_WLAN_Write_Mode_1.Value & 256) != 256 && //Bit 9 inactive -> 0
-               (dataObject_WLAN_Write_Mode_1.Value & 512) != 512)   //Bit 10 inactive -> 0
+            if ((dataObject_STD_LockingState_1.Value & 256) != 256 && //Bit 9 inactive -> 0
+               (dataObject_STD_LockingState_1.Value & 512) != 512)   //Bit 10 inactive -> 0
             {
                 dataObject_WLAN_BroadcastSSID_1.IsDeviceWritable = true;
             }

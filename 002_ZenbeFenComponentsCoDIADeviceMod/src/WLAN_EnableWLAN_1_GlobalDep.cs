@@ -13,25 +13,25 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         public override void DoCalculate(CalcInfo calcInfo)
         {
-            EDDEnumerated16DataObject dataObject_WLAN_WRITE_ENABLE_WLAN_STATE_1 = DataObject as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject dataObject_WLAN_EnableWLAN_1 = DataObject as EDDEnumerated16DataObject;
 
-            EDDBitEnumerated16DataObject dataObject_WLAN_Write_Mode_1 = _arguments[0] as EDDBitEnumerated16DataObject;
+            EDDBitEnumerated16DataObject dataObject_STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
 
 
             Log.Debug(this, "Parameter: WLAN_EnableWLAN_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(dataObject_WLAN_Write_Mode_1);
+            calcInfo.CheckArgument(dataObject_STD_LockingState_1);
 
             // Dependency for WriteProtection
-            if ((dataObject_WLAN_Write_Mode_1.Value & 256) != 256 && //Bit 9 inactive -> 0
-               (dataObject_WLAN_Write_Mode_1.Value & 512) != 512)   //Bit 10 inactive -> 0
+            if ((dataObject_STD_LockingState_1.Value & 256) != 256 && //Bit 9 inactive -> 0
+               (dataObject_STD_LockingState_1.Value & 512) != 512)   //Bit 10 inactive -> 0
             {
-                dataObject_WLAN_WRITE_ENABLE_WLAN_STATE_1.IsDeviceWritable = true;
+                dataObject_WLAN_EnableWLAN_1.IsDeviceWritable = true;
             }
             else
             {
-                dataObject_WLAN_WRITE_ENABLE_WLAN_STATE_1.IsDeviceWritable = false;
+                dataObject_WLAN_EnableWLAN_1.IsDeviceWritable = false;
             }
-            calcInfo.CheckAttribute(dataObject_WLAN_WRITE_ENABLE_WLAN_STATE_1, "Handling");
+            calcInfo.CheckAttribute(dataObject_WLAN_EnableWLAN_1, "Handling");
         }
     }
 }

@@ -7,8 +7,8 @@ using CoDIA.Infrastructure.Logging;
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     /// <summary>
-    /// Operating channel is shown only for one exact pairing of class and mode values, and is
-    /// writable unless a write-lock bit is set.
+    /// Operating channel is shown only in access point mode with WLAN enabled, and is writable
+    /// unless a write-lock bit is set.
     /// </summary>
     public class WLAN_OperatingChannel_1_GlobalDep : AttributeDependency
     {
@@ -16,18 +16,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             EDDU8DataObject dataObject_WLAN_Operating_Channel_1 = DataObject as EDDU8DataObject;
 
-            EDDEnumerated16DataObject dataObject_WLAN_Mode_1 = _arguments[0] as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject dataObject_WLAN_CLASS_Mode_1 = _arguments[1] as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject dataObject_WLAN_Write_Mode_1 = _arguments[2] as EDDBitEnumerated16DataObject;
+            EDDEnumerated16DataObject dataObject_WLAN_EnableWLAN_1 = _arguments[0] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject dataObject_WLAN_Mode_1 = _arguments[1] as EDDEnumerated16DataObject;
+            EDDBitEnumerated16DataObject dataObject_STD_LockingState_1 = _arguments[2] as EDDBitEnumerated16DataObject;
 
             Log.Debug(this, "IsVisible Dependency: IsWLANAccessPointActive");
 
-            calcInfo.CheckArgument(dataObject_WLAN_CLASS_Mode_1);
             calcInfo.CheckArgument(dataObject_WLAN_Mode_1);
+            calcInfo.CheckArgument(dataObject_WLAN_EnableWLAN_1);
 
-            // The constants are crossed compared with the other rules: class is tested against
-            // 3124 and mode against 32887. Both must match, or the channel stays hidden.
-            if (dataObject_WLAN_CLASS_Mode_1.Value == 3124 && dataObject_WLAN_Mode_1.Value == 32887)
+            // As in the other access point rules, the mode must be access point and WLAN must be
+            // enabled. Both must match, or the channel stays hidden.
+            if (dataObject_WLAN_Mode_1.Value == (uint)WLANMode_ENUM16.WLANMode_ENUM16_List.WLANMode_WLANAccessPoint && dataObject_WLAN_EnableWLAN_1.Value == (uint)EnableDisable_ENUM16.EnableDisable_ENUM16_List.EnableDisable_Enable)
             {
                 dataObject_WLAN_Operating_Channel_1.IsVisible = true;
                 dataObject_WLAN_Operating_Channel_1.IsPrintable = true;
@@ -41,13 +41,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(dataObject_WLAN_Operating_Channel_1, "Validity");
 
             Log.Debug(this, "Parameter: WLAN_OperatingChannel_1 start WriteProtection Dependency");
-            // The write mode is registered only for the writability step, after "Validity" has
+            // The locking state is registered only for the writability step, after "Validity" has
             // been reported.
-            calcInfo.CheckArgument(dataObject_WLAN_Write_Mode_1);
+            calcInfo.CheckArgument(dataObject_STD_LockingState_1);
 
             // Dependency for WriteProtection
-            if ((dataObject_WLAN_Write_Mode_1.Value & 256) != 256 && //Bit 9 inactive -> 0
-                (dataObject_WLAN_Write_Mode_1.Value & 512) != 512)   //Bit 10 inactive -> 0
+            if ((dataObject_STD_LockingState_1.Value & 256) != 256 && //Bit 9 inactive -> 0
+                (dataObject_STD_LockingState_1.Value & 512) != 512)   //Bit 10 inactive -> 0
             {
                 dataObject_WLAN_Operating_Channel_1.IsDeviceWritable = true;
             }

@@ -6,8 +6,8 @@ using CoDIA.Infrastructure.Logging;
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     /// <summary>
-    /// The passphrase is shown only for one security mode value, and is writable unless a
-    /// write-lock bit is set.
+    /// The passphrase is shown only while the device reports it as visible, and is writable unless
+    /// a write-lock bit is set.
     /// </summary>
     public class WLAN_SecurityPassphrase_1_GlobalDep : AttributeDependency
     {
@@ -15,19 +15,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             EDDStringASCIIDataObject dataObject_WLAN_SecurityPassphrase = DataObject as EDDStringASCIIDataObject;
 
-            EDDBitEnumerated16DataObject dataObject_WLAN_Write_Mode_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            // Arguments are read by index in the order write mode first, then security mode. This
-            // order must match how the arguments are registered.
-            EDDEnumerated16DataObject dataObject_WLAN_SecurityMode_1 = _arguments[1] as EDDEnumerated16DataObject;
+            EDDBitEnumerated16DataObject dataObject_STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
+            // Arguments are read by index in the order locking state first, then passphrase
+            // visibility. This order must match how the arguments are registered.
+            EDDEnumerated16DataObject dataObject_WLAN_WLANPassphraseVisibile_1 = _arguments[1] as EDDEnumerated16DataObject;
 
 
             Log.Debug(this, "IsVisible Dependency: IsWLANPassphraseVisibile");
 
-            calcInfo.CheckArgument(dataObject_WLAN_SecurityMode_1);
+            calcInfo.CheckArgument(dataObject_WLAN_WLANPassphraseVisibile_1);
 
-            // Only this single security mode value shows the passphrase. Any other choice,
-            // including the items disabled by the security mode rule, hides it.
-            if (dataObject_WLAN_SecurityMode_1.Value == 33138)       // WLAN_Mode "WPA2-Personal" is selected
+            // Only "Yes" shows the passphrase; "No" hides it.
+            if (dataObject_WLAN_WLANPassphraseVisibile_1.Value == (uint)NoYes_ENUM16.NoYes_ENUM16_List.NoYes_Yes)
             {
                 dataObject_WLAN_SecurityPassphrase.IsVisible = true;
                 dataObject_WLAN_SecurityPassphrase.IsPrintable = true;
@@ -44,11 +43,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(dataObject_WLAN_SecurityPassphrase, "Validity");
 
             Log.Debug(this, "Parameter: WLAN_SecurityPassphrase_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(dataObject_WLAN_Write_Mode_1);
+            calcInfo.CheckArgument(dataObject_STD_LockingState_1);
 
             // Dependency for WriteProtection
-            if ((dataObject_WLAN_Write_Mode_1.Value & 256) != 256 &&        //Bit 9 inactive -> 0
-               (dataObject_WLAN_Write_Mode_1.Value & 512) != 512)     //Bit 10 inactive -> 0
+            if ((dataObject_STD_LockingState_1.Value & 256) != 256 &&        //Bit 9 inactive -> 0
+               (dataObject_STD_LockingState_1.Value & 512) != 512)     //Bit 10 inactive -> 0
             {
                 dataObject_WLAN_SecurityPassphrase.IsDeviceWritable = true;
             }
