@@ -16,25 +16,25 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// here. Argument positions 0 to 10 must match the order the dependency was registered
 			// with.
 			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject floatDataObject = this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject fixedUnitRevisionofInstrumentEDD = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject frictionCoefficientUnit = _arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject miscUnitPrimaryMeasurementPressureSet = _arguments[2] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject miscUnitSecondaryMeasurementTemperatureSet = _arguments[3] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject conductivityUnit = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject corrVolumeFlowUnit = _arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject inputSelector = _arguments[2] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject massFlowUnit = _arguments[3] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
 			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject displayAvailable = _arguments[4] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject;
 			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject parameterAccessProtection = _arguments[5] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject;
-			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject pressureUnit = _arguments[6] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject separationDistanceUnit = _arguments[7] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject speedUnit = _arguments[8] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject timeUnitMain = _arguments[9] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject voltageUnit = _arguments[10] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject temperatureUnit = _arguments[6] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject totalizerUnit1 = _arguments[7] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject totalizerUnit2 = _arguments[8] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject totalizerUnit3 = _arguments[9] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject volumeFlowUnit = _arguments[10] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
 			
 			// CheckArgument is called only for arguments actually read on the chosen path. The
 			// unit arguments used by other display sources are therefore not checked on this path.
-			calcInfo.CheckArgument(miscUnitPrimaryMeasurementPressureSet);
+			calcInfo.CheckArgument(inputSelector);
 			// The outer selector picks which argument supplies the unit and range. Any value not
 			// listed leaves Unit, Min and Max as they were before this call, yet the Unit, Range
 			// and Default checks below still run.
-			switch (miscUnitPrimaryMeasurementPressureSet.Value)
+			switch (inputSelector.Value)
 			{
 				case 3431:
 					floatDataObject.Unit = new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Percent_%", "36855362-505b-3357-5673-916b723a67e4", "%", "UNIT");
@@ -45,21 +45,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				break;
 
 				case 1132:
-					calcInfo.CheckArgument(fixedUnitRevisionofInstrumentEDD);
-					global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem fix = fixedUnitRevisionofInstrumentEDD.GetCurrentItem();
+					calcInfo.CheckArgument(conductivityUnit);
+					global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem conductivityItem = conductivityUnit.GetCurrentItem();
 					// When no current enum item exists, the error is logged and the previous unit
 					// text is kept. The range switch below still runs on the raw value.
-					if (fix != null)
+					if (conductivityItem != null)
 					{
-						floatDataObject.Unit = fix.Description;
+						floatDataObject.Unit = conductivityItem.Description;
 					}
 					else
 					{
-						global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + fixedUnitRevisionofInstrumentEDD.Tag);
+						global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + conductivityUnit.Tag);
 					}
 					// Only the listed unit codes narrow the range. For any other code, Min and Max
 					// keep their previous values while the unit text has already changed.
-					switch (fixedUnitRevisionofInstrumentEDD.Value)
+					switch (conductivityUnit.Value)
 					{
 						case 2262:
 							floatDataObject.Min = 0;
@@ -106,19 +106,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 				case 1407:
 					// This is the same handling as source 1132. Both sources read
-					// fixedUnitRevisionofInstrumentEDD and use identical range tables, so any
+					// conductivityUnit and use identical range tables, so any
 					// change must be made in both places.
-					calcInfo.CheckArgument(fixedUnitRevisionofInstrumentEDD);
-					global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem fixItem = fixedUnitRevisionofInstrumentEDD.GetCurrentItem();
-					if (fixItem != null)
+					calcInfo.CheckArgument(conductivityUnit);
+					global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem conductivityItemAlt = conductivityUnit.GetCurrentItem();
+					if (conductivityItemAlt != null)
 					{
-						floatDataObject.Unit = fixItem.Description;
+						floatDataObject.Unit = conductivityItemAlt.Description;
 					}
 					else
 					{
-						global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + fixedUnitRevisionofInstrumentEDD.Tag);
+						global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + conductivityUnit.Tag);
 					}
-					switch (fixedUnitRevisionofInstrumentEDD.Value)
+					switch (conductivityUnit.Value)
 					{
 						case 2262:
 							floatDataObject.Min = 0;
@@ -164,21 +164,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				break;
 
 				case 1042:
-					calcInfo.CheckArgument(pressureUnit);
-					global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem pressureItem = pressureUnit.GetCurrentItem();
-					if (pressureItem != null)
+					calcInfo.CheckArgument(temperatureUnit);
+					global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem temperatureItem = temperatureUnit.GetCurrentItem();
+					if (temperatureItem != null)
 					{
-						floatDataObject.Unit = pressureItem.Description;
+						floatDataObject.Unit = temperatureItem.Description;
 					}
 					else
 					{
-						global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + pressureUnit.Tag);
+						global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + temperatureUnit.Tag);
 					}
-					// The range follows the selected pressureUnit entry. For 4608,
+					// The range follows the selected temperatureUnit entry. For 4608,
 					// -273.15..99726.85 spans 100000 units, and for 4609, -459.67..179540.31 spans
 					// 180000 units. Both lower bounds are nonzero, while the other two entries
 					// start at 0.
-					switch (pressureUnit.Value)
+					switch (temperatureUnit.Value)
 					{
 						case 4608:
 							floatDataObject.Min = -273.15F;
@@ -206,15 +206,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				break;
 
 				case 32961:
-					calcInfo.CheckArgument(miscUnitSecondaryMeasurementTemperatureSet);
-					global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem miscUnit = miscUnitSecondaryMeasurementTemperatureSet.GetCurrentItem();
-					if (miscUnit != null)
+					calcInfo.CheckArgument(massFlowUnit);
+					global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem massFlowItem = massFlowUnit.GetCurrentItem();
+					if (massFlowItem != null)
 					{
-						floatDataObject.Unit = miscUnit.Description;
+						floatDataObject.Unit = massFlowItem.Description;
 					}
 					else
 					{
-						global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + miscUnitSecondaryMeasurementTemperatureSet.Tag);
+						global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + massFlowUnit.Tag);
 					}
 					// This source uses a narrower symmetric bound of ±1.4E+21 rather than the
 					// near-float-limit bounds used for fixed units.
@@ -261,34 +261,34 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				break;
 
 				case 33093:
-					calcInfo.CheckArgument(frictionCoefficientUnit);
-					global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem fc = frictionCoefficientUnit.GetCurrentItem();
-					if (fc != null)
+					calcInfo.CheckArgument(corrVolumeFlowUnit);
+					global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem corrVolumeFlowItem = corrVolumeFlowUnit.GetCurrentItem();
+					if (corrVolumeFlowItem != null)
 					{
-						floatDataObject.Unit = fc.Description;
+						floatDataObject.Unit = corrVolumeFlowItem.Description;
 					}
 					else
 					{
-						global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + frictionCoefficientUnit.Tag);
+						global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + corrVolumeFlowUnit.Tag);
 					}
 					floatDataObject.Min = -1.4E+21F;
 					floatDataObject.Max = 1.4E+21F;
 				break;
 
-				// This is the same pressure-based unit and range handling as source 1042. Keep the
+				// This is the same temperature-based unit and range handling as source 1042. Keep the
 				// two tables in step.
 				case 33101:
-					calcInfo.CheckArgument(pressureUnit);
-					global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem pressureItemAlt = pressureUnit.GetCurrentItem();
-					if (pressureItemAlt != null)
+					calcInfo.CheckArgument(temperatureUnit);
+					global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem temperatureItemAlt = temperatureUnit.GetCurrentItem();
+					if (temperatureItemAlt != null)
 					{
-						floatDataObject.Unit = pressureItemAlt.Description;
+						floatDataObject.Unit = temperatureItemAlt.Description;
 					}
 					else
 					{
-						global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + pressureUnit.Tag);
+						global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + temperatureUnit.Tag);
 					}
-					switch (pressureUnit.Value)
+					switch (temperatureUnit.Value)
 					{
 						case 4608:
 							floatDataObject.Min = -273.15F;
@@ -310,60 +310,60 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				break;
 
 				case 33436:
-					calcInfo.CheckArgument(separationDistanceUnit);
-					global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem separationItem = separationDistanceUnit.GetCurrentItem();
-					if (separationItem != null)
+					calcInfo.CheckArgument(totalizerUnit1);
+					global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem totalizer1Item = totalizerUnit1.GetCurrentItem();
+					if (totalizer1Item != null)
 					{
-						floatDataObject.Unit = separationItem.Description;
+						floatDataObject.Unit = totalizer1Item.Description;
 					}
 					else
 					{
-						global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + separationDistanceUnit.Tag);
+						global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + totalizerUnit1.Tag);
 					}
 					floatDataObject.Min = -3.4E+38F;
 					floatDataObject.Max = 3.4E+38F;
 				break;
 
 				case 33435:
-					calcInfo.CheckArgument(speedUnit);
-					global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem speedItem = speedUnit.GetCurrentItem();
-					if (speedItem != null)
+					calcInfo.CheckArgument(totalizerUnit2);
+					global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem totalizer2Item = totalizerUnit2.GetCurrentItem();
+					if (totalizer2Item != null)
 					{
-						floatDataObject.Unit = speedItem.Description;
+						floatDataObject.Unit = totalizer2Item.Description;
 					}
 					else
 					{
-						global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + speedUnit.Tag);
+						global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + totalizerUnit2.Tag);
 					}
 					floatDataObject.Min = -3.4E+38F;
 					floatDataObject.Max = 3.4E+38F;
 				break;
 
 				case 33434:
-					calcInfo.CheckArgument(timeUnitMain);
-					global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem timeItem = timeUnitMain.GetCurrentItem();
-					if (timeItem != null)
+					calcInfo.CheckArgument(totalizerUnit3);
+					global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem totalizer3Item = totalizerUnit3.GetCurrentItem();
+					if (totalizer3Item != null)
 					{
-						floatDataObject.Unit = timeItem.Description;
+						floatDataObject.Unit = totalizer3Item.Description;
 					}
 					else
 					{
-						global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + timeUnitMain.Tag);
+						global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + totalizerUnit3.Tag);
 					}
 					floatDataObject.Min = -3.4E+38F;
 					floatDataObject.Max = 3.4E+38F;
 				break;
 
 				case 33122:
-					calcInfo.CheckArgument(voltageUnit);
-					global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem voltageItem = voltageUnit.GetCurrentItem();
-					if (voltageItem != null)
+					calcInfo.CheckArgument(volumeFlowUnit);
+					global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem volumeFlowItem = volumeFlowUnit.GetCurrentItem();
+					if (volumeFlowItem != null)
 					{
-						floatDataObject.Unit = voltageItem.Description;
+						floatDataObject.Unit = volumeFlowItem.Description;
 					}
 					else
 					{
-						global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + voltageUnit.Tag);
+						global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + volumeFlowUnit.Tag);
 					}
 					floatDataObject.Min = -1.4E+21F;
 					floatDataObject.Max = 1.4E+21F;

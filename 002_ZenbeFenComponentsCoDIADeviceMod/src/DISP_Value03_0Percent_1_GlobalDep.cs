@@ -35,21 +35,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public override void DoCalculate(CalcInfo calcInfo)
         {
             EDDFloatDataObject dependentDataObject = this.DataObject as EDDFloatDataObject;
-            EDDEnumerated16DataObject argument0 = this._arguments[0] as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject argument1 = this._arguments[1] as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject argument2 = this._arguments[2] as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject argument3 = this._arguments[3] as EDDEnumerated16DataObject;
-            EDDU8DataObject argument4 = this._arguments[4] as EDDU8DataObject;
-            EDDBitEnumerated16DataObject argument5 = this._arguments[5] as EDDBitEnumerated16DataObject;
-            EDDEnumerated16DataObject argument6 = this._arguments[6] as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject argument7 = this._arguments[7] as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject argument8 = this._arguments[8] as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject argument9 = this._arguments[9] as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject argument10 = this._arguments[10] as EDDEnumerated16DataObject;
-            calcInfo.CheckArgument(argument2);
+            EDDEnumerated16DataObject conductivityUnit = this._arguments[0] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject corrVolumeFlowUnit = this._arguments[1] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject inputSelector = this._arguments[2] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject massFlowUnit = this._arguments[3] as EDDEnumerated16DataObject;
+            EDDU8DataObject displayAvailable = this._arguments[4] as EDDU8DataObject;
+            EDDBitEnumerated16DataObject lockingState = this._arguments[5] as EDDBitEnumerated16DataObject;
+            EDDEnumerated16DataObject temperatureUnit = this._arguments[6] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject totalizerUnit1 = this._arguments[7] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject totalizerUnit2 = this._arguments[8] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject totalizerUnit3 = this._arguments[9] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject volumeFlowUnit = this._arguments[10] as EDDEnumerated16DataObject;
+            calcInfo.CheckArgument(inputSelector);
             // A source value matched by no case leaves Unit, Min and Max exactly as they were
             // before this call; only visibility and write access are always recalculated.
-            switch (((U16DataObject)argument2).Value)
+            switch (inputSelector.Value)
             {
 
                 case 3431 :
@@ -63,8 +63,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 // then chooses the upper range limit from that unit's code. The lower limit is
                 // always 0.
                 case 1132 :
-                    calcInfo.CheckArgument(argument0);
-                    EnumListItem selectedItem1132 = argument0.GetCurrentItem();
+                    calcInfo.CheckArgument(conductivityUnit);
+                    EnumListItem selectedItem1132 = conductivityUnit.GetCurrentItem();
                     // When the selected unit item is null, the error is only logged. The previous
                     // Unit stays in place, but Min and Max below are still updated from the raw
                     // code.
@@ -74,12 +74,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     }
                     else
                     {
-                        Log.Error(this, "Current item is null! DataObject: " + argument0.Tag);
+                        Log.Error(this, "Current item is null! DataObject: " + conductivityUnit.Tag);
                     }
                     // A unit code not listed here keeps the previous Min and Max, so adding a unit
                     // to argument 0 also requires a case here, and the same case in the twin block
                     // below.
-                    switch (((U16DataObject)argument0).Value)
+                    switch (conductivityUnit.Value)
                     {
                         case 2262 :
                             dependentDataObject.Min = 0f;
@@ -129,17 +129,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 // This block has the same body as the one for source 1132, so both must be changed
                 // together to keep the two sources consistent.
                 case 1407 :
-                    calcInfo.CheckArgument(argument0);
-                    EnumListItem selectedItem1407 = argument0.GetCurrentItem();
+                    calcInfo.CheckArgument(conductivityUnit);
+                    EnumListItem selectedItem1407 = conductivityUnit.GetCurrentItem();
                     if (selectedItem1407 != null) 
                     {
                         dependentDataObject.Unit = selectedItem1407.Description;
                     }
                     else
                     {
-                        Log.Error(this, "Current item is null! DataObject: " + argument0.Tag);
+                        Log.Error(this, "Current item is null! DataObject: " + conductivityUnit.Tag);
                     }
-                    switch (((U16DataObject)argument0).Value)
+                    switch (conductivityUnit.Value)
                     {
                         case 2262 :
                             dependentDataObject.Min = 0f;
@@ -186,17 +186,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 // This source takes its unit from argument 6. The four unit codes span the same
                 // physical interval in different scales, and the two absolute scales start at 0.
                 case 1042 :
-                    calcInfo.CheckArgument(argument6);
-                    EnumListItem selectedItem1042 = argument6.GetCurrentItem();
+                    calcInfo.CheckArgument(temperatureUnit);
+                    EnumListItem selectedItem1042 = temperatureUnit.GetCurrentItem();
                     if (selectedItem1042 != null) 
                     {
                         dependentDataObject.Unit = selectedItem1042.Description;
                     }
                     else
                     {
-                        Log.Error(this, "Current item is null! DataObject: " + argument6.Tag);
+                        Log.Error(this, "Current item is null! DataObject: " + temperatureUnit.Tag);
                     }
-                    switch (((U16DataObject)argument6).Value)
+                    switch (temperatureUnit.Value)
                     {
                         case 4608 :
                             // -273.15 to 99726.85 is 0 to 100000 shifted by 273.15, which matches
@@ -228,15 +228,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     dependentDataObject.Max = 3.40000005764031E+38f;
                 break;
                 case 32961 :
-                    calcInfo.CheckArgument(argument3);
-                    EnumListItem selectedItem32961 = argument3.GetCurrentItem();
+                    calcInfo.CheckArgument(massFlowUnit);
+                    EnumListItem selectedItem32961 = massFlowUnit.GetCurrentItem();
                     if (selectedItem32961 != null) 
                     {
                         dependentDataObject.Unit = selectedItem32961.Description;
                     }
                     else
                     {
-                        Log.Error(this, "Current item is null! DataObject: " + argument3.Tag);
+                        Log.Error(this, "Current item is null! DataObject: " + massFlowUnit.Tag);
                     }
                     dependentDataObject.Min = -3.40000005764031E+38f;
                     dependentDataObject.Max = 3.40000005764031E+38f;
@@ -281,15 +281,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     dependentDataObject.Max = 3.40000005764031E+38f;
                 break;
                 case 33093 :
-                    calcInfo.CheckArgument(argument1);
-                    EnumListItem selectedItem33093 = argument1.GetCurrentItem();
+                    calcInfo.CheckArgument(corrVolumeFlowUnit);
+                    EnumListItem selectedItem33093 = corrVolumeFlowUnit.GetCurrentItem();
                     if (selectedItem33093 != null) 
                     {
                         dependentDataObject.Unit = selectedItem33093.Description;
                     }
                     else
                     {
-                        Log.Error(this, "Current item is null! DataObject: " + argument1.Tag);
+                        Log.Error(this, "Current item is null! DataObject: " + corrVolumeFlowUnit.Tag);
                     }
                     dependentDataObject.Min = -3.40000005764031E+38f;
                     dependentDataObject.Max = 3.40000005764031E+38f;
@@ -297,17 +297,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 // This block mirrors the source 1042 block, and both read argument 6, so a change
                 // to one must be copied to the other.
                 case 33101 :
-                    calcInfo.CheckArgument(argument6);
-                    EnumListItem selectedItem33101 = argument6.GetCurrentItem();
+                    calcInfo.CheckArgument(temperatureUnit);
+                    EnumListItem selectedItem33101 = temperatureUnit.GetCurrentItem();
                     if (selectedItem33101 != null) 
                     {
                         dependentDataObject.Unit = selectedItem33101.Description;
                     }
                     else
                     {
-                        Log.Error(this, "Current item is null! DataObject: " + argument6.Tag);
+                        Log.Error(this, "Current item is null! DataObject: " + temperatureUnit.Tag);
                     }
-                    switch (((U16DataObject)argument6).Value)
+                    switch (temperatureUnit.Value)
                     {
                         case 4608 :
                             dependentDataObject.Min = -273.15f;
@@ -328,57 +328,57 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     }
                 break;
                 case 33436 :
-                    calcInfo.CheckArgument(argument7);
-                    EnumListItem selectedItem33436 = argument7.GetCurrentItem();
+                    calcInfo.CheckArgument(totalizerUnit1);
+                    EnumListItem selectedItem33436 = totalizerUnit1.GetCurrentItem();
                     if (selectedItem33436 != null) 
                     {
                         dependentDataObject.Unit = selectedItem33436.Description;
                     }
                     else
                     {
-                        Log.Error(this, "Current item is null! DataObject: " + argument7.Tag);
+                        Log.Error(this, "Current item is null! DataObject: " + totalizerUnit1.Tag);
                     }
                     dependentDataObject.Min = -3.40000005764031E+38f;
                     dependentDataObject.Max = 3.40000005764031E+38f;
                 break;
                 case 33435 :
-                    calcInfo.CheckArgument(argument8);
-                    EnumListItem selectedItem33435 = argument8.GetCurrentItem();
+                    calcInfo.CheckArgument(totalizerUnit2);
+                    EnumListItem selectedItem33435 = totalizerUnit2.GetCurrentItem();
                     if (selectedItem33435 != null) 
                     {
                         dependentDataObject.Unit = selectedItem33435.Description;
                     }
                     else
                     {
-                        Log.Error(this, "Current item is null! DataObject: " + argument8.Tag);
+                        Log.Error(this, "Current item is null! DataObject: " + totalizerUnit2.Tag);
                     }
                     dependentDataObject.Min = -3.40000005764031E+38f;
                     dependentDataObject.Max = 3.40000005764031E+38f;
                 break;
                 case 33434 :
-                    calcInfo.CheckArgument(argument9);
-                    EnumListItem selectedItem33434 = argument9.GetCurrentItem();
+                    calcInfo.CheckArgument(totalizerUnit3);
+                    EnumListItem selectedItem33434 = totalizerUnit3.GetCurrentItem();
                     if (selectedItem33434 != null) 
                     {
                         dependentDataObject.Unit = selectedItem33434.Description;
                     }
                     else
                     {
-                        Log.Error(this, "Current item is null! DataObject: " + argument9.Tag);
+                        Log.Error(this, "Current item is null! DataObject: " + totalizerUnit3.Tag);
                     }
                     dependentDataObject.Min = -3.40000005764031E+38f;
                     dependentDataObject.Max = 3.40000005764031E+38f;
                 break;
                 case 33122 :
-                    calcInfo.CheckArgument(argument10);
-                    EnumListItem selectedItem33122 = argument10.GetCurrentItem();
+                    calcInfo.CheckArgument(volumeFlowUnit);
+                    EnumListItem selectedItem33122 = volumeFlowUnit.GetCurrentItem();
                     if (selectedItem33122 != null) 
                     {
                         dependentDataObject.Unit = selectedItem33122.Description;
                     }
                     else
                     {
-                        Log.Error(this, "Current item is null! DataObject: " + argument10.Tag);
+                        Log.Error(this, "Current item is null! DataObject: " + volumeFlowUnit.Tag);
                     }
                     // The bounds are not symmetric in their literals because each one is the
                     // nearest float to ±1.4E+21.
@@ -394,11 +394,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             Log.Debug(this, "IsVisible Dependency: IsDisplayInpSel03NotNone");
             // Argument 2 is checked again because the visibility rule reads it a second time,
             // independently of the unit switch above.
-            calcInfo.CheckArgument(argument2);
-            calcInfo.CheckArgument(argument4);
+            calcInfo.CheckArgument(inputSelector);
+            calcInfo.CheckArgument(displayAvailable);
             // The value is shown and printed only when the source is not 32989 and argument 4
             // equals exactly 1. Any other value of argument 4, such as 2, hides it.
-            if (((U16DataObject)argument2).Value != 32989 && ((U8DataObject)argument4).Value == 1)
+            if (inputSelector.Value != 32989 && displayAvailable.Value == 1)
             {
                 dependentDataObject.IsVisible = true;
                 dependentDataObject.IsPrintable = true;
@@ -410,10 +410,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             }
             calcInfo.CheckAttribute(dependentDataObject, "Validity");
             Log.Debug(this, "Parameter: DISP_Value03_0Percent_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(argument5);
+            calcInfo.CheckArgument(lockingState);
             // Device writing is allowed only when both bit 0x100 and bit 0x200 of argument 5 are
             // clear. For example, 0x0300 or 0x0100 blocks writing, while 0x0400 allows it.
-            if ((((U16DataObject)argument5).Value & 256) != 256 && (((U16DataObject)argument5).Value & 512) != 512)
+            if ((lockingState.Value & 256) != 256 && (lockingState.Value & 512) != 512)
             {
                 dependentDataObject.IsDeviceWritable = true;
             }

@@ -43,33 +43,33 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       // depending paramters
             EDDFloatDataObject paraDISP_Value03_100Percent_1 = DataObject as EDDFloatDataObject;
 
-      EDDEnumerated16DataObject conDISP_Value03_100Percent_1_Unit_PV = _arguments[0] as EDDEnumerated16DataObject;
+      EDDEnumerated16DataObject conductivityUnit = _arguments[0] as EDDEnumerated16DataObject;
       
-      EDDEnumerated16DataObject conDISP_Value03_100Percent_1_Unit_PV4 = _arguments[1] as EDDEnumerated16DataObject;
+      EDDEnumerated16DataObject corrVolumeFlowUnit = _arguments[1] as EDDEnumerated16DataObject;
       
-      EDDEnumerated16DataObject conDISP_Value03_100Percent_1_Unit_PV3 = _arguments[2] as EDDEnumerated16DataObject;
+      EDDEnumerated16DataObject inputSelector = _arguments[2] as EDDEnumerated16DataObject;
       
-      EDDEnumerated16DataObject conDISP_Value03_100Percent_1_Unit_PV2 = _arguments[3] as EDDEnumerated16DataObject;
+      EDDEnumerated16DataObject massFlowUnit = _arguments[3] as EDDEnumerated16DataObject;
       
-      EDDU8DataObject conDISP_Value03_100Percent_1_DIP_Value03_100Percent = _arguments[4] as EDDU8DataObject;
+      EDDU8DataObject displayAvailable = _arguments[4] as EDDU8DataObject;
       
-      EDDBitEnumerated16DataObject conDISP_Value03_100Percent_1 = _arguments[5] as EDDBitEnumerated16DataObject;
+      EDDBitEnumerated16DataObject lockingState = _arguments[5] as EDDBitEnumerated16DataObject;
       
-      EDDEnumerated16DataObject conDISP_Value03_100Percent_1_Unit_PV_f = _arguments[6] as EDDEnumerated16DataObject;
+      EDDEnumerated16DataObject temperatureUnit = _arguments[6] as EDDEnumerated16DataObject;
       
-      EDDEnumerated16DataObject conDISP_Value03_100Percent_1_Unit_PV3_f = _arguments[7] as EDDEnumerated16DataObject;
+      EDDEnumerated16DataObject totalizerUnit1 = _arguments[7] as EDDEnumerated16DataObject;
       
-      EDDEnumerated16DataObject conDISP_Value03_100Percent_1_Unit_SV = _arguments[8] as EDDEnumerated16DataObject;
+      EDDEnumerated16DataObject totalizerUnit2 = _arguments[8] as EDDEnumerated16DataObject;
       
-      EDDEnumerated16DataObject conDISP_Value03_100Percent_1_Unit_TV = _arguments[9] as EDDEnumerated16DataObject;
+      EDDEnumerated16DataObject totalizerUnit3 = _arguments[9] as EDDEnumerated16DataObject;
       
-      EDDEnumerated16DataObject conDISP_Value03_100Percent_1_Unit_QV = _arguments[10] as EDDEnumerated16DataObject;
+      EDDEnumerated16DataObject volumeFlowUnit = _arguments[10] as EDDEnumerated16DataObject;
       
 
       // The value of this enumeration picks which unit source and range apply; a value matching no
       // case leaves Unit, Min and Max as they were before this call.
-      calcInfo.CheckArgument(conDISP_Value03_100Percent_1_Unit_PV3);
-      switch(conDISP_Value03_100Percent_1_Unit_PV3.Value)
+      calcInfo.CheckArgument(inputSelector);
+      switch(inputSelector.Value)
       {
         case 3431: 
           // The unit for this case is a fixed localized string, not taken from any unit argument,
@@ -79,22 +79,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
           paraDISP_Value03_100Percent_1.Max = 3E+38f;
           break;
         case 1132: 
-          calcInfo.CheckArgument(conDISP_Value03_100Percent_1_Unit_PV);
+          calcInfo.CheckArgument(conductivityUnit);
           // The unit text is copied from the description of the currently selected item of the
           // unit argument; when no item is current, the error is logged and the previous unit
           // stays.
-          EnumListItem currentItem1132 = conDISP_Value03_100Percent_1_Unit_PV.GetCurrentItem();
+          EnumListItem currentItem1132 = conductivityUnit.GetCurrentItem();
           if(currentItem1132 != null)
           {
             paraDISP_Value03_100Percent_1.Unit = currentItem1132.Description;
           }
           else
           {
-            Log.Error(this,"Current item is null! DataObject: " + conDISP_Value03_100Percent_1_Unit_PV.Tag);
+            Log.Error(this,"Current item is null! DataObject: " + conductivityUnit.Tag);
           }
           // Only the listed unit values narrow the range; any other unit value keeps the previous
           // Min and Max, even though the unit text may have changed.
-          switch(conDISP_Value03_100Percent_1_Unit_PV.Value)
+          switch(conductivityUnit.Value)
           {
             case 2262: 
               // Min is parsed from a string with Convert.ToSingle, which uses the current culture;
@@ -145,17 +145,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         // This case repeats the previous one exactly, with the same unit argument and the same
         // ranges, so a change to one must be made to both.
         case 1407: 
-          calcInfo.CheckArgument(conDISP_Value03_100Percent_1_Unit_PV);
-          EnumListItem currentItem1407 = conDISP_Value03_100Percent_1_Unit_PV.GetCurrentItem();
+          calcInfo.CheckArgument(conductivityUnit);
+          EnumListItem currentItem1407 = conductivityUnit.GetCurrentItem();
           if(currentItem1407 != null)
           {
             paraDISP_Value03_100Percent_1.Unit = currentItem1407.Description;
           }
           else
           {
-            Log.Error(this,"Current item is null! DataObject: " + conDISP_Value03_100Percent_1_Unit_PV.Tag);
+            Log.Error(this,"Current item is null! DataObject: " + conductivityUnit.Tag);
           }
-          switch(conDISP_Value03_100Percent_1_Unit_PV.Value)
+          switch(conductivityUnit.Value)
           {
             case 2262: 
               paraDISP_Value03_100Percent_1.Min = Convert.ToSingle(@"0");
@@ -199,20 +199,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
               break;
           }
           break;
-        // This case reads its unit from the second float unit argument, and 33101 below repeats
+        // This case reads its unit from temperatureUnit, and 33101 below repeats
         // it; keep the two alike.
         case 1042: 
-          calcInfo.CheckArgument(conDISP_Value03_100Percent_1_Unit_PV_f);
-          EnumListItem currentItem1042 = conDISP_Value03_100Percent_1_Unit_PV_f.GetCurrentItem();
+          calcInfo.CheckArgument(temperatureUnit);
+          EnumListItem currentItem1042 = temperatureUnit.GetCurrentItem();
           if(currentItem1042 != null)
           {
             paraDISP_Value03_100Percent_1.Unit = currentItem1042.Description;
           }
           else
           {
-            Log.Error(this,"Current item is null! DataObject: " + conDISP_Value03_100Percent_1_Unit_PV_f.Tag);
+            Log.Error(this,"Current item is null! DataObject: " + temperatureUnit.Tag);
           }
-          switch(conDISP_Value03_100Percent_1_Unit_PV_f.Value)
+          switch(temperatureUnit.Value)
           {
             case 4608: 
               // The lower bounds here are absolute zero in Celsius (-273.15) and Fahrenheit
@@ -245,15 +245,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
           paraDISP_Value03_100Percent_1.Max = 3.4E+38f;
           break;
         case 32961: 
-          calcInfo.CheckArgument(conDISP_Value03_100Percent_1_Unit_PV2);
-          EnumListItem currentItem32961 = conDISP_Value03_100Percent_1_Unit_PV2.GetCurrentItem();
+          calcInfo.CheckArgument(massFlowUnit);
+          EnumListItem currentItem32961 = massFlowUnit.GetCurrentItem();
           if(currentItem32961 != null)
           {
             paraDISP_Value03_100Percent_1.Unit = currentItem32961.Description;
           }
           else
           {
-            Log.Error(this,"Current item is null! DataObject: " + conDISP_Value03_100Percent_1_Unit_PV2.Tag);
+            Log.Error(this,"Current item is null! DataObject: " + massFlowUnit.Tag);
           }
           // For these unit sources the range is limited to plus or minus 1.4E+21 rather than the
           // near-float-maximum used elsewhere.
@@ -300,31 +300,31 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
           paraDISP_Value03_100Percent_1.Max = 3.4E+38f;
           break;
         case 33093: 
-          calcInfo.CheckArgument(conDISP_Value03_100Percent_1_Unit_PV4);
-          EnumListItem currentItem33093 = conDISP_Value03_100Percent_1_Unit_PV4.GetCurrentItem();
+          calcInfo.CheckArgument(corrVolumeFlowUnit);
+          EnumListItem currentItem33093 = corrVolumeFlowUnit.GetCurrentItem();
           if(currentItem33093 != null)
           {
             paraDISP_Value03_100Percent_1.Unit = currentItem33093.Description;
           }
           else
           {
-            Log.Error(this,"Current item is null! DataObject: " + conDISP_Value03_100Percent_1_Unit_PV4.Tag);
+            Log.Error(this,"Current item is null! DataObject: " + corrVolumeFlowUnit.Tag);
           }
           paraDISP_Value03_100Percent_1.Min = -1.4E+21f;
           paraDISP_Value03_100Percent_1.Max = 1.4E+21f;
           break;
         case 33101: 
-          calcInfo.CheckArgument(conDISP_Value03_100Percent_1_Unit_PV_f);
-          EnumListItem currentItem33101 = conDISP_Value03_100Percent_1_Unit_PV_f.GetCurrentItem();
+          calcInfo.CheckArgument(temperatureUnit);
+          EnumListItem currentItem33101 = temperatureUnit.GetCurrentItem();
           if(currentItem33101 != null)
           {
             paraDISP_Value03_100Percent_1.Unit = currentItem33101.Description;
           }
           else
           {
-            Log.Error(this,"Current item is null! DataObject: " + conDISP_Value03_100Percent_1_Unit_PV_f.Tag);
+            Log.Error(this,"Current item is null! DataObject: " + temperatureUnit.Tag);
           }
-          switch(conDISP_Value03_100Percent_1_Unit_PV_f.Value)
+          switch(temperatureUnit.Value)
           {
             case 4608: 
               paraDISP_Value03_100Percent_1.Min = -273.15f;
@@ -345,57 +345,57 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
           }
           break;
         case 33436: 
-          calcInfo.CheckArgument(conDISP_Value03_100Percent_1_Unit_PV3_f);
-          EnumListItem currentItem33436 = conDISP_Value03_100Percent_1_Unit_PV3_f.GetCurrentItem();
+          calcInfo.CheckArgument(totalizerUnit1);
+          EnumListItem currentItem33436 = totalizerUnit1.GetCurrentItem();
           if(currentItem33436 != null)
           {
             paraDISP_Value03_100Percent_1.Unit = currentItem33436.Description;
           }
           else
           {
-            Log.Error(this,"Current item is null! DataObject: " + conDISP_Value03_100Percent_1_Unit_PV3_f.Tag);
+            Log.Error(this,"Current item is null! DataObject: " + totalizerUnit1.Tag);
           }
           paraDISP_Value03_100Percent_1.Min = -3.4E+38f;
           paraDISP_Value03_100Percent_1.Max = 3.4E+38f;
           break;
         case 33435: 
-          calcInfo.CheckArgument(conDISP_Value03_100Percent_1_Unit_SV);
-          EnumListItem currentItem33435 = conDISP_Value03_100Percent_1_Unit_SV.GetCurrentItem();
+          calcInfo.CheckArgument(totalizerUnit2);
+          EnumListItem currentItem33435 = totalizerUnit2.GetCurrentItem();
           if(currentItem33435 != null)
           {
             paraDISP_Value03_100Percent_1.Unit = currentItem33435.Description;
           }
           else
           {
-            Log.Error(this,"Current item is null! DataObject: " + conDISP_Value03_100Percent_1_Unit_SV.Tag);
+            Log.Error(this,"Current item is null! DataObject: " + totalizerUnit2.Tag);
           }
           paraDISP_Value03_100Percent_1.Min = -3.4E+38f;
           paraDISP_Value03_100Percent_1.Max = 3.4E+38f;
           break;
         case 33434: 
-          calcInfo.CheckArgument(conDISP_Value03_100Percent_1_Unit_TV);
-          EnumListItem currentItem33434 = conDISP_Value03_100Percent_1_Unit_TV.GetCurrentItem();
+          calcInfo.CheckArgument(totalizerUnit3);
+          EnumListItem currentItem33434 = totalizerUnit3.GetCurrentItem();
           if(currentItem33434 != null)
           {
             paraDISP_Value03_100Percent_1.Unit = currentItem33434.Description;
           }
           else
           {
-            Log.Error(this,"Current item is null! DataObject: " + conDISP_Value03_100Percent_1_Unit_TV.Tag);
+            Log.Error(this,"Current item is null! DataObject: " + totalizerUnit3.Tag);
           }
           paraDISP_Value03_100Percent_1.Min = -3.4E+38f;
           paraDISP_Value03_100Percent_1.Max = 3.4E+38f;
           break;
         case 33122: 
-          calcInfo.CheckArgument(conDISP_Value03_100Percent_1_Unit_QV);
-          EnumListItem currentItem33122 = conDISP_Value03_100Percent_1_Unit_QV.GetCurrentItem();
+          calcInfo.CheckArgument(volumeFlowUnit);
+          EnumListItem currentItem33122 = volumeFlowUnit.GetCurrentItem();
           if(currentItem33122 != null)
           {
             paraDISP_Value03_100Percent_1.Unit = currentItem33122.Description;
           }
           else
           {
-            Log.Error(this,"Current item is null! DataObject: " + conDISP_Value03_100Percent_1_Unit_QV.Tag);
+            Log.Error(this,"Current item is null! DataObject: " + volumeFlowUnit.Tag);
           }
           paraDISP_Value03_100Percent_1.Min = -1.4E+21f;
           paraDISP_Value03_100Percent_1.Max = 1.4E+21f;
@@ -408,11 +408,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       calcInfo.CheckAttribute(paraDISP_Value03_100Percent_1, "Default");
 
       Log.Debug(this,"IsVisible Dependency: IsDisplayInpSel03NotNone");
-      calcInfo.CheckArgument(conDISP_Value03_100Percent_1_Unit_PV3);
-      calcInfo.CheckArgument(conDISP_Value03_100Percent_1_DIP_Value03_100Percent);
+      calcInfo.CheckArgument(inputSelector);
+      calcInfo.CheckArgument(displayAvailable);
       // The parameter is shown and printed only when the selector is not 32989 and the U8 flag
       // equals exactly 1; any other flag value, 0 or 2 and up, hides it.
-      if(!(conDISP_Value03_100Percent_1_Unit_PV3.Value == 32989) && conDISP_Value03_100Percent_1_DIP_Value03_100Percent.Value == 1)
+      if(!(inputSelector.Value == 32989) && displayAvailable.Value == 1)
       {
         paraDISP_Value03_100Percent_1.IsVisible = true;
         paraDISP_Value03_100Percent_1.IsPrintable = true;
@@ -428,10 +428,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 
       Log.Debug(this,"Parameter: DISP_Value03_100Percent_1 start WriteProtection Dependency");
-      calcInfo.CheckArgument(conDISP_Value03_100Percent_1);
+      calcInfo.CheckArgument(lockingState);
       // The value can be written to the device only when both bits 256 and 512 are clear; either
       // bit on its own makes it read-only.
-      if((conDISP_Value03_100Percent_1.Value & 256) != 256 && (conDISP_Value03_100Percent_1.Value & 512) != 512)
+      if((lockingState.Value & 256) != 256 && (lockingState.Value & 512) != 512)
       {
         paraDISP_Value03_100Percent_1.IsDeviceWritable = true;
       }
