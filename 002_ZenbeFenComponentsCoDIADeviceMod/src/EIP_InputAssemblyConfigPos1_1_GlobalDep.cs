@@ -37,18 +37,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       // depending paramters
             EDDEnumerated16DataObject paraEIP_InputAssemblyConfigPos1_1 = DataObject as EDDEnumerated16DataObject;
 
-      EDDEnumerated16DataObject conEIP_InputAssemblyConfigPos1_1 = _arguments[0] as EDDEnumerated16DataObject;
+      EDDEnumerated16DataObject conductivityEnable = _arguments[0] as EDDEnumerated16DataObject;
       
-      EDDI32DataObject conEIP_InputAssemblyConfigPos1_1_IOSubscribed = _arguments[1] as EDDI32DataObject;
+      EDDI32DataObject localUserLevel = _arguments[1] as EDDI32DataObject;
       
-      EDDBitEnumerated16DataObject conEIP_InputAssemblyConfigPos1_1_ = _arguments[2] as EDDBitEnumerated16DataObject;
+      EDDBitEnumerated16DataObject lockingState = _arguments[2] as EDDBitEnumerated16DataObject;
       
 
       Log.Debug(this,"Parameter: EIP_InputAssemblyConfigPos1_1 start WriteProtection Dependency");
-      calcInfo.CheckArgument(conEIP_InputAssemblyConfigPos1_1_);
+      calcInfo.CheckArgument(lockingState);
       // Writability uses the same bit rule as the display value: bits 256 and 512 must both be
       // clear.
-      if((conEIP_InputAssemblyConfigPos1_1_.Value & 256) != 256 && (conEIP_InputAssemblyConfigPos1_1_.Value & 512) != 512)
+      if((lockingState.Value & 256) != 256 && (lockingState.Value & 512) != 512)
       {
         paraEIP_InputAssemblyConfigPos1_1.IsDeviceWritable = true;
       }
@@ -59,10 +59,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       calcInfo.CheckAttribute(paraEIP_InputAssemblyConfigPos1_1, "Handling");
     
       Log.Debug(this,"Parameter: EIP_InputAssemblyConfigPos1_1 start IsDynamicEnum Dependency: IsConductivityOn");
-      // Entry 3 is valid only while this argument equals 33006. The argument is the one in slot 0,
-      // which is not necessarily the parameter this dependency sets.
-      calcInfo.CheckArgument(conEIP_InputAssemblyConfigPos1_1);
-      if(conEIP_InputAssemblyConfigPos1_1.Value == 33006)
+      // Entry 3 is valid only while conductivity is on (33006). The argument is the one in slot 0,
+      // MID_ConductivityEnable_1, not the parameter this dependency sets.
+      calcInfo.CheckArgument(conductivityEnable);
+      if(conductivityEnable.Value == 33006)
       {
         paraEIP_InputAssemblyConfigPos1_1.SetItemValidity(3, true);
       }
@@ -73,11 +73,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
       Log.Debug(this,"Parameter: EIP_InputAssemblyConfigPos1_1 start IsDynamicEnum Dependency: ");
       // The argument checked here is the bit enumeration, but the value tested below is the
-      // subscription count in slot 1, which is never passed to CheckArgument.
-      calcInfo.CheckArgument(conEIP_InputAssemblyConfigPos1_1_);
-      // Entries 9, 10 and 11 all follow the same rule, valid only at four or more subscribed
-      // connections; with 3 subscriptions all three are invalid, with 4 all three are valid.
-      if(conEIP_InputAssemblyConfigPos1_1_IOSubscribed.Value >= 4)
+      // local user level in slot 1, which is never passed to CheckArgument.
+      calcInfo.CheckArgument(lockingState);
+      // Entries 9, 10 and 11 all follow the same rule, valid only at a user level of four or
+      // more; at level 3 all three are invalid, at level 4 all three are valid.
+      if(localUserLevel.Value >= 4)
       {
         paraEIP_InputAssemblyConfigPos1_1.SetItemValidity(9, true);
       }
@@ -87,8 +87,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       }
 
       Log.Debug(this,"Parameter: EIP_InputAssemblyConfigPos1_1 start IsDynamicEnum Dependency: ");
-      calcInfo.CheckArgument(conEIP_InputAssemblyConfigPos1_1_);
-      if(conEIP_InputAssemblyConfigPos1_1_IOSubscribed.Value >= 4)
+      calcInfo.CheckArgument(lockingState);
+      if(localUserLevel.Value >= 4)
       {
         paraEIP_InputAssemblyConfigPos1_1.SetItemValidity(10, true);
       }
@@ -98,8 +98,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       }
 
       Log.Debug(this,"Parameter: EIP_InputAssemblyConfigPos1_1 start IsDynamicEnum Dependency: ");
-      calcInfo.CheckArgument(conEIP_InputAssemblyConfigPos1_1_);
-      if(conEIP_InputAssemblyConfigPos1_1_IOSubscribed.Value >= 4)
+      calcInfo.CheckArgument(lockingState);
+      if(localUserLevel.Value >= 4)
       {
         paraEIP_InputAssemblyConfigPos1_1.SetItemValidity(11, true);
       }

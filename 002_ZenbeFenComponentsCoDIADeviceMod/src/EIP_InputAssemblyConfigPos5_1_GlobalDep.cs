@@ -20,70 +20,70 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// </param>
     public override void DoCalculate(CalcInfo calcInfo)
     {
-       // Arguments are read by position: 0 is the first position's choice, 1 is the available
-       // size, and 2 is the handling flags. A wrong type at any index gives null through the as
+       // Arguments are read by position: 0 is the conductivity switch, 1 is the local user
+       // level, and 2 is the locking state. A wrong type at any index gives null through the as
        // cast.
        EDDEnumerated16DataObject EIP_InputAssemblyConfigPos5_1 = this.DataObject as EDDEnumerated16DataObject;
-       EDDEnumerated16DataObject EIP_InputAssemblyConfigPos1 = _arguments[0] as EDDEnumerated16DataObject;
-       // The size argument is never passed to CheckArgument, so its value is used without that
+       EDDEnumerated16DataObject conductivityEnable = _arguments[0] as EDDEnumerated16DataObject;
+       // The user level argument is never passed to CheckArgument, so its value is used without that
        // check.
-       EDDI32DataObject EIP_InputAssemblyConfigPos5_1_VarSize = _arguments[1] as EDDI32DataObject;
-       EDDBitEnumerated16DataObject EIP_InputAssemblyConfigPos5_1_HandlingHandling = _arguments[2] as EDDBitEnumerated16DataObject;
+       EDDI32DataObject localUserLevel = _arguments[1] as EDDI32DataObject;
+       EDDBitEnumerated16DataObject lockingState = _arguments[2] as EDDBitEnumerated16DataObject;
 
       // The write lock opens only when neither bit 0x100 nor bit 0x200 is set. For example, 0x0100
       // locks, 0x0200 locks, and 0x0000 unlocks.
       Log.Debug(this, "Parameter: EIP_InputAssemblyConfigPos5_1 start WriteProtection Dependency");
 
        // check dependency
-       calcInfo.CheckArgument(EIP_InputAssemblyConfigPos5_1_HandlingHandling);
+       calcInfo.CheckArgument(lockingState);
 
        // invoke the dependency (dependency specific processing)
-  if (((EIP_InputAssemblyConfigPos5_1_HandlingHandling.Value&(0x100)) != (0x100))&&((EIP_InputAssemblyConfigPos5_1_HandlingHandling.Value&(0x200)) != (0x200))) { EIP_InputAssemblyConfigPos5_1.IsDeviceWritable = true; }
+  if (((lockingState.Value&(0x100)) != (0x100))&&((lockingState.Value&(0x200)) != (0x200))) { EIP_InputAssemblyConfigPos5_1.IsDeviceWritable = true; }
  else { EIP_InputAssemblyConfigPos5_1.IsDeviceWritable = false; }
 
 
        // check all depending data objects for attribute "Handling"
        calcInfo.CheckAttribute(EIP_InputAssemblyConfigPos5_1, "Handling");
 
-      // Item 3 is offered only while the first position is exactly 0x80ee. Any other value,
+      // Item 3 is offered only while conductivity is on (0x80ee). Any other value,
       // including zero, hides it. The ending CheckAttribute is what announces this change.
       Log.Debug(this, "Parameter: EIP_InputAssemblyConfigPos5_1 start IsDynamicEnum Dependency: IsConductivityOn");
 
        // check dependency
-       calcInfo.CheckArgument(EIP_InputAssemblyConfigPos1);
+       calcInfo.CheckArgument(conductivityEnable);
 
        // invoke the dependency (dependency specific processing)
- if (EIP_InputAssemblyConfigPos1.Value == 0x80ee) { EIP_InputAssemblyConfigPos5_1.SetItemValidity(3, true); }
+ if (conductivityEnable.Value == 0x80ee) { EIP_InputAssemblyConfigPos5_1.SetItemValidity(3, true); }
  else { EIP_InputAssemblyConfigPos5_1.SetItemValidity(3, false); }
 
-      // Items 9, 10 and 11 share a single threshold. A size of 4 or more shows all three; 3 or
-      // less hides them all. The check guards the handling flags even though the test reads the
-      // size.
+      // Items 9, 10 and 11 share a single threshold. A user level of 4 or more shows all three;
+      // 3 or less hides them all. The check registers the locking state even though the test
+      // reads the user level.
       Log.Debug(this, "Parameter: EIP_InputAssemblyConfigPos5_1 start IsDynamicEnum Dependency: ");
 
        // check dependency
-       calcInfo.CheckArgument(EIP_InputAssemblyConfigPos5_1_HandlingHandling);
+       calcInfo.CheckArgument(lockingState);
 
        // invoke the dependency (dependency specific processing)
- if (EIP_InputAssemblyConfigPos5_1_VarSize.Value >= 4) { EIP_InputAssemblyConfigPos5_1.SetItemValidity(9, true); }
+ if (localUserLevel.Value >= 4) { EIP_InputAssemblyConfigPos5_1.SetItemValidity(9, true); }
  else { EIP_InputAssemblyConfigPos5_1.SetItemValidity(9, false); }
 
       Log.Debug(this, "Parameter: EIP_InputAssemblyConfigPos5_1 start IsDynamicEnum Dependency: ");
 
        // check dependency
-       calcInfo.CheckArgument(EIP_InputAssemblyConfigPos5_1_HandlingHandling);
+       calcInfo.CheckArgument(lockingState);
 
        // invoke the dependency (dependency specific processing)
- if (EIP_InputAssemblyConfigPos5_1_VarSize.Value >= 4) { EIP_InputAssemblyConfigPos5_1.SetItemValidity(10, true); }
+ if (localUserLevel.Value >= 4) { EIP_InputAssemblyConfigPos5_1.SetItemValidity(10, true); }
  else { EIP_InputAssemblyConfigPos5_1.SetItemValidity(10, false); }
 
       Log.Debug(this, "Parameter: EIP_InputAssemblyConfigPos5_1 start IsDynamicEnum Dependency: ");
 
        // check dependency
-       calcInfo.CheckArgument(EIP_InputAssemblyConfigPos5_1_HandlingHandling);
+       calcInfo.CheckArgument(lockingState);
 
        // invoke the dependency (dependency specific processing)
- if (EIP_InputAssemblyConfigPos5_1_VarSize.Value >= 4) { EIP_InputAssemblyConfigPos5_1.SetItemValidity(11, true); }
+ if (localUserLevel.Value >= 4) { EIP_InputAssemblyConfigPos5_1.SetItemValidity(11, true); }
  else { EIP_InputAssemblyConfigPos5_1.SetItemValidity(11, false); }
 
 
