@@ -20,13 +20,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			EDDI16DataObject eDDI16DataObject_Self = DataObject as EDDI16DataObject;
 
 			// collect arguments
-			EDDBitEnumerated16DataObject eDDBitEnumerated16DataObject_Port1Config = _arguments[0] as EDDBitEnumerated16DataObject;
+			EDDBitEnumerated16DataObject lockingState = _arguments[0] as EDDBitEnumerated16DataObject;
 
 			// check if the online retrieved arguments are valid
             if (calcInfo.IsParameterOnline(eDDI16DataObject_Self) == false)
             {
-				// An offline parameter starts out write-protected even before the port
-				// configuration is read.
+				// An offline parameter starts out write-protected even before the locking
+				// state is read.
 				eDDI16DataObject_Self.IsDeviceWritable = false;
 			}
 
@@ -34,12 +34,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			Log.Debug(this, "Parameter: EIP_Port1LogSyncInterval_1 start WriteProtection Dependency");
 
 			
-			calcInfo.CheckArgument(eDDBitEnumerated16DataObject_Port1Config);
+			calcInfo.CheckArgument(lockingState);
 			
-			// Writable only while both bit 256 and bit 512 of the port configuration are clear;
+			// Writable only while both bit 256 and bit 512 of the locking state are clear;
 			// either bit set locks the value.
-			if ((eDDBitEnumerated16DataObject_Port1Config.Value & 256) != 256 &&
-				(eDDBitEnumerated16DataObject_Port1Config.Value & 512) != 512)
+			if ((lockingState.Value & 256) != 256 &&
+				(lockingState.Value & 512) != 512)
 			{
 				// With both bits clear, writability still follows the online state, so an offline
 				// value stays locked.

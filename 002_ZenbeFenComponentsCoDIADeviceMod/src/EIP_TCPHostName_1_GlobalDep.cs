@@ -20,24 +20,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// </param>
     public override void DoCalculate(CalcInfo calcInfo)
     {
-       // The write lock is cleared only while neither bit 0x100 nor bit 0x200 of the handling
-       // flags is set. If either bit is set, or both are, writing to the device is locked. For
+       // The write lock is cleared only while neither bit 0x100 nor bit 0x200 of the locking
+       // state is set. If either bit is set, or both are, writing to the device is locked. For
        // example, a value of 0x0300 locks, a value of 0x0300 with 0x0300 masked off locks nothing,
        // and a value of 0x0000 leaves the parameter writable.
        EDDStringASCIIDataObject EIP_TCPHostName_1 = this.DataObject as EDDStringASCIIDataObject;
-       // The argument order is fixed by the registration. Index 0 must be the handling flags
+       // The argument order is fixed by the registration. Index 0 must be the locking state
        // object. With a different type, the as cast yields null and the Value read below fails.
-       EDDBitEnumerated16DataObject HandlingIP_inUse = _arguments[0] as EDDBitEnumerated16DataObject;
+       EDDBitEnumerated16DataObject lockingState = _arguments[0] as EDDBitEnumerated16DataObject;
 
       // IsDeviceWritable is assigned on both branches, so every run fully overwrites the previous
       // lock state.
       Log.Debug(this, "Parameter: EIP_TCPHostName_1 start WriteProtection Dependency");
 
        // check dependency
-       calcInfo.CheckArgument(HandlingIP_inUse);
+       calcInfo.CheckArgument(lockingState);
 
        // invoke the dependency (dependency specific processing)
-  if (((HandlingIP_inUse.Value&(0x100)) != (0x100))&&((HandlingIP_inUse.Value&(0x200)) != (0x200))) { EIP_TCPHostName_1.IsDeviceWritable = true; }
+  if (((lockingState.Value&(0x100)) != (0x100))&&((lockingState.Value&(0x200)) != (0x200))) { EIP_TCPHostName_1.IsDeviceWritable = true; }
  else { EIP_TCPHostName_1.IsDeviceWritable = false; }
 
 

@@ -9,7 +9,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     /// <summary>
     /// Applies only the write-protection rule to this parameter. Its single argument, at index 0,
-    /// is the status bit word.
+    /// is the locking state.
     /// </summary>
     public class FLOW_DensityForcing_1_GlobalDep : AttributeDependency
     {
@@ -18,13 +18,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             //Assign the output argument (first param)
             EDDEnumerated16DataObject targetOutput = base.DataObject as EDDEnumerated16DataObject;
             //Assign the input arguments
-            EDDBitEnumerated16DataObject argEDDVariableStatusClass = _arguments[0] as EDDBitEnumerated16DataObject;
+            EDDBitEnumerated16DataObject lockingState = _arguments[0] as EDDBitEnumerated16DataObject;
 
             Log.Debug(this, "Parameter: FLOW_DensityForcing_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(argEDDVariableStatusClass);
+            calcInfo.CheckArgument(lockingState);
             // The parameter is writable only when neither bit 256 nor bit 512 is set. For example,
             // a value of 512 alone already blocks writing.
-            if ((argEDDVariableStatusClass.Value & 256) != 256 && (argEDDVariableStatusClass.Value & 512) != 512) //Kann geschrieben werden (Parameter Lock und "Damping Alert Add")
+            if ((lockingState.Value & 256) != 256 && (lockingState.Value & 512) != 512) //Kann geschrieben werden (Parameter Lock und "Damping Alert Add")
             {
                 (targetOutput as DataObjectBase).IsDeviceWritable = true;
             }

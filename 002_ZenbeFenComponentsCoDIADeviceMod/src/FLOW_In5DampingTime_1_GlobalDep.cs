@@ -6,7 +6,7 @@ using CoDIA.Infrastructure.Logging;
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     /// <summary>
-    /// Visibility follows the temperature sensor setting and writability follows the unit selector,
+    /// Visibility follows the temperature sensor setting and writability follows the locking state,
     /// which sits at index 0 here.
     /// </summary>
     public class FLOW_In5DampingTime_1_GlobalDep : AttributeDependency
@@ -14,7 +14,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public override void DoCalculate(CalcInfo calcInfo)
         {
             EDDFloatDataObject DependsOn = this.DataObject as EDDFloatDataObject;
-            EDDBitEnumerated16DataObject FLOW_UnitSelector = _arguments[0] as EDDBitEnumerated16DataObject;
+            EDDBitEnumerated16DataObject lockingState = _arguments[0] as EDDBitEnumerated16DataObject;
             EDDEnumerated16DataObject EnableTemperatureSensor = _arguments[1] as EDDEnumerated16DataObject;
 
             Log.Debug(this, "IsVisible Dependency: IsTemperatureSensorOn");
@@ -34,10 +34,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(DependsOn, "Validity");
             Log.Debug(this, "Parameter: FLOW_In5DampingTime_1 start WriteProtection Dependency");
             //<dependency calculation start:DD_1041954_Re_2019_100_5_RO18_020_000_FLOW_In5DampingTime_1_BitEnum_FLOW_UnitSelector>
-            calcInfo.CheckArgument(FLOW_UnitSelector);
+            calcInfo.CheckArgument(lockingState);
             // Either bit, 256 or 512, makes the parameter read-only. It is writable only if both
             // are clear.
-            if ((((int)FLOW_UnitSelector.Value & 256) != 256) && (((int)FLOW_UnitSelector.Value & 512) != 512))
+            if (((lockingState.Value & 256) != 256) && ((lockingState.Value & 512) != 512))
             {
                 DependsOn.IsDeviceWritable = true;
             }

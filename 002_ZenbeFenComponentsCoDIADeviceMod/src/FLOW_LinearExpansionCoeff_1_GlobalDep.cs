@@ -9,7 +9,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     /// <summary>
     /// Controls both the visibility and the write access of the float coefficient. Index 0 is the
-    /// density function and index 1 is the status bit word.
+    /// density function and index 1 is the locking state.
     /// </summary>
     public class FLOW_LinearExpansionCoeff_1_GlobalDep : AttributeDependency
     {
@@ -19,7 +19,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             EDDFloatDataObject targetOutput = base.DataObject as EDDFloatDataObject;
             //Assign the input arguments
             EDDEnumerated16DataObject argDensityFunction = _arguments[0] as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject argEDDVariableStatusClass = _arguments[1] as EDDBitEnumerated16DataObject;
+            EDDBitEnumerated16DataObject lockingState = _arguments[1] as EDDBitEnumerated16DataObject;
             
             Log.Debug(this, "IsVisible Dependency: IsDensityModeCalculated");
 
@@ -42,10 +42,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 
             Log.Debug(this, "Parameter: FLOW_LinearExpansionCoeff_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(argEDDVariableStatusClass);
+            calcInfo.CheckArgument(lockingState);
             // Write access is decided independently of visibility, so a hidden coefficient can
             // still be flagged as writable.
-            if ((argEDDVariableStatusClass.Value & 256) != 256 && (argEDDVariableStatusClass.Value & 512) != 512) //Kann geschrieben werden (Parameter Lock und "Damping Alert Add")
+            if ((lockingState.Value & 256) != 256 && (lockingState.Value & 512) != 512) //Kann geschrieben werden (Parameter Lock und "Damping Alert Add")
             {
                 (targetOutput as DataObjectBase).IsDeviceWritable = true;
             }

@@ -13,14 +13,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public override void DoCalculate(CalcInfo calcInfo)
         {
             EDDFloatDataObject DependsOn = this.DataObject as EDDFloatDataObject;
-            EDDBitEnumerated16DataObject FLOW_UnitSelector = _arguments[0] as EDDBitEnumerated16DataObject;
+            EDDBitEnumerated16DataObject lockingState = _arguments[0] as EDDBitEnumerated16DataObject;
 
             Log.Debug(this, "Parameter: FLOW_Out2Offset_1 start WriteProtection Dependency");
             //<dependency calculation start:DD_1041954_Re_2019_100_5_RO18_020_000_FLOW_Out2Offset_1_BitEnum_FLOW_UnitSelector>
-            calcInfo.CheckArgument(FLOW_UnitSelector);
+            calcInfo.CheckArgument(lockingState);
             // Both bits 256 and 512 must be clear for the parameter to be writable. For example,
             // 512 alone locks it.
-            if ((((int)FLOW_UnitSelector.Value & 256) != 256) && (((int)FLOW_UnitSelector.Value & 512) != 512))
+            if (((lockingState.Value & 256) != 256) && ((lockingState.Value & 512) != 512))
             {
                 DependsOn.IsDeviceWritable = true;
             }

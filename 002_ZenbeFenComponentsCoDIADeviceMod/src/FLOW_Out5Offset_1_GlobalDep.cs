@@ -6,7 +6,7 @@ using CoDIA.Infrastructure.Logging;
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     /// <summary>
-    /// Visibility depends on two temperature arguments. Writability depends on the unit selector at
+    /// Visibility depends on two temperature arguments. Writability depends on the locking state at
     /// index 0, which differs from classes that put it at index 1.
     /// </summary>
     public class FLOW_Out5Offset_1_GlobalDep : AttributeDependency
@@ -14,7 +14,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public override void DoCalculate(CalcInfo calcInfo)
         {
             EDDFloatDataObject DependsOn = this.DataObject as EDDFloatDataObject;
-            EDDBitEnumerated16DataObject FLOW_UnitSelector = _arguments[0] as EDDBitEnumerated16DataObject;
+            EDDBitEnumerated16DataObject lockingState = _arguments[0] as EDDBitEnumerated16DataObject;
             EDDEnumerated16DataObject TemperatureUnitOut = _arguments[1] as EDDEnumerated16DataObject;
             EDDEnumerated16DataObject EnableTemperatureSensor = _arguments[2] as EDDEnumerated16DataObject;
 
@@ -37,10 +37,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(DependsOn, "Validity");
             Log.Debug(this, "Parameter: FLOW_Out5Offset_1 start WriteProtection Dependency");
             //<dependency calculation start:DD_1041954_Re_2019_100_5_RO18_020_000_FLOW_Out5Offset_1_BitEnum_FLOW_UnitSelector>
-            calcInfo.CheckArgument(FLOW_UnitSelector);
+            calcInfo.CheckArgument(lockingState);
             // Either bit, 256 or 512, sets read-only. Visibility is decided separately, so a
             // hidden parameter can still be writable.
-            if ((((int)FLOW_UnitSelector.Value & 256) != 256) && (((int)FLOW_UnitSelector.Value & 512) != 512))
+            if (((lockingState.Value & 256) != 256) && ((lockingState.Value & 512) != 512))
             {
                 DependsOn.IsDeviceWritable = true;
             }

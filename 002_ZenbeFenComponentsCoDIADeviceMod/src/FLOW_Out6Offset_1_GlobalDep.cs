@@ -6,7 +6,7 @@ using CoDIA.Infrastructure.Logging;
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     /// <summary>
-    /// Conductivity decides visibility and the unit selector decides writability. Both flags are
+    /// Conductivity decides visibility and the locking state decides writability. Both flags are
     /// recomputed on every run.
     /// </summary>
     public class FLOW_Out6Offset_1_GlobalDep : AttributeDependency
@@ -15,7 +15,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             EDDFloatDataObject DependsOn = this.DataObject as EDDFloatDataObject;
             EDDEnumerated16DataObject IsConductivityAvailable = _arguments[0] as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject FLOW_UnitSelector = _arguments[1] as EDDBitEnumerated16DataObject;
+            EDDBitEnumerated16DataObject lockingState = _arguments[1] as EDDBitEnumerated16DataObject;
 
             Log.Debug(this, "IsVisible Dependency: IsConductivityAvailable");
             calcInfo.CheckArgument(IsConductivityAvailable);
@@ -33,9 +33,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(DependsOn, "Validity");
             Log.Debug(this, "Parameter: FLOW_Out6Offset_1 start WriteProtection Dependency");
             //<dependency calculation start:DD_1041954_Re_2019_100_5_RO18_020_000_FLOW_Out6Offset_1_BitEnum_FLOW_UnitSelector>
-            calcInfo.CheckArgument(FLOW_UnitSelector);
+            calcInfo.CheckArgument(lockingState);
             // Writable only while both the 256 and 512 bits are clear. Either bit alone locks it.
-            if ((((int)FLOW_UnitSelector.Value & 256) != 256) && (((int)FLOW_UnitSelector.Value & 512) != 512))
+            if (((lockingState.Value & 256) != 256) && ((lockingState.Value & 512) != 512))
             {
                 DependsOn.IsDeviceWritable = true;
             }

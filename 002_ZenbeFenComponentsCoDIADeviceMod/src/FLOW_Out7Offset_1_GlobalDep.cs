@@ -13,14 +13,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public override void DoCalculate(CalcInfo calcInfo)
         {
             EDDFloatDataObject DependsOn = this.DataObject as EDDFloatDataObject;
-            EDDBitEnumerated16DataObject FLOW_UnitSelector = _arguments[0] as EDDBitEnumerated16DataObject;
+            EDDBitEnumerated16DataObject lockingState = _arguments[0] as EDDBitEnumerated16DataObject;
 
             Log.Debug(this, "Parameter: FLOW_Out7Offset_1 start WriteProtection Dependency");
             //<dependency calculation start:DD_1041954_Re_2019_100_5_RO18_020_000_FLOW_Out7Offset_1_BitEnum_FLOW_UnitSelector>
-            calcInfo.CheckArgument(FLOW_UnitSelector);
+            calcInfo.CheckArgument(lockingState);
             // Both the 256 and 512 bits must be clear for writes. For example, 256 or 768 makes
             // the parameter read-only.
-            if ((((int)FLOW_UnitSelector.Value & 256) != 256) && (((int)FLOW_UnitSelector.Value & 512) != 512))
+            if (((lockingState.Value & 256) != 256) && ((lockingState.Value & 512) != 512))
             {
                 DependsOn.IsDeviceWritable = true;
             }

@@ -25,12 +25,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		/// <summary>
 		/// The parameter is device-writable only when it is online and neither the Secure bit (256)
-		/// nor the Protect bit (512) of the operation mode is set.
+		/// nor the Protect bit (512) of the locking state is set.
 		/// </summary>
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
 			EDDFloatDataObject thisEDDFloat = this.DataObject as EDDFloatDataObject;
-			EDDBitEnumerated16DataObject Hart_Device_OperationModeArg0 = _arguments[0] as EDDBitEnumerated16DataObject;
+			EDDBitEnumerated16DataObject lockingState = _arguments[0] as EDDBitEnumerated16DataObject;
 
 			/*IsOnline Block*/
 			if (calcInfo.IsParameterOnline(thisEDDFloat) == false)		
@@ -39,11 +39,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			}
 
 			Log.Debug(this, "Parameter: HBT_LossCurrentOnboardMaxLimit_1 start WriteProtection Dependency");
-			calcInfo.CheckArgument(Hart_Device_OperationModeArg0);
-			// Example: operation mode 0x0300 has both bits set and 0x0100 has only Secure, so both
+			calcInfo.CheckArgument(lockingState);
+			// Example: locking state 0x0300 has both bits set and 0x0100 has only Secure, so both
 			// lock the value. 0x0000 unlocks it if online.
-			if ((Hart_Device_OperationModeArg0.Value & 256) != 256 &&				// Secure
-			    (Hart_Device_OperationModeArg0.Value & 512) != 512)					// Protect
+			if ((lockingState.Value & 256) != 256 &&				// Secure
+			    (lockingState.Value & 512) != 512)					// Protect
 			{
 				// The online state is checked again here because the first check only clears the
 				// flag and never sets it.

@@ -22,7 +22,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // Enum items 0 to 7 map to result sets 1 to 8 and item 8 is the extra entry; values
             // 1411 to 1418 belong to items 0 to 7.
             EDDEnumerated16DataObject calculatedObj = this.DataObject as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject argOperatingMode = _arguments[0] as EDDBitEnumerated16DataObject;
+            EDDBitEnumerated16DataObject lockingState = _arguments[0] as EDDBitEnumerated16DataObject;
             EDDStringASCIIDataObject argLabelForEnum1 = _arguments[1] as EDDStringASCIIDataObject;
             EDDStringASCIIDataObject argLabelForEnum2 = _arguments[2] as EDDStringASCIIDataObject;
             EDDStringASCIIDataObject argLabelForEnum3 = _arguments[3] as EDDStringASCIIDataObject;
@@ -39,17 +39,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             EDDEnumerated16DataObject argVerificationResult6 = _arguments[14] as EDDEnumerated16DataObject;
             EDDEnumerated16DataObject argVerificationResult7 = _arguments[15] as EDDEnumerated16DataObject;
             EDDEnumerated16DataObject argVerificationResult8 = _arguments[16] as EDDEnumerated16DataObject;
-            // Offline parameters start read-only before the operating mode is inspected, so an
+            // Offline parameters start read-only before the locking state is inspected, so an
             // offline state can never end up writable.
             if (!calcInfo.IsParameterOnline(calculatedObj))
             {
                 calculatedObj.IsDeviceWritable = false;
             }
             Log.Debug(this, "Parameter: HBT_SelectVerificationResultSet_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(argOperatingMode);
-            // Writing is allowed only when neither mode bit 0x0100 nor 0x0200 is set and the
+            calcInfo.CheckArgument(lockingState);
+            // Writing is allowed only when neither locking bit 0x0100 nor 0x0200 is set and the
             // parameter is online; either bit alone blocks it.
-            if (((argOperatingMode.Value & 0x0100) != 0x0100) && ((argOperatingMode.Value & 0x0200) != 0x0200))
+            if (((lockingState.Value & 0x0100) != 0x0100) && ((lockingState.Value & 0x0200) != 0x0200))
             {
                 if (!calcInfo.IsParameterOnline(calculatedObj))
                 {

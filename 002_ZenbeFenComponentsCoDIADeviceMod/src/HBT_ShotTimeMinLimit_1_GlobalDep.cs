@@ -10,7 +10,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
     /// <summary>
     /// Write protection for the minimum shot time limit. It is writable only online and only while
-    /// operating mode bits 0x0100 and 0x0200 are both clear.
+    /// locking state bits 0x0100 and 0x0200 are both clear.
     /// </summary>
     public class HBT_ShotTimeMinLimit_1_GlobalDep : AttributeDependency
     {
@@ -18,18 +18,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public override void DoCalculate(CalcInfo calcInfo)
         {
             EDDFloatDataObject calculatedObj = this.DataObject as EDDFloatDataObject;
-            EDDBitEnumerated16DataObject argOperatingMode = _arguments[0] as EDDBitEnumerated16DataObject;
-            // Marks an offline parameter read-only before the mode is checked, so offline always
-            // wins over the mode test.
+            EDDBitEnumerated16DataObject lockingState = _arguments[0] as EDDBitEnumerated16DataObject;
+            // Marks an offline parameter read-only before the locking state is checked, so offline
+            // always wins over the lock test.
             if (!calcInfo.IsParameterOnline(calculatedObj))
             {
                 calculatedObj.IsDeviceWritable = false;
             }
             Log.Debug(this, "Parameter: HBT_ShotTimeMinLimit_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(argOperatingMode);
-            // Either mode bit on its own blocks writing. For example, 0x0300 and 0x0100 both block
+            calcInfo.CheckArgument(lockingState);
+            // Either locking bit on its own blocks writing. For example, 0x0300 and 0x0100 both block
             // it, while 0x0000 allows writing if the parameter is online.
-            if (((argOperatingMode.Value & 0x0100) != 0x0100) && ((argOperatingMode.Value & 0x0200) != 0x0200))
+            if (((lockingState.Value & 0x0100) != 0x0100) && ((lockingState.Value & 0x0200) != 0x0200))
             {
                 if (!calcInfo.IsParameterOnline(calculatedObj))
                 {

@@ -24,13 +24,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	public class HBT_UHoldFeedbackMaxLimit_1_GlobalDep : AttributeDependency
 	{
 		/// <summary>
-		/// Writable only while online and with operation mode bits 256 (Secure) and 512 (Protect)
+		/// Writable only while online and with locking state bits 256 (Secure) and 512 (Protect)
 		/// both clear; otherwise write access is withdrawn.
 		/// </summary>
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
 			EDDFloatDataObject thisEDDFloat = this.DataObject as EDDFloatDataObject;
-			EDDBitEnumerated16DataObject Hart_Device_OperationModeArg0 = _arguments[0] as EDDBitEnumerated16DataObject;
+			EDDBitEnumerated16DataObject lockingState = _arguments[0] as EDDBitEnumerated16DataObject;
 
 			/*IsOnline Block*/
 			if (calcInfo.IsParameterOnline(thisEDDFloat) == false)		
@@ -39,11 +39,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			}
 
 			Log.Debug(this, "Parameter: HBT_UHoldFeedbackMaxLimit_1 start WriteProtection Dependency");
-			calcInfo.CheckArgument(Hart_Device_OperationModeArg0);
+			calcInfo.CheckArgument(lockingState);
 			// Either bit alone is enough to block writing. For example, a value of 256 leaves the
 			// parameter read-only even when it is online.
-			if ((Hart_Device_OperationModeArg0.Value & 256) != 256 &&				// Secure
-			    (Hart_Device_OperationModeArg0.Value & 512) != 512)					// Protect
+			if ((lockingState.Value & 256) != 256 &&				// Secure
+			    (lockingState.Value & 512) != 512)					// Protect
 			{
 				// The earlier online block can only clear the flag, so this check decides whether
 				// it is set to true.

@@ -18,7 +18,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     /// <summary>
-    /// Derives whether the mass flow setting may be written to the device from the sensor polarity
+    /// Derives whether the mass flow setting may be written to the device from the locking state
     /// flags.
     /// </summary>
     public class SU_MassFlow_1_GlobalDep : 
@@ -29,17 +29,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject thisDataObject = DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
             // The cast result is used without a null check, so the first argument must be a 16-bit
             // bit-enumerated object.
-            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject _Sensor_Polarity = _arguments[ 0 ] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject lockingState = _arguments[ 0 ] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject;
             
             global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: SU_MassFlow_1 start WriteProtection Dependency");
             
 
                 //preparation dependency calculation
-                calcInfo.CheckArgument( _Sensor_Polarity );
+                calcInfo.CheckArgument( lockingState );
 
                 //Write protect, if device is in parametrization security mode
 				
-                if (((_Sensor_Polarity.Value & 0b0000000100000000) != 0b0000000100000000)&&((_Sensor_Polarity.Value & 0b0000001000000000) != 0b0000001000000000))
+                if (((lockingState.Value & 0b0000000100000000) != 0b0000000100000000)&&((lockingState.Value & 0b0000001000000000) != 0b0000001000000000))
 				{
 					// Writable only when bits 0x0100 and 0x0200 are both clear; a value of 0x0300,
 					// 0x0100 or 0x0200 makes it read-only.

@@ -11,17 +11,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			//disable readonly depending on moduleState (bit8 or bit9: 1 read only)
+			//disable readonly depending on lockingState (bit8 or bit9: 1 read only)
 			EDDEnumerated16DataObject obj = DataObject as EDDEnumerated16DataObject;
-			// The first argument is taken as the module status word.
-			EDDBitEnumerated16DataObject moduleState = _arguments[0] as EDDBitEnumerated16DataObject;
+			// The first argument is taken as the locking state.
+			EDDBitEnumerated16DataObject lockingState = _arguments[0] as EDDBitEnumerated16DataObject;
 			Log.Debug(this,"Parameter: SU_VolumeFlow_1 start WriteProtection Dependency");
 
-			calcInfo.CheckArgument(moduleState);
+			calcInfo.CheckArgument(lockingState);
 			// Writable only when bits 8 and 9 are both clear; either bit alone locks the setting.
 			// Example: a value of 0x0100 (bit 8) or 0x0200 (bit 9) gives read only, 0x00FF stays
 			// writable.
-			if ((moduleState.Value & (1 << 8)) != (1 << 8) && (moduleState.Value & (1 << 9)) != (1 << 9))
+			if ((lockingState.Value & (1 << 8)) != (1 << 8) && (lockingState.Value & (1 << 9)) != (1 << 9))
             {
                 obj.IsDeviceWritable = true;
             }
