@@ -15,16 +15,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             EDDFloatDataObject DependsOn = this.DataObject as EDDFloatDataObject;
             EDDBitEnumerated16DataObject lockingState = _arguments[0] as EDDBitEnumerated16DataObject;
-            EDDEnumerated16DataObject TemperatureUnitOut = _arguments[1] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject temperatureMode = _arguments[1] as EDDEnumerated16DataObject;
             EDDEnumerated16DataObject EnableTemperatureSensor = _arguments[2] as EDDEnumerated16DataObject;
 
             Log.Debug(this, "IsVisible Dependency: IsTemperatureAvailable");
-            calcInfo.CheckArgument(TemperatureUnitOut);
+            calcInfo.CheckArgument(temperatureMode);
             calcInfo.CheckArgument(EnableTemperatureSensor);
-            // Visible when the unit is 307, whatever the sensor setting. The unit 733 counts only
+            // Visible when the temperature mode is 307, whatever the sensor setting. Mode 733 counts only
             // while the sensor value is not 32979. For example, 733 with 32979 hides the
             // parameter.
-            if (((TemperatureUnitOut.Value == 733) && (EnableTemperatureSensor.Value != 32979)) || (TemperatureUnitOut.Value == 307))
+            if (((temperatureMode.Value == 733) && (EnableTemperatureSensor.Value != 32979)) || (temperatureMode.Value == 307))
             {
                 DependsOn.IsVisible = true;
                 DependsOn.IsPrintable = true;

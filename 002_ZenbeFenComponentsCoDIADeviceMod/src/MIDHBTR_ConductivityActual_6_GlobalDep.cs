@@ -16,8 +16,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     using global::CoDIA.Infrastructure.Logging;
 
     /// <summary>
-    /// Combines two rules. The unit text comes from the first argument, and visibility comes from a
-    /// single device event code.
+    /// Combines two rules. The unit text comes from the first argument, and visibility comes from
+    /// conductivity availability.
     /// </summary>
     public class MIDHBTR_ConductivityActual_6_GlobalDep : AttributeDependency
     {
@@ -28,10 +28,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             // Casting DataObject and arguments to their types for calculation
             EDDFloatDataObject objThisDataObject = DataObject as EDDFloatDataObject;
-            // Indices are fixed: 0 is the unit and 1 is the device event. Registration must keep
+            // Indices are fixed: 0 is the unit and 1 is conductivity availability. Registration must keep
             // this order.
             EDDEnumerated16DataObject argUnit = _arguments[0] as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject argDeviceEvents0374 = _arguments[1] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject conductivityAvailable = _arguments[1] as EDDEnumerated16DataObject;
 
             Log.Debug(this, "Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange");
 
@@ -59,12 +59,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 
             // Check availability of the arguments
-            calcInfo.CheckArgument(argDeviceEvents0374);
+            calcInfo.CheckArgument(conductivityAvailable);
 
 
-            // Only the exact event value 0x8172 shows the reading; every other value, including 0,
-            // hides it. This is the same event code the coating quality rule requires.
-            if(argDeviceEvents0374.Value == 0x8172)
+            // Only the exact availability value 0x8172 shows the reading; every other value,
+            // including 0, hides it. This is the same code the coating quality rule requires.
+            if(conductivityAvailable.Value == 0x8172)
             {
                 // Visibility and printability always change together, so a hidden value is never
                 // printed.

@@ -17,7 +17,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
     /// <summary>
     /// Combines two rules. The unit text comes from the first argument, and visibility comes from
-    /// the event code and the temperature error code.
+    /// the temperature mode and the sensor type.
     /// </summary>
     public class MIDHBTR_TemperatureActual_7_GlobalDep : AttributeDependency
     {
@@ -28,11 +28,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             // Casting DataObject and arguments to their types for calculation
             EDDFloatDataObject objThisDataObject = DataObject as EDDFloatDataObject;
-            // Indices are fixed: 0 is the unit, 1 is the device event and 2 is the temperature
-            // error code. Reordering the registered arguments would mix them up.
+            // Indices are fixed: 0 is the unit, 1 is the temperature mode and 2 is the sensor
+            // type. Reordering the registered arguments would mix them up.
             EDDEnumerated16DataObject argUnit = _arguments[0] as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject argDeviceEvents0374 = _arguments[1] as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject argTemperatureErrorCode = _arguments[2] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject temperatureMode = _arguments[1] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject sensorType = _arguments[2] as EDDEnumerated16DataObject;
 
             Log.Debug(this, "Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange");
 
@@ -60,15 +60,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 
             // Check availability of the arguments
-            calcInfo.CheckArgument(argDeviceEvents0374);
+            calcInfo.CheckArgument(temperatureMode);
 
-            // The error code is only read together with event 0x2DD, but it is always checked.
-            calcInfo.CheckArgument(argTemperatureErrorCode);
+            // The sensor type is only read together with mode 0x2DD, but it is always checked.
+            calcInfo.CheckArgument(sensorType);
 
 
-            // The value is visible for event 0x133 regardless of the error code, or for event
-            // 0x2DD unless the error code equals 0x80D3. Any other event hides it.
-            if( (((argDeviceEvents0374.Value == 0x2DD) && (argTemperatureErrorCode.Value != 0x80D3)) || (argDeviceEvents0374.Value == 0x133)) )
+            // The value is visible for mode 0x133 (external) regardless of the sensor type, or for
+            // mode 0x2DD (internal) unless the sensor type equals 0x80D3 (none). Any other mode hides it.
+            if( (((temperatureMode.Value == 0x2DD) && (sensorType.Value != 0x80D3)) || (temperatureMode.Value == 0x133)) )
             {
                 // Visibility and printability always change together.
                 objThisDataObject.IsVisible = true;

@@ -6,7 +6,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
   /// <summary>
   /// Rule for actual temperature: takes the unit from the selected entry and shows the value
-  /// according to transducer state and error code.
+  /// according to temperature mode and sensor type.
   /// </summary>
   public class MIDHBTR_TemperatureActual_8_GlobalDep : AttributeDependency
   {
@@ -16,9 +16,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
       var temperatureUnit = _arguments[0] as EDDEnumerated16DataObject;
 
-      var physicalTransducerState = _arguments[1] as EDDEnumerated16DataObject;
+      var temperatureMode = _arguments[1] as EDDEnumerated16DataObject;
 
-      var transducerErrorCode = _arguments[2] as EDDEnumerated16DataObject;
+      var sensorType = _arguments[2] as EDDEnumerated16DataObject;
 
       Log.Debug(this, "Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange");
       calcInfo.CheckArgument(temperatureUnit);
@@ -39,11 +39,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       calcInfo.CheckAttribute(temperatureActual, "Default");
 
       Log.Debug(this, "IsVisible Dependency: IsTemperatureAvailable");
-      calcInfo.CheckArgument(physicalTransducerState);
-      calcInfo.CheckArgument(transducerErrorCode);
-      // State 307 always shows the value; state 733 shows it unless the error code is 32979. Any
-      // other state hides it.
-      if (((physicalTransducerState.Value == 733) && (transducerErrorCode.Value != 32979)) || (physicalTransducerState.Value == 307))
+      calcInfo.CheckArgument(temperatureMode);
+      calcInfo.CheckArgument(sensorType);
+      // Mode 307 always shows the value; mode 733 shows it unless the sensor type is 32979. Any
+      // other mode hides it.
+      if (((temperatureMode.Value == 733) && (sensorType.Value != 32979)) || (temperatureMode.Value == 307))
       {
         temperatureActual.IsVisible = true;
         temperatureActual.IsPrintable = true;
