@@ -34,14 +34,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 		{
 			EDDMenuDataObject obj = this.DataObject as EDDMenuDataObject;
-			EDDEnumerated16DataObject apiAppType = _arguments[0] as EDDEnumerated16DataObject;
+			EDDEnumerated16DataObject wlanAvailable = _arguments[0] as EDDEnumerated16DataObject;
 			// The argument is checked before its Value is read, because the cast gives null when
 			// argument 0 is not an EDDEnumerated16DataObject.
-			calcInfo.CheckArgument(apiAppType);
+			calcInfo.CheckArgument(wlanAvailable);
 			Log.Debug(this, "Dependency:IsWLANAvilable started to change menu item visibility from Offline_Communication_373382951_869632076_1");
 			// The test is an exact match. Any other enumeration value, including zero, hides the
 			// item.
-			if (apiAppType.Value == 33138)
+			if (wlanAvailable.Value == 33138)
 			{
 				// Validity and printability are always set together, so a hidden item is also left
 				// out of printouts.
@@ -68,10 +68,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 		{
 			EDDMenuDataObject obj = this.DataObject as EDDMenuDataObject;
-			EDDU8DataObject byString = _arguments[0] as EDDU8DataObject;
-			calcInfo.CheckArgument(byString);
+			EDDU8DataObject displayAvailable = _arguments[0] as EDDU8DataObject;
+			calcInfo.CheckArgument(displayAvailable);
 			Log.Debug(this, "Dependency:IsDisplayAvailable started to change menu item visibility from Online_System_563159974_869632076_1");
-			if (byString.Value == 1)
+			if (displayAvailable.Value == 1)
 			{
 				obj.SetItemValidity(0, true);
 				obj.SetItemPrintability(0, true);
@@ -95,10 +95,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 		{
 			EDDMenuDataObject obj = this.DataObject as EDDMenuDataObject;
-			EDDU8DataObject byString = _arguments[0] as EDDU8DataObject;
-			calcInfo.CheckArgument(byString);
+			EDDU8DataObject displayAvailable = _arguments[0] as EDDU8DataObject;
+			calcInfo.CheckArgument(displayAvailable);
 			Log.Debug(this, "Dependency:IsDisplayAvailable started to change menu item visibility from Offline_System_563159974_869632076_1");
-			if (byString.Value == 1)
+			if (displayAvailable.Value == 1)
 			{
 				obj.SetItemValidity(0, true);
 				obj.SetItemPrintability(0, true);
@@ -121,10 +121,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 		{
 			EDDMenuDataObject obj = this.DataObject as EDDMenuDataObject;
-			EDDU8DataObject byString = _arguments[0] as EDDU8DataObject;
-			calcInfo.CheckArgument(byString);
+			EDDU8DataObject displayAvailable = _arguments[0] as EDDU8DataObject;
+			calcInfo.CheckArgument(displayAvailable);
 			Log.Debug(this, "Dependency:IsDisplayAvailable started to change menu item visibility from Online_DisplayOperation_729139484_0_1");
-			if (byString.Value == 1)
+			if (displayAvailable.Value == 1)
 			{
 				obj.SetItemValidity(1, true);
 				obj.SetItemPrintability(1, true);
@@ -147,10 +147,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 		{
 			EDDMenuDataObject obj = this.DataObject as EDDMenuDataObject;
-			EDDU8DataObject byString = _arguments[0] as EDDU8DataObject;
-			calcInfo.CheckArgument(byString);
+			EDDU8DataObject displayAvailable = _arguments[0] as EDDU8DataObject;
+			calcInfo.CheckArgument(displayAvailable);
 			Log.Debug(this, "Dependency:IsDisplayAvailable started to change menu item visibility from Offline_DisplayOperation_729139484_0_1");
-			if (byString.Value == 1)
+			if (displayAvailable.Value == 1)
 			{
 				obj.SetItemValidity(1, true);
 				obj.SetItemPrintability(1, true);

@@ -431,7 +431,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
 	{
 		/// <summary>
-		/// Enables menu items 0 and 1 of the online DisplayExpert menu only when ProfibusLoadable
+		/// Enables menu items 0 and 1 of the online DisplayExpert menu only when DisplayAvailable
 		/// equals exactly 1. Values of 0 or 2 through 255 disable both items.
 		/// </summary>
 		public override void DoCalculate(CalcInfo calcInfo)
@@ -441,11 +441,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					as EDDMenuDataObject;
 
 			EDDU8DataObject
-				edd_U8DataObject_ProfibusLoadable = _arguments[0]
+				edd_U8DataObject_DisplayAvailable = _arguments[0]
 					as EDDU8DataObject;
 
 			// Check availability and validity of arguments
-			calcInfo.CheckArgument(edd_U8DataObject_ProfibusLoadable);
+			calcInfo.CheckArgument(edd_U8DataObject_DisplayAvailable);
 
 			Log.Debug(this, "Dependency:IsDisplayAvailable started to change menu item visibility from Online_DisplayExpert_163758646_563159974_1"); // logging message
 
@@ -453,8 +453,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// Rule as per MTL Visibility Algorithm
 			//--------------------------------------------------------------
 			// Number of score=1.0, maximum=10.0, weight=0.1
-			// IsDisplayAvailable = ProfibusLoadable*0.1
-			if (edd_U8DataObject_ProfibusLoadable.Value == 1)
+			// IsDisplayAvailable = DisplayAvailable*0.1
+			if (edd_U8DataObject_DisplayAvailable.Value == 1)
 			{
 				edd_MenuDataObject_This.SetItemValidity(0, true);
 				edd_MenuDataObject_This.SetItemPrintability(0, true);
@@ -477,8 +477,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// Rule as per MTL Visibility Algorithm
 			//--------------------------------------------------------------
 			// Number of score=1.0, maximum=10.0, weight=0.1
-			// IsDisplayAvailable = ProfibusLoadable*0.1
-			if (edd_U8DataObject_ProfibusLoadable.Value == 1)
+			// IsDisplayAvailable = DisplayAvailable*0.1
+			if (edd_U8DataObject_DisplayAvailable.Value == 1)
 			{
 				edd_MenuDataObject_This.SetItemValidity(1, true);
 				edd_MenuDataObject_This.SetItemPrintability(1, true);
@@ -504,7 +504,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		/// <summary>
 		/// This is the offline counterpart of the online DisplayExpert rule. Items 0 and 1 are both
-		/// enabled only when ProfibusLoadable is 1.
+		/// enabled only when DisplayAvailable is 1.
 		/// </summary>
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
@@ -513,11 +513,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					as EDDMenuDataObject;
 
 			EDDU8DataObject
-				edd_U8DataObject_ProfibusLoadable = _arguments[0]
+				edd_U8DataObject_DisplayAvailable = _arguments[0]
 					as EDDU8DataObject;
 
 			// Check availability and validity of arguments
-			calcInfo.CheckArgument(edd_U8DataObject_ProfibusLoadable);
+			calcInfo.CheckArgument(edd_U8DataObject_DisplayAvailable);
 
 			Log.Debug(this, "Dependency:IsDisplayAvailable started to change menu item visibility from Offline_DisplayExpert_163758646_563159974_1"); // logging message
 
@@ -525,8 +525,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// Rule as per MTL Visibility Algorithm
 			//--------------------------------------------------------------
 			// Number of score=1.0, maximum=10.0, weight=0.1
-			// IsDisplayAvailable = ProfibusLoadable*0.1
-			if (edd_U8DataObject_ProfibusLoadable.Value == 1)
+			// IsDisplayAvailable = DisplayAvailable*0.1
+			if (edd_U8DataObject_DisplayAvailable.Value == 1)
 			{
 				edd_MenuDataObject_This.SetItemValidity(0, true);
 				edd_MenuDataObject_This.SetItemPrintability(0, true);
@@ -547,8 +547,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// Rule as per MTL Visibility Algorithm
 			//--------------------------------------------------------------
 			// Number of score=1.0, maximum=10.0, weight=0.1
-			// IsDisplayAvailable = ProfibusLoadable*0.1
-			if (edd_U8DataObject_ProfibusLoadable.Value == 1)
+			// IsDisplayAvailable = DisplayAvailable*0.1
+			if (edd_U8DataObject_DisplayAvailable.Value == 1)
 			{
 				edd_MenuDataObject_This.SetItemValidity(1, true);
 				edd_MenuDataObject_This.SetItemPrintability(1, true);
@@ -741,8 +741,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
 	{
 		/// <summary>
-		/// Controls only menu item 1 of the Communication menu. It is enabled when DeviceProfile
-		/// matches the single enumerated profile value below. Item 0 and any other items are left
+		/// Controls only menu item 1 of the Communication menu. It is enabled when WLANAvailable
+		/// matches the single enumerated value below. Item 0 and any other items are left
 		/// as they are.
 		/// </summary>
 		public override void DoCalculate(CalcInfo calcInfo)
@@ -752,11 +752,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					as EDDMenuDataObject;
 
 			EDDEnumerated16DataObject
-				edd_Enumerated16DataObject_DeviceProfile = _arguments[0]
+				edd_Enumerated16DataObject_WLANAvailable = _arguments[0]
 					as EDDEnumerated16DataObject;
 
 			// Check availability and validity of arguments
-			calcInfo.CheckArgument(edd_Enumerated16DataObject_DeviceProfile);
+			calcInfo.CheckArgument(edd_Enumerated16DataObject_WLANAvailable);
 
 			Log.Debug(this, "Dependency:IsWLANAvilable started to change menu item visibility from Online_Communication_373382951_869632076_1"); // logging message
 
@@ -764,8 +764,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// Rule as per MTL Visibility Algorithm
 			//--------------------------------------------------------------
 			// Number of score=1.0, maximum=10.0, weight=0.1
-			// IsWLANAvilable = ..DeviceProfile:1==33138 * 0.1
-			if (edd_Enumerated16DataObject_DeviceProfile.Value == ((int)EDD_TestApplication_DeviceProfileType.INDEX_TEST_APPLICATION_33138_PROFIBUS_PA_COUPLER_SMART_ZJ_Z))
+			// IsWLANAvilable = ..WLANAvailable:1==33138 * 0.1
+			if (edd_Enumerated16DataObject_WLANAvailable.Value == ((int)EDD_TestApplication_DeviceProfileType.INDEX_TEST_APPLICATION_33138_PROFIBUS_PA_COUPLER_SMART_ZJ_Z))
 			{
 				edd_MenuDataObject_This.SetItemValidity(1, true);
 				edd_MenuDataObject_This.SetItemPrintability(1, true);
