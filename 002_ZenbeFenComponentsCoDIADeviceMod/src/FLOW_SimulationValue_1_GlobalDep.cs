@@ -27,7 +27,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             Log.Debug(this, "Unit Dependency: SimulationSelector");
             calcInfo.CheckArgument(selector);
             EDDEnumerated16DataObject unit = null;
-            switch ((int)selector.Value)
+            switch (selector.Value)
             {
                 case 33122: unit = volumeFlowUnit; break;
                 case 32961: unit = massFlowUnit; break;

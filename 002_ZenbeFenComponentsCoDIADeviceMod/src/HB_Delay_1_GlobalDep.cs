@@ -48,7 +48,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckArgument(loggingMode);
 
             // access the parameter you want to set
-            if (loggingMode.Value != (ushort)0x099B)
+            if (loggingMode.Value != 0x099B)
             {
                 // Shown and printed for every logging mode except code 0x099B; both flags always
                 // change together.
@@ -75,7 +75,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckArgument(lockingState);
 
             // !!The argument that is bound by bitmask cannot be of type int!!
-            if ((((ushort)lockingState.Value) & (ushort)0x0200) != (ushort)0x0200)
+            if ((lockingState.Value & 0x0200) != 0x0200)
             {
                 {
                     // Even with bit 0x0200 clear, writing needs the parameter to be online, so the

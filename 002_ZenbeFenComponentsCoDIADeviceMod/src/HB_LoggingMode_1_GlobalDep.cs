@@ -41,11 +41,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckArgument(lockingState);
 
             // !!The argument that is bound by bitmask cannot be of type int!!
-            if ((((ushort)lockingState.Value) & (ushort)0x0100) != (ushort)0x0100)
+            if ((lockingState.Value & 0x0100) != 0x0100)
             {
                 // Writable only when both locking bits 0x0100 and 0x0200 are clear; no option bit
                 // is checked, so for example a locking value of zero always allows writing.
-                if ((((ushort)lockingState.Value) & (ushort)0x0200) != (ushort)0x0200)
+                if ((lockingState.Value & 0x0200) != 0x0200)
                 {
                     #region Parameter: HB_LoggingMode_1 start
                     ((DataObjectBase)dataObject).IsDeviceWritable = true;

@@ -74,7 +74,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     }
                 }
                 calcInfo.CheckArgument(value);
-                value.Value = ToActual(convert, ToBase(convert, value.Value, (ushort)previousUnit.Value), (ushort)this_.Value);
+                value.Value = ToActual(convert, ToBase(convert, value.Value, previousUnit.Value), this_.Value);
                 calcInfo.CheckAttribute(value, "Value");
             }
             previousUnit.Value = this_.Value;
