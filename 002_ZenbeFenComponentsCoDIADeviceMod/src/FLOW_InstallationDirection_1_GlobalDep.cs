@@ -26,11 +26,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // 768, with both bits set, also blocks writing.
             if ((lockingState.Value & 256) != 256 && (lockingState.Value & 512) != 512) //Kann geschrieben werden (Parameter Lock und "Damping Alert Add")
             {
-                (targetOutput as DataObjectBase).IsDeviceWritable = true;
+                targetOutput.IsDeviceWritable = true;
             }
             else
             {
-                (targetOutput as DataObjectBase).IsDeviceWritable = false; //Kann nicht geschrieben werden (Parameter Lock oder "Damping Alert Add")
+                targetOutput.IsDeviceWritable = false; //Kann nicht geschrieben werden (Parameter Lock oder "Damping Alert Add")
             }
             // The "Handling" attribute has to be reported after the flag changes, so that the new
             // write state takes effect.

@@ -28,13 +28,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // it and also leaves it out of printing.
             if (argDensityFunction.Value == 32822) //Calculated 
             {
-                (targetOutput as DataObjectBase).IsVisible = true;
-                (targetOutput as DataObjectBase).IsPrintable = true;
+                targetOutput.IsVisible = true;
+                targetOutput.IsPrintable = true;
             }
             else
             {
-                (targetOutput as DataObjectBase).IsVisible = false;
-                (targetOutput as DataObjectBase).IsPrintable = false;
+                targetOutput.IsVisible = false;
+                targetOutput.IsPrintable = false;
             }
             // Visibility changes are reported under "Validity". Write access is reported
             // separately under "Handling", so each attribute gets its own check.
@@ -47,11 +47,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // still be flagged as writable.
             if ((lockingState.Value & 256) != 256 && (lockingState.Value & 512) != 512) //Kann geschrieben werden (Parameter Lock und "Damping Alert Add")
             {
-                (targetOutput as DataObjectBase).IsDeviceWritable = true;
+                targetOutput.IsDeviceWritable = true;
             }
             else
             {
-                (targetOutput as DataObjectBase).IsDeviceWritable = false; //Kann nicht geschrieben werden (Parameter Lock oder "Damping Alert Add")
+                targetOutput.IsDeviceWritable = false; //Kann nicht geschrieben werden (Parameter Lock oder "Damping Alert Add")
             }
             calcInfo.CheckAttribute(targetOutput, "Handling");
         }

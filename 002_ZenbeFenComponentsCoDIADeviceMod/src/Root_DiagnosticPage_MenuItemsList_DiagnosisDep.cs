@@ -37,7 +37,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			}
 			for (int index = 5; index < 11; index++)
 			{
-				calcInfo.CheckArgument(_arguments[index] as DataObjectBase);
+				calcInfo.CheckArgument(_arguments[index]);
 			}
 
 			bool anyEvent = false;
