@@ -99,6 +99,12 @@ namespace Tests
       Assert.False(damping.IsVisible);
       Report("MDI_ModuleAvailable_4", 1);
       Assert.True(damping.IsVisible);
+
+      var conductivity = this.Get<EDDFloatDataObject>("MIDHBTR_ConductivityActual_3");
+      Report("MID_ConductivityAvailable_1", 33138);
+      Assert.True(conductivity.IsVisible);
+      Report("MID_ConductivityAvailable_1", 32979);
+      Assert.False(conductivity.IsVisible);
     }
 
     [Fact]
